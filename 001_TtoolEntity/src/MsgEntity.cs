@@ -29,5 +29,19 @@ namespace TtoolEntity
         Warn = 1,
         Error = 2,
         Debug = 3,
+
+        // 各处日志使用的同义名称
+        MESSAGE = Info,
+        Message = Info,
+        AppInfo = Info,
+        Common = Info,
+        NORMALMSG = Info,
+        Normal = Info,
+        Notify = Info,
+        SysInfo = Info,
+        error = Info,
+        数据 = Info,
+        系统 = Info,
+        Warning = Warn,
     }
 }

@@ -7,6 +7,7 @@ namespace TtoolEntity
     {
         ErrID =0,
         Input=1,
-        Output =2
+        Output =2,
+        Err = ErrID
     }
 }

@@ -59,7 +59,7 @@ namespace Ttools_IO
     #region [Device Classification]
     public class EDSDeviceClassificationEntity
     {
-        public string PrimaryClass { get; set; }
+        public string Class1 { get; set; }
     } 
     #endregion
 
@@ -153,6 +153,19 @@ namespace Ttools_IO
 
         public string ProduceName { get; set; }
     }
+
+    /// <summary>
+    /// [Params]
+    /// </summary>
+    public class EDSParamEntity
+    {
+        public List<EDSParamItemEntity> Params { get; set; }
+
+        public EDSParamEntity()
+        {
+            Params = new List<EDSParamItemEntity>();
+        }
+    }
     #endregion
 
     #region [Assembly]
@@ -180,6 +193,31 @@ namespace Ttools_IO
             Assem101 = new EDSAssemEntity();
             Assem102 = new EDSAssemEntity();
             Assem103 = new EDSAssemEntity();
+        }
+    }
+
+    /// <summary>
+    /// 一个AssemNNN条目：前六个字段和其后的(大小,参数)对
+    /// </summary>
+    public class EDSAssemEntity
+    {
+        public string Name { get; set; }
+
+        public string Value1 { get; set; }
+
+        public string Value2 { get; set; }
+
+        public string Value3 { get; set; }
+
+        public string Value4 { get; set; }
+
+        public string Value5 { get; set; }
+
+        public List<AssemParamItem> AssemItems { get; set; }
+
+        public EDSAssemEntity()
+        {
+            AssemItems = new List<AssemParamItem>();
         }
     }
 
@@ -223,6 +261,13 @@ namespace Ttools_IO
     #endregion
 
     #region [Assembly]
+    /// <summary>
+    /// 模块的ProxiedAssemNNN条目，与适配器的AssemNNN同形
+    /// </summary>
+    public class EDSProxiedAssemEntity : EDSAssemEntity
+    {
+    }
+
     public class EDSModuleAssemblyEntity
     {
         public string Object_Name { get; set; }

@@ -5,7 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using AppInterface;
-using LanvitroCommon;
+using InvtCommon;
 using Newtonsoft.Json;
 using TtoolEntity;
 using Ttools_IO.Controls;

@@ -25,5 +25,18 @@ namespace Ttools_IO
             }
             return input;
         }
+
+        /// <summary>
+        /// 配置文件中的数值文本，按不变区域解析
+        /// </summary>
+        public static float FParse(this string input)
+        {
+            return float.Parse(input, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        public static double DParse(this string input)
+        {
+            return double.Parse(input, System.Globalization.CultureInfo.InvariantCulture);
+        }
     }
 }

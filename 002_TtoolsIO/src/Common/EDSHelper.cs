@@ -4,7 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
-using LanvitroCommon;
+using InvtCommon;
 using TtoolEntity;
 
 namespace Ttools_IO.Common

@@ -7,9 +7,8 @@ using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
-using LanvitroCommon;
+using InvtCommon;
 using TtoolEntity;
-using Ttools_IO.Control;
 
 namespace Ttools_IO.Logic
 {

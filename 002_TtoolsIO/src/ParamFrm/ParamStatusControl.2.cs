@@ -1,4 +1,4 @@
-using LanvitroCommon;
+using InvtCommon;
 using Ttools_IO.Logic;
 using Ttools_IO.Logic.Helper;
 using Ttools_IO.Logic.Manager;

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using LanvitroCommon;
+using InvtCommon;
 using System.Drawing.Drawing2D;
 
 namespace Ttools_IO.ParamFrm
