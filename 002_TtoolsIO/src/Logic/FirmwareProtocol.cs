@@ -339,9 +339,9 @@ namespace Ttools_IO.Logic
                 var receiveBytes = SendThenReceive(dataEntity, 1000);
                 if (receiveBytes != null)
                 {
-                    if (receiveBytes.Length == 28)
+                    if (receiveBytes.Length == 30)
                     {
-                        var crcVal = CRCHelper.CalculateCrc32(subBytes(receiveBytes, 4, 16));
+                        var crcVal = CRCHelper.CalculateCrc32(subBytes(receiveBytes, 4, 18));
                         var resVal = BitConverter.ToUInt32(subBytes(receiveBytes, receiveBytes.Length - 8, 4), 0);
                         if (crcVal != resVal)
                         {
@@ -356,7 +356,7 @@ namespace Ttools_IO.Logic
                 }
                 return deviceEntity;
             }
-            throw new Exception(AppLanguage.Instance.ResStr("str_IP_not_suport_read"));
+            throw new Exception(AppLanguage.Instance.ResStr("str_NodeAdrr"));
         }
 
         public DeviceDataEntity WriteNodeAddr(DeviceTypeEnum type, ushort addrNum)
@@ -364,7 +364,7 @@ namespace Ttools_IO.Logic
             if (AppENV.CheckNodeAddr(type))
             {
                 var deviceEntity = new DeviceDataEntity();
-                if (addrNum >= 1 && addrNum <= 239)
+                if (addrNum < 1 || addrNum > 239)
                 {
                     deviceEntity.Msg = "addr err";
                     return deviceEntity;
@@ -396,7 +396,7 @@ namespace Ttools_IO.Logic
                 }
                 return deviceEntity;
             }
-            throw new Exception(AppLanguage.Instance.ResStr("str_MAC_not_suport"));
+            throw new Exception(AppLanguage.Instance.ResStr("str_NodeAdrr"));
         }
         #endregion
         #region IP读写 0x0004/0x0005
@@ -455,7 +455,7 @@ namespace Ttools_IO.Logic
             {
                 sb.Append("1");
             }
-            for (int i = 0; i < (8 - val); i++)
+            for (int i = 0; i < (32 - val); i++)
             {
                 sb.Append("0");
             }
@@ -463,12 +463,12 @@ namespace Ttools_IO.Logic
         }
         /// <summary>
         /// Parses up to 32 binary digits after removing spaces, then joins the int's bytes in
-        /// machine order with dots. More than 32 digits throws OverflowException.
+        /// network order with dots. More than 32 digits throws OverflowException.
         /// </summary>
         public string ConvertToSubnetMask(string binaryString)
         {
             binaryString = binaryString.Replace(" ", "");
-            byte[] bytes1 = BitConverter.GetBytes(Convert.ToInt32(binaryString, 2));
+            byte[] bytes1 = BitConverter.GetBytes(IPAddress.HostToNetworkOrder(Convert.ToInt32(binaryString, 2)));
             return string.Join(".", bytes1);
         }
 
@@ -779,6 +779,7 @@ namespace Ttools_IO.Logic
                 }
                 var dataBytes = subBytes(receiveBytes, 20, lenBytes - 28);
                 deviceEntity.DataBytes = dataBytes;
+                deviceEntity.Success = true;
             }
             return deviceEntity;
         }
@@ -805,6 +806,7 @@ namespace Ttools_IO.Logic
                 }
                 var dataBytes = subBytes(receiveBytes, 20, lenBytes - 28);
                 deviceEntity.DataBytes = dataBytes;
+                deviceEntity.Success = true;
             }
             return deviceEntity;
         }
@@ -829,12 +831,11 @@ namespace Ttools_IO.Logic
             }
 
             int dataIndex = 2;
-            // Values are read back to back in list order, each advancing by getDataTypeLen.
-            // ConvertToParamBytes writes them sorted by DataID, so a round trip lines up only if
-            // Paramters is already in DataID order.
-            for (int i = 0; i < entity.Paramters.Count; i++)
+            // Values are read back to back in DataID order, the order ConvertToParamBytes writes
+            // them in, each advancing by getDataTypeLen.
+            foreach (var param in entity.Paramters.OrderBy(o => o.DataID))
             {
-                var item = entity.Paramters[i];
+                var item = param;
                 ValueConvertFromByte(bytes, dataIndex, ref item);
                 dataIndex += getDataTypeLen(item.DataType);
             }
@@ -1213,8 +1214,8 @@ namespace Ttools_IO.Logic
             {
                 if (receiveBytes.Length == 28)
                 {
-                    var crcVal = CRCHelper.CalculateCrc32(subBytes(bytes, 4, 16));
-                    var resVal = BitConverter.ToUInt32(subBytes(bytes, bytes.Length - 8, 4), 0);
+                    var crcVal = CRCHelper.CalculateCrc32(subBytes(receiveBytes, 4, 16));
+                    var resVal = BitConverter.ToUInt32(subBytes(receiveBytes, receiveBytes.Length - 8, 4), 0);
                     if (crcVal != resVal)
                     {
                         retEntity.Msg = " crc err";
