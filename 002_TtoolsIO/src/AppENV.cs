@@ -643,6 +643,61 @@ namespace Ttools_IO
             return adapterDetail;
         }
 
+        /// <summary>
+        /// 由适配器明细文件生成工程中的适配器；明细文件缺失时返回null
+        /// </summary>
+        public static ProjDeviceEntity CreateAdapter(AdapterCfgEntity adapterCfg, ProjDeviceEntity project, int index)
+        {
+            AdapterDetailEntity detail = AdapterDetail(adapterCfg.AdapterID, adapterCfg.Version);
+            if (detail == null)
+            {
+                return null;
+            }
+            return new ProjDeviceEntity
+            {
+                ObjectKey = Guid.NewGuid(),
+                ParentDevice = project.ObjectKey,
+                Index = index,
+                DeviceID = adapterCfg.AdapterID,
+                DeviceName = adapterCfg.Name,
+                Version = adapterCfg.Version,
+                DeviceCategories = AppConst.AdapterType,
+                Datas = detail.BaseInfo.InfoPerEntitys,
+                Properties = detail.Property.PropPerEntitys,
+                Paramters = detail.Parameter.ParamPerEntitys,
+                IOMappings = detail.IOMappings.AddressEntitys,
+                ProjDeviceEntitys = new List<ProjDeviceEntity>()
+            };
+        }
+
+        /// <summary>
+        /// 由模块明细文件生成适配器下的模块；明细文件缺失时返回null
+        /// </summary>
+        public static ProjDeviceEntity CreateModule(ModuleCfgEntity moduleCfg, ProjDeviceEntity adapter, int index)
+        {
+            ModuleDetailEntity detail = MuduleCfgDetail(moduleCfg.ModuleID, moduleCfg.Version);
+            if (detail == null)
+            {
+                return null;
+            }
+            return new ProjDeviceEntity
+            {
+                ObjectKey = Guid.NewGuid(),
+                ParentDevice = adapter.ObjectKey,
+                Index = index,
+                DeviceID = detail.DeviceID,
+                DeviceName = moduleCfg.Name,
+                Version = detail.Version,
+                DeviceCategories = AppConst.ModuleType,
+                Datas = detail.BaseInfo.InfoPerEntitys,
+                Properties = detail.Property.PropPerEntitys,
+                Paramters = detail.Parameter.ParamPerEntitys,
+                IOMappings = detail.IOMapping.AddressEntitys,
+                ProcMonitor = detail.ProcMonitorDatas,
+                ProjDeviceEntitys = new List<ProjDeviceEntity>()
+            };
+        }
+
         #region 扫描串口绑定到控件
 
         public static void BindCom(ComboBox comCB)

@@ -190,14 +190,14 @@ namespace Ttools_IO
             // child form is built.
             AppENV.ConfigEntity = AppENV.ConfigInstance();
             checkUpgrade();
-            AppToolStrip.BackgroundImage =Image.FromFile(@"Asset\ThamesLight\Transparency.png");
+            AppToolStrip.BackgroundImage =Image.FromFile(@"Asset/ThamesLight/Transparency.png");
             this.transLable1.Text = AppLanguage.Instance.ResStr("str_MainForm_File");
             this.transLable1.Font = new Font("微软雅黑", 10.5f);
             this.lblInstruc.Text = AppLanguage.Instance.ResStr("str_MainForm_Note");
             this.lblInstruc.Font = new Font("微软雅黑", 9f);
             this.lblHelp.Text = AppLanguage.Instance.ResStr("str_MainForm_Help");
             this.lblHelp.Font = new Font("微软雅黑", 9f);
-            pbFileMenu.Image = Image.FromFile(@"Asset\ThamesLight\icon2.png");
+            pbFileMenu.Image = Image.FromFile(@"Asset/ThamesLight/icon2.png");
 
             iconImg.Add("icon_NewProject", Resources.NewProject_24_24);
             iconImg.Add("icon_NewProject1", Resources.New1_24);
@@ -219,7 +219,7 @@ namespace Ttools_IO
             iconImg.Add("icon_help2",  Resources.help2_hover);
             iconImg.Add("icon_help3",  Resources.help3_hover);
             iconImg.Add("icon_Global",Resources.Global);
-            iconImg.Add("icon_Debug", new Bitmap(@"Asset\ThamesLight\Debug.ico"));
+            iconImg.Add("icon_Debug", new Bitmap(@"Asset/ThamesLight/Debug.ico"));
             iconImg.Add("icon_ScanDevice",Resources.ScanDevice);
 
             // The layout file sits next to the executable. It is the same path that FormClosing
@@ -895,8 +895,9 @@ namespace Ttools_IO
             openFileDialog.Filter = "(*." + AppConst.ProjectSuffix + ")|*." + AppConst.ProjectSuffix + "|(*.*)|*.*";
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                AppENV.ProjectDb = AppENV.OpenProject(openFileDialog.FileName);
-                if (AppENV.ProjectDb != null)
+                ProjDeviceEntity openedProject = AppENV.OpenProject(openFileDialog.FileName);
+                AppENV.ProjectDb = openedProject ?? AppENV.ProjectDb;
+                if (openedProject != null)
                 {
                     AppENV.ProjectDb.bOnline = false;
                     // Only devices that have children are walked, and only the children's
@@ -936,7 +937,7 @@ namespace Ttools_IO
                 }
                 // This covers both a failed load (null) and a load that produced a project without
                 // a key.
-                if (AppENV.ProjectDb == null || AppENV.ProjectDb.ObjectKey == Guid.Empty)
+                if (openedProject == null || AppENV.ProjectDb.ObjectKey == Guid.Empty)
                 {
                     MessageBox.Show(AppLanguage.Instance.ResStr("str_OpenProjectFail"));
                 }

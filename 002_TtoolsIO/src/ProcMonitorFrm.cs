@@ -10,7 +10,6 @@ using System.Net.Sockets;
 using Ttools_IO.Logic;
 using InvtControls;
 using WeifenLuo.WinFormsUI.Docking;
-using InvtCommon.Logic;
 
 namespace Ttools_IO
 {
@@ -25,7 +24,7 @@ namespace Ttools_IO
         private int porid=300;
         static ManualResetEventSlim resetEvent = new ManualResetEventSlim(initialState: true);
         private System.Threading.Timer timer;
-        public event AppInterface.DelegateBoolHandle MonitorStateChanged;
+        public event global::AppInterface.DelegateBoolHandle MonitorStateChanged;
         /// <summary>
         /// Control.SetStyle is protected, so it is reached by reflection. It is applied to every
         /// child on Load so that no child takes focus.

@@ -101,6 +101,7 @@ namespace Ttools_IO
                 currentdevice.Index = currentdevice.Index - 1;
                 ProjDeviceEntity nextdevice = preNode.Tag as ProjDeviceEntity;
                 nextdevice.Index = nextdevice.Index + 1;
+                (selectNode.Parent.Tag as ProjDeviceEntity).ProjDeviceEntitys.Sort((a, b) => a.Index.CompareTo(b.Index));
                 // Only modules are swapped in place. Adapters rebuild the whole tree from the
                 // Index values just changed, because swapping Text and Tag would leave each
                 // adapter's child nodes under the wrong node.
@@ -179,6 +180,7 @@ namespace Ttools_IO
             currentdevice.Index = currentdevice.Index + 1;
             ProjDeviceEntity nextdevice = nextnode.Tag as ProjDeviceEntity;
             nextdevice.Index = nextdevice.Index - 1;
+            (currentNode.Parent.Tag as ProjDeviceEntity).ProjDeviceEntitys.Sort((a, b) => a.Index.CompareTo(b.Index));
             if (currentdevice.DeviceCategories != AppConst.ModuleType)
             {
                 ReFlashTree();
@@ -284,10 +286,10 @@ namespace Ttools_IO
             deleteManager.Click += DeleteManager_Click;
             upManager = new ToolStripMenuItem();
             upManager.Text = AppLanguage.Instance.ResStr("str_MoveUp");
-            upManager.Click += (s, e) => TreeNodeMoveUp();
+            upManager.Click += (s, e) => { TreeNodeMoveUp(); ReflashConfig?.Invoke(); };
             downManager = new ToolStripMenuItem();
             downManager.Text = AppLanguage.Instance.ResStr("str_MoveDown");
-            downManager.Click += (s, e) => TreeNodeMoveDown();
+            downManager.Click += (s, e) => { TreeNodeMoveDown(); ReflashConfig?.Invoke(); };
             this.treeMenu.Items.Add(onlineMenu);
             this.treeMenu.Items.Add(nodeAddrMenu);
             this.treeMenu.Items.Add(downLoadDatasMenu);
@@ -981,9 +983,10 @@ namespace Ttools_IO
                     // adapter that now holds the clone.
                     cloneDevice.ParentDevice = selParent.ObjectKey;
                     selParent.ProjDeviceEntitys.Add(cloneDevice);
-                    selParent.ProjDeviceEntitys.OrderBy(o => o.Index);
-                    // Indexes are rewritten 1-based in list order, with the pasted device last.
-                    // For example, three existing modules and one paste give 1, 2, 3, 4.
+                    selParent.ProjDeviceEntitys = selParent.ProjDeviceEntitys.OrderBy(o => o.Index).ToList();
+                    // Indexes are rewritten 1-based in Index order; the pasted device follows the
+                    // devices whose Index it shares. For example, three existing modules and one
+                    // paste give 1, 2, 3, 4.
                     for (int i = 0; i < selParent.ProjDeviceEntitys.Count; i++)
                     {
                         selParent.ProjDeviceEntitys[i].Index = i + 1;
@@ -1034,7 +1037,7 @@ namespace Ttools_IO
                     }
                     cloneDevice.ParentDevice = selParent.ObjectKey;
                     selParent.ProjDeviceEntitys.Add(cloneDevice);
-                    selParent.ProjDeviceEntitys.OrderBy(o => o.Index);
+                    selParent.ProjDeviceEntitys = selParent.ProjDeviceEntitys.OrderBy(o => o.Index).ToList();
                     for (int i = 0; i < selParent.ProjDeviceEntitys.Count; i++)
                     {
                         selParent.ProjDeviceEntitys[i].Index = i + 1;
@@ -1067,9 +1070,10 @@ namespace Ttools_IO
                     foreach (var item in cloneDevice.ProjDeviceEntitys)
                     {
                         item.ObjectKey = Guid.NewGuid();
+                        item.ParentDevice = cloneDevice.ObjectKey;
                     }
                     selParent.ProjDeviceEntitys.Add(cloneDevice);
-                    selParent.ProjDeviceEntitys.OrderBy(o => o.Index);
+                    selParent.ProjDeviceEntitys = selParent.ProjDeviceEntitys.OrderBy(o => o.Index).ToList();
 
                     for (int i = 0; i < selParent.ProjDeviceEntitys.Count; i++)
                     {

@@ -45,18 +45,4 @@ namespace Ttools_IO.Tests
             Directory.Delete(StateDir, true);
         }
     }
-
-    /// <summary>
-    /// A test that needs the program's shipped config\ beside the tests; skipped while it is absent.
-    /// </summary>
-    public sealed class ConfigFactAttribute : FactAttribute
-    {
-        public ConfigFactAttribute()
-        {
-            if (!File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "proj.ini")) || !Directory.Exists(DeviceStandIn.ConfigDir))
-            {
-                Skip = "the shipped proj.ini and config\\ are not in the test output yet";
-            }
-        }
-    }
 }

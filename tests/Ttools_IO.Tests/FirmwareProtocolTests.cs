@@ -42,7 +42,7 @@ namespace Ttools_IO.Tests
             return adapter;
         }
 
-        [ConfigFact]
+        [Fact]
         public void View()
         {
             var view = FP.GetViewEntity();
@@ -81,7 +81,7 @@ namespace Ttools_IO.Tests
             Assert.Equal(5, addr.NodeAddr);
         }
 
-        [ConfigFact]
+        [Fact]
         public void ConfigWriteThenRead()
         {
             var project = Project();
@@ -101,7 +101,7 @@ namespace Ttools_IO.Tests
             Assert.Equal(written, project.ProjDeviceEntitys.SelectMany(o => o.Paramters).Select(o => o.Value));
         }
 
-        [ConfigFact]
+        [Fact]
         public void ProcessValuesChangeBetweenReads()
         {
             var project = Project();
