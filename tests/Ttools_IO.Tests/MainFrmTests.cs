@@ -1,0 +1,23 @@
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+
+namespace Ttools_IO.Tests
+{
+    [Collection("ui")]
+    public class MainFrmTests
+    {
+        [Fact]
+        public void StartShowsTheDockPanes()
+        {
+            using (var frm = new MainFrm())
+            {
+                Ui.Run(() => { frm.Show(); Application.DoEvents(); });
+                DockPanel dockPanel = Ui.Get<DockPanel>(frm, "dockPanel");
+                Assert.Equal(8, dockPanel.Contents.Count);
+                Assert.NotNull(Ui.Get<ProjectFrm>(frm, "m_ProjectFrm"));
+                frm.Close();
+            }
+        }
+    }
+}
