@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using TtoolEntity;
 using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 
@@ -10,6 +11,8 @@ namespace Ttools_IO.Tests
         [Fact]
         public void StartShowsTheDockPanes()
         {
+            // The program starts with an empty project.
+            AppENV.ProjectDb = new ProjDeviceEntity();
             using (var frm = new MainFrm())
             {
                 Ui.Run(() => { frm.Show(); Application.DoEvents(); });
