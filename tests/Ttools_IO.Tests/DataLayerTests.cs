@@ -20,53 +20,14 @@ namespace Ttools_IO.Tests
         }
 
         // Built the way the program builds its tree: project -> adapter -> modules, from the detail files.
-        private static ProjDeviceEntity NewProject(string adapterId, params string[] moduleIds)
+        internal static ProjDeviceEntity NewProject(string adapterId, params string[] moduleIds)
         {
-            var project = new ProjDeviceEntity
-            {
-                ObjectKey = Guid.NewGuid(),
-                DeviceCategories = AppConst.ProjectType,
-                DeviceName = "Project1",
-                Version = AppENV.CurrentCfgVersion,
-                ProjDeviceEntitys = new List<ProjDeviceEntity>()
-            };
-            AdapterCfgEntity adapterRow = AppENV.ConfigInstance().DevceCfg.Adapters.AdapterList.Single(o => o.AdapterID == adapterId);
-            AdapterDetailEntity adapterDetail = AppENV.AdapterDetail(adapterId, adapterRow.Version);
-            var adapter = new ProjDeviceEntity
-            {
-                ObjectKey = Guid.NewGuid(),
-                DeviceCategories = AppConst.AdapterType,
-                DeviceID = adapterDetail.DeviceID,
-                DeviceName = adapterRow.Name,
-                Version = adapterDetail.Version,
-                Index = 1,
-                Datas = adapterDetail.BaseInfo.InfoPerEntitys,
-                Properties = adapterDetail.Property.PropPerEntitys,
-                Paramters = adapterDetail.Parameter.ParamPerEntitys,
-                IOMappings = adapterDetail.IOMappings.AddressEntitys,
-                ParentDevice = project.ObjectKey,
-                ProjDeviceEntitys = new List<ProjDeviceEntity>()
-            };
-            project.ProjDeviceEntitys.Add(adapter);
+            ConfigEntity config = AppENV.ConfigInstance();
+            ProjDeviceEntity project = NewProjectFrm.CreateProject("Project1", config.DevceCfg.Adapters.AdapterList.Single(o => o.AdapterID == adapterId));
+            ProjDeviceEntity adapter = project.ProjDeviceEntitys[0];
             foreach (string moduleId in moduleIds)
             {
-                ModuleCfgEntity row = ModuleRow(moduleId);
-                ModuleDetailEntity detail = AppENV.MuduleCfgDetail(moduleId, row.Version);
-                adapter.ProjDeviceEntitys.Add(new ProjDeviceEntity
-                {
-                    ObjectKey = Guid.NewGuid(),
-                    DeviceCategories = AppConst.ModuleType,
-                    DeviceID = detail.DeviceID,
-                    DeviceName = row.Name,
-                    Version = detail.Version,
-                    Index = adapter.ProjDeviceEntitys.Count + 1,
-                    Datas = detail.BaseInfo.InfoPerEntitys,
-                    Properties = detail.Property.PropPerEntitys,
-                    Paramters = detail.Parameter.ParamPerEntitys,
-                    IOMappings = detail.IOMapping.AddressEntitys,
-                    ProcMonitor = detail.ProcMonitorDatas,
-                    ParentDevice = adapter.ObjectKey
-                });
+                adapter.ProjDeviceEntitys.Add(AppENV.CreateModule(ModuleRow(moduleId), adapter, adapter.ProjDeviceEntitys.Count + 1));
             }
             return project;
         }
