@@ -51,8 +51,16 @@ namespace Ttools_IO
             adapter = device;
         }
 
+        /// <summary>
+        /// 在线时不可编辑；可能由监控线程调用
+        /// </summary>
         public void SetOnlineView(bool online)
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action<bool>(SetOnlineView), online);
+                return;
+            }
             Enabled = !online;
         }
 

@@ -26,7 +26,7 @@ namespace Ttools_IO.Tests
             return new ProjDeviceEntity { ObjectKey = Guid.NewGuid(), DeviceID = id, DeviceCategories = AppConst.AdapterType };
         }
 
-        private T Screen<T>(T frm) where T : Control
+        private T OnStandIn<T>(T frm) where T : Control
         {
             Ui.Get<ComSelector>(frm, "comSelector").SelectedCom = device.Port;
             return frm;
@@ -44,7 +44,7 @@ namespace Ttools_IO.Tests
             ProjDeviceEntity module = new ProjDeviceEntity { ObjectKey = Guid.NewGuid(), DeviceID = "M001", DeviceCategories = AppConst.ModuleType, ParentDevice = adapter.ObjectKey };
             adapter.ProjDeviceEntitys = new List<ProjDeviceEntity> { module };
             AppENV.ProjectDb = new ProjDeviceEntity { ProjDeviceEntitys = new List<ProjDeviceEntity> { adapter } };
-            using (var frm = Screen(new IPEditFrm()))
+            using (var frm = OnStandIn(new IPEditFrm()))
             {
                 Panel panel = Ui.Get<Panel>(frm, "pnlNetwork");
                 frm.SelectedDeviceChange(Adapter(AppConst.AdapterCode1100));
@@ -75,7 +75,7 @@ namespace Ttools_IO.Tests
         public void MacRoundTripsAndWriteMacRefusesColons()
         {
             var reported = new List<MsgEntity>();
-            using (var frm = Screen(new MacEditFrm()))
+            using (var frm = OnStandIn(new MacEditFrm()))
             {
                 frm.ReportMsg += reported.Add;
                 frm.SetSelectDevice(Adapter(AppConst.AdapterCode1300));
@@ -93,7 +93,7 @@ namespace Ttools_IO.Tests
         [Fact]
         public void NodeAddressRoundTripsAndOutOfRangeIsRefused()
         {
-            using (var frm = Screen(new NodeAddrFrm(Adapter(AppConst.AdapterCode1300))))
+            using (var frm = OnStandIn(new NodeAddrFrm(Adapter(AppConst.AdapterCode1300))))
             {
                 NumericUpDown nudAddr = Ui.Get<NumericUpDown>(frm, "nudAddr");
                 nudAddr.Value = 17;
@@ -108,7 +108,7 @@ namespace Ttools_IO.Tests
         [Fact]
         public void DebugShowsTheRepliesInHex()
         {
-            using (var frm = Screen(new DebugFrm()))
+            using (var frm = OnStandIn(new DebugFrm()))
             {
                 Assert.Empty(Click(frm, "btnRead"));
                 string[] lines = Ui.Get<TextBox>(frm, "tbBytes").Lines;
