@@ -1211,7 +1211,7 @@ namespace Ttools_IO
                     // success.
                     if (fileDownLoadFrm.bUpdateSeccuss)
                     {
-                        INIHelper.Write(AppConst.ProjectIniApp, "IndustructDoc", "/" + "Doc/" + msgEntity.PDocFileName, AppENV.INIPath);
+                        INIHelper.Write(AppConst.ProjectIniApp, AppENV.CurrentLanguage == "ZH-CN" ? "IndustructDoc" : "IndustructDocen", "/" + "Doc/" + msgEntity.PDocFileName, AppENV.INIPath);
                         INIHelper.Write(AppConst.ProjectIniApp, "IndustructVer", msgEntity.PDocVer, AppENV.INIPath);
                         pbInstruct.Image = iconImg["icon_Instructions"];
                     }

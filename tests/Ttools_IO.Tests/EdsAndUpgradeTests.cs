@@ -1,0 +1,197 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using InvtCommon;
+using Newtonsoft.Json;
+using TtoolEntity;
+using Ttools_IO.Logic;
+using Xunit;
+
+namespace Ttools_IO.Tests
+{
+    /// <summary>
+    /// EDS export through its dialog; the upgrade tip and the manual download against an upgrade
+    /// server on 127.0.0.1 that the test starts.
+    /// </summary>
+    [Collection("ui")]
+    public class EdsAndUpgradeTests
+    {
+        /// <summary>
+        /// Serves fixed bodies by path on a free loopback port; any other path is 404.
+        /// </summary>
+        private sealed class UpgradeServer : IDisposable
+        {
+            private readonly HttpListener listener = new HttpListener();
+            public readonly string Url;
+
+            public UpgradeServer(Dictionary<string, byte[]> files)
+            {
+                var probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                Url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+                probe.Stop();
+                listener.Prefixes.Add(Url);
+                listener.Start();
+                new Thread(() =>
+                {
+                    try
+                    {
+                        while (true)
+                        {
+                            HttpListenerContext ctx = listener.GetContext();
+                            byte[] body;
+                            if (files.TryGetValue(ctx.Request.Url.AbsolutePath, out body))
+                            {
+                                ctx.Response.ContentLength64 = body.Length;
+                                ctx.Response.OutputStream.Write(body, 0, body.Length);
+                            }
+                            else
+                            {
+                                ctx.Response.StatusCode = 404;
+                            }
+                            ctx.Response.Close();
+                        }
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }) { IsBackground = true }.Start();
+            }
+
+            public void Dispose()
+            {
+                listener.Close();
+            }
+        }
+
+        private static readonly string layout = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "LanvitroDockPanel.config");
+
+        // Fills Mono's file dialog with path and presses its Save button.
+        private static Action<Form> SaveAs(string path)
+        {
+            return form =>
+            {
+                object dialog = Ui.Get<object>(form, "owner");
+                Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
+            };
+        }
+
+        [Fact]
+        public void ExportWritesTheEnteredDeviceValuesAndTheModulesInSlotOrder()
+        {
+            ConfigEntity config = AppENV.ConfigInstance();
+            AppENV.ConfigEntity = config;
+            ProjDeviceEntity project = NewProjectFrm.CreateProject("Project1", config.DevceCfg.Adapters.AdapterList.Single(o => o.AdapterID == "A003"));
+            ProjDeviceEntity adapter = project.ProjDeviceEntitys[0];
+            // Listed out of order: slot 1 is the 1600DI, slot 2 the 4DA.
+            adapter.ProjDeviceEntitys.Add(AppENV.CreateModule(config.DevceCfg.Modules.ModuleItems.Single(o => o.ModuleID == "M011"), adapter, 2));
+            adapter.ProjDeviceEntitys.Add(AppENV.CreateModule(config.DevceCfg.Modules.ModuleItems.Single(o => o.ModuleID == "M001"), adapter, 1));
+            AppENV.ProjectDb = project;
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".eds");
+            try
+            {
+                using (var frm = new ExportEdsFrm())
+                {
+                    frm.SetData(adapter);
+                    var tb = Ui.Get<Dictionary<string, TextBox>>(frm, "tbDevice");
+                    Assert.Equal(new[] { "65535", "IO Vendor", "12", "Communications Adapter", "1300", "1", "1", "FK1300", "FK1300" }, tb.Values.Select(o => o.Text));
+                    tb["ProdName"].Text = "My Coupler";
+                    tb["ProdType"].Text = "12;";
+                    List<string> texts = Ui.Run(() => Ui.Call(frm, "btnOK_Click", null, EventArgs.Empty), SaveAs(path));
+                    Assert.Equal(new[] { AppLanguage.Instance.ResStr("str_Operation_Success") }, texts);
+                }
+                string eds = File.ReadAllText(path);
+                string device = eds.Substring(eds.IndexOf("[Device]"), eds.IndexOf("[Device Classification]") - eds.IndexOf("[Device]"));
+                Assert.Equal(new[] { "[Device]", "VendCode=65535;", "VendName=\"IO Vendor\";", "ProdType=12;", "ProdTypeStr=\"Communications Adapter\";",
+                    "ProdCode=1300;", "MajRev=1;", "MinRev=1;", "ProdName=\"My Coupler\";", "Catalog=\"FK1300\";" },
+                    device.Split('\n').Select(o => o.Trim()).Where(o => o.Length > 0));
+                foreach (string part in new[] { "\"slot1_DI_Filter_0\"", "\"slot2_AO_Cfg_0\"", "\"slot2_AO0\"", "[Connection Manager]" })
+                {
+                    Assert.Contains(part, eds);
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        private static MainFrm StartMain()
+        {
+            AppENV.ProjectDb = new ProjDeviceEntity();
+            File.Delete(layout);
+            var frm = new MainFrm();
+            Ui.Run(() => frm.Show());
+            // checkUpgrade has decided once msgEntity holds the server's reply.
+            for (int i = 0; i < 200 && Ui.Get<UpgradeMsgEntity>(frm, "msgEntity").Version == null; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            return frm;
+        }
+
+        [Fact]
+        public void NewerVersionShowsTheTipUntilNotRemindedAndTheNewerManualDownloads()
+        {
+            byte[] pdf = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Doc", "Instruction_CN.pdf"));
+            SynchronizationContext context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            string ini = AppENV.INIPath;
+            byte[] shipped = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "proj.ini"));
+            string docPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Doc", "Manual_V9.pdf");
+            var files = new Dictionary<string, byte[]> { { "/Manual_V9.pdf", pdf } };
+            using (var server = new UpgradeServer(files))
+            {
+                var reply = new UpgradeMsgEntity { Version = "9.0.0.0", Msg = "新版说明", MsgEN = "What is new", PDocVer = "9.0", PDocFile = server.Url + "Manual_V9.pdf", PDocFileName = "Manual_V9.pdf" };
+                files.Add("/upgrade.json", Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(reply)));
+                INIHelper.Write("App", "upgradeurl", server.Url + "upgrade.json", ini);
+                try
+                {
+                    MainFrm frm = StartMain();
+                    UpgradeTipFrm tip = Application.OpenForms.OfType<UpgradeTipFrm>().Single();
+                    Assert.Equal("V9.0.0.0", Ui.Get<Label>(tip, "lblVersion").Text.Trim());
+                    Assert.Equal("新版说明", Ui.Get<TextBox>(tip, "tbMsg").Text);
+                    Ui.Call(tip, "btnNotRemind_Click", null, EventArgs.Empty);
+
+                    // The badge asks, downloads into Doc\, records the manual and opens it (no "file not found").
+                    List<string> texts = Ui.Run(() => Ui.Call(frm, "pbInstruct_Click", null, EventArgs.Empty), f => { });
+                    Assert.Equal(new[] { AppLanguage.Instance.ResStr("str_download_file") }, texts);
+                    Assert.Equal(pdf, File.ReadAllBytes(docPath));
+                    Assert.Equal("9.0", INIHelper.Read("App", "IndustructVer", ini));
+                    Assert.EndsWith("Manual_V9.pdf", AppENV.AppIndustructDoc);
+                    frm.Close();
+
+                    frm = StartMain();
+                    Assert.Equal("9.0.0.0", Ui.Get<UpgradeMsgEntity>(frm, "msgEntity").Version);
+                    Assert.Empty(Application.OpenForms.OfType<UpgradeTipFrm>());
+                    frm.Close();
+
+                    // A failed download says so, reports no success and leaves no file.
+                    File.Delete(docPath);
+                    using (var download = new FileDownLoadFrm(docPath, server.Url + "missing.pdf"))
+                    {
+                        texts = Ui.Run(() => download.ShowDialog(), f => { });
+                        Assert.Equal(new[] { AppLanguage.Instance.ResStr("str_Download_Fail") }, texts);
+                        Assert.False(download.bUpdateSeccuss);
+                        Assert.False(File.Exists(docPath));
+                    }
+                }
+                finally
+                {
+                    File.WriteAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "proj.ini"), shipped);
+                    File.Delete(docPath);
+                    File.Delete(layout);
+                    SynchronizationContext.SetSynchronizationContext(context);
+                }
+            }
+        }
+    }
+}
