@@ -1236,7 +1236,15 @@ namespace Ttools_IO
                 if (File.Exists(filePath))
                 {
                     // 使用默认的PDF查看器打开PDF文件
-                    System.Diagnostics.Process.Start(filePath);
+                    if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    {
+                        // Mono 的 Process.Start 不用关联程序打开文件，交给 xdg-open
+                        System.Diagnostics.Process.Start("xdg-open", "\"" + filePath.Replace('\\', '/') + "\"");
+                    }
+                    else
+                    {
+                        System.Diagnostics.Process.Start(filePath);
+                    }
                 }
                 else
                 {

@@ -39,6 +39,7 @@ namespace Ttools_IO
             btnOK.Click += (s, e) => Close();
             Controls.AddRange(new Control[] { lblVersion, tbMsg, btnNotRemind, btnOK });
             AcceptButton = btnOK;
+            ActiveControl = btnOK;
             Load += UpgradeTipFrm_Load;
         }
 

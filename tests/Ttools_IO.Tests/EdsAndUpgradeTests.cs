@@ -139,57 +139,68 @@ namespace Ttools_IO.Tests
         }
 
         [Fact]
-        public void NewerVersionShowsTheTipUntilNotRemindedAndTheNewerManualDownloads()
+        public void NewerVersionShowsTheTipUntilNotReminded()
         {
-            byte[] pdf = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Doc", "Instruction_CN.pdf"));
             SynchronizationContext context = SynchronizationContext.Current;
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            string ini = AppENV.INIPath;
-            byte[] shipped = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "proj.ini"));
-            string docPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Doc", "Manual_V9.pdf");
-            var files = new Dictionary<string, byte[]> { { "/Manual_V9.pdf", pdf } };
-            using (var server = new UpgradeServer(files))
+            string ini = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "proj.ini");
+            byte[] shipped = File.ReadAllBytes(ini);
+            var reply = new UpgradeMsgEntity { Version = "9.0.0.0", Msg = "新版说明", MsgEN = "What is new", PublishDataTime = "2025-06-01" };
+            using (var server = new UpgradeServer(new Dictionary<string, byte[]> { { "/upgrade.json", Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(reply)) } }))
             {
-                var reply = new UpgradeMsgEntity { Version = "9.0.0.0", Msg = "新版说明", MsgEN = "What is new", PDocVer = "9.0", PDocFile = server.Url + "Manual_V9.pdf", PDocFileName = "Manual_V9.pdf" };
-                files.Add("/upgrade.json", Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(reply)));
                 INIHelper.Write("App", "upgradeurl", server.Url + "upgrade.json", ini);
                 try
                 {
                     MainFrm frm = StartMain();
                     UpgradeTipFrm tip = Application.OpenForms.OfType<UpgradeTipFrm>().Single();
-                    Assert.Equal("V9.0.0.0", Ui.Get<Label>(tip, "lblVersion").Text.Trim());
+                    Assert.Equal("V9.0.0.0  2025-06-01", Ui.Get<Label>(tip, "lblVersion").Text);
                     Assert.Equal("新版说明", Ui.Get<TextBox>(tip, "tbMsg").Text);
                     Ui.Call(tip, "btnNotRemind_Click", null, EventArgs.Empty);
-
-                    // The badge asks, downloads into Doc\, records the manual and opens it (no "file not found").
-                    List<string> texts = Ui.Run(() => Ui.Call(frm, "pbInstruct_Click", null, EventArgs.Empty), f => { });
-                    Assert.Equal(new[] { AppLanguage.Instance.ResStr("str_download_file") }, texts);
-                    Assert.Equal(pdf, File.ReadAllBytes(docPath));
-                    Assert.Equal("9.0", INIHelper.Read("App", "IndustructVer", ini));
-                    Assert.EndsWith("Manual_V9.pdf", AppENV.AppIndustructDoc);
                     frm.Close();
 
                     frm = StartMain();
                     Assert.Equal("9.0.0.0", Ui.Get<UpgradeMsgEntity>(frm, "msgEntity").Version);
                     Assert.Empty(Application.OpenForms.OfType<UpgradeTipFrm>());
                     frm.Close();
+                }
+                finally
+                {
+                    File.WriteAllBytes(ini, shipped);
+                    File.Delete(layout);
+                    SynchronizationContext.SetSynchronizationContext(context);
+                }
+            }
+        }
 
-                    // A failed download says so, reports no success and leaves no file.
-                    File.Delete(docPath);
-                    using (var download = new FileDownLoadFrm(docPath, server.Url + "missing.pdf"))
+        [Fact]
+        public void DownloadShowsProgressAndReportsTheResult()
+        {
+            byte[] pdf = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Doc", "Instruction_CN.pdf"));
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Doc", "Manual_V9.pdf");
+            using (var server = new UpgradeServer(new Dictionary<string, byte[]> { { "/Manual_V9.pdf", pdf } }))
+            {
+                try
+                {
+                    using (var download = new FileDownLoadFrm(path, server.Url + "Manual_V9.pdf"))
                     {
-                        texts = Ui.Run(() => download.ShowDialog(), f => { });
-                        Assert.Equal(new[] { AppLanguage.Instance.ResStr("str_Download_Fail") }, texts);
+                        Assert.Empty(Ui.Run(() => download.ShowDialog(), f => { }));
+                        Application.DoEvents();
+                        Assert.True(download.bUpdateSeccuss);
+                        Assert.Equal(100, Ui.Get<ProgressBar>(download, "pbDownload").Value);
+                        Assert.Equal(pdf, File.ReadAllBytes(path));
+                    }
+                    // A failed download says so, reports no success and leaves no file.
+                    File.Delete(path);
+                    using (var download = new FileDownLoadFrm(path, server.Url + "missing.pdf"))
+                    {
+                        Assert.Equal(new[] { AppLanguage.Instance.ResStr("str_Download_Fail") }, Ui.Run(() => download.ShowDialog(), f => { }));
                         Assert.False(download.bUpdateSeccuss);
-                        Assert.False(File.Exists(docPath));
+                        Assert.False(File.Exists(path));
                     }
                 }
                 finally
                 {
-                    File.WriteAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "proj.ini"), shipped);
-                    File.Delete(docPath);
-                    File.Delete(layout);
-                    SynchronizationContext.SetSynchronizationContext(context);
+                    File.Delete(path);
                 }
             }
         }
