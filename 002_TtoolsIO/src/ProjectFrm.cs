@@ -480,11 +480,10 @@ namespace Ttools_IO
                 pasteManager.Enabled = true;
                 deleteManager.Enabled = true;
                 onlineMenu.Enabled = true;
-                // Up is disabled on Index 0.
-                upManager.Enabled = selectEntity.Index == 0 ? false : true;
-                // Down is disabled on the last top-level Index, counted from zero. For example,
-                // three adapters with Index 0, 1, 2 disable Down on Index 2.
-                downManager.Enabled = selectEntity.Index == AppENV.ProjectDb.ProjDeviceEntitys.Count() - 1 ? false : true;
+                // Up is disabled on the first adapter node and Down on the last; Index counts from
+                // one, so the node's place decides.
+                upManager.Enabled = projDeviceNode[selectEntity.ObjectKey].PrevNode != null;
+                downManager.Enabled = projDeviceNode[selectEntity.ObjectKey].NextNode != null;
                 onlineMenu.Text = selectEntity.bOnline ? AppLanguage.Instance.ResStr("str_Offline") : AppLanguage.Instance.ResStr("str_Online");
                 // An adapter can only take a pasted module.
                 if (copyObject != null && copyObject.DeviceCategories == AppConst.ModuleType)
@@ -918,8 +917,8 @@ namespace Ttools_IO
             ProjDeviceEntity selParent = node.Tag as ProjDeviceEntity;
             if (selParent != null)
             {
-                // Pasting onto a module goes into that module's adapter. The clone is appended
-                // after its existing modules, not placed after the selected one.
+                // Pasting onto a module goes into that module's adapter. The clone takes its place
+                // by the copied device's Index, not after the selected one.
                 if (selParent.DeviceCategories == AppConst.ModuleType)
                 {
                     selParent = AppENV.ProjectDb.QueryDevice(selParent.ParentDevice);

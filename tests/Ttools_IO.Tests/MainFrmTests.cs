@@ -1,26 +1,193 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using TtoolEntity;
+using Ttools_IO.Logic;
 using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 
 namespace Ttools_IO.Tests
 {
+    /// <summary>
+    /// The main window from its start: dock panes and saved layout, the project file round trip
+    /// and the tree editing, through the program's own forms and handlers.
+    /// </summary>
     [Collection("ui")]
-    public class MainFrmTests
+    public class MainFrmTests : IDisposable
     {
-        [Fact]
-        public void StartShowsTheDockPanes()
+        private static readonly string Layout = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "LanvitroDockPanel.config");
+        private readonly List<Form> forms = new List<Form>();
+
+        public MainFrmTests()
         {
-            // The program starts with an empty project.
+            File.Delete(Layout);
+        }
+
+        public void Dispose()
+        {
+            forms.ForEach(o => o.Dispose());
+            File.Delete(Layout);
+        }
+
+        // The program starts with an empty project.
+        private MainFrm Start()
+        {
             AppENV.ProjectDb = new ProjDeviceEntity();
-            using (var frm = new MainFrm())
+            var frm = new MainFrm();
+            forms.Add(frm);
+            Ui.Run(() => { frm.Show(); Application.DoEvents(); });
+            return frm;
+        }
+
+        // Types the path into the file dialog and confirms it.
+        private static void FillFileDialog(Form dialog, string path)
+        {
+            FileDialog owner = Ui.Get<FileDialog>(dialog, "owner");
+            Ui.Get<ComboBox>(owner, "fileNameComboBox").Text = path;
+            Ui.Get<Button>(owner, "openSaveButton").PerformClick();
+        }
+
+        private static string[] Texts(TreeNode node)
+        {
+            return node.Nodes.Cast<TreeNode>().Select(o => o.Text).ToArray();
+        }
+
+        [Fact]
+        public void StartShowsTheDockPanesAndRestoresTheSavedLayout()
+        {
+            MainFrm frm = Start();
+            DockPanel dockPanel = Ui.Get<DockPanel>(frm, "dockPanel");
+            Assert.Equal(8, dockPanel.Contents.Count);
+            Assert.All(dockPanel.Contents, o => Assert.NotNull(o.DockHandler.Pane));
+            Assert.NotNull(Ui.Get<ProjectFrm>(frm, "m_ProjectFrm"));
+            // The default layout shows the messages in the lower pane; a tab chosen there is kept.
+            Ui.Get<IOMappingFrm>(frm, "m_IOMappingFrm").Activate();
+            frm.Close();
+            Assert.True(File.Exists(Layout));
+
+            MainFrm next = Start();
+            IOMappingFrm mapping = Ui.Get<IOMappingFrm>(next, "m_IOMappingFrm");
+            Assert.Same(mapping, mapping.Pane.ActiveContent);
+            Assert.Equal(8, Ui.Get<DockPanel>(next, "dockPanel").Contents.Count);
+        }
+
+        [Fact]
+        public void NewProjectIsSavedAndOpenedAgain()
+        {
+            MainFrm frm = Start();
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".invtprj");
+            string copy = Path.ChangeExtension(file, ".copy.invtprj");
+            string bad = Path.ChangeExtension(file, ".bad.invtprj");
+            try
             {
-                Ui.Run(() => { frm.Show(); Application.DoEvents(); });
-                DockPanel dockPanel = Ui.Get<DockPanel>(frm, "dockPanel");
-                Assert.Equal(8, dockPanel.Contents.Count);
-                Assert.NotNull(Ui.Get<ProjectFrm>(frm, "m_ProjectFrm"));
-                frm.Close();
+                Ui.Run(() => Ui.Call(frm, "MenuItmNewProject_Click", null, EventArgs.Empty), f =>
+                {
+                    Ui.Get<TextBox>(f, "tbName").Text = "Line1";
+                    Ui.Call(f, "btnOK_Click", null, EventArgs.Empty);
+                });
+                ProjDeviceEntity created = AppENV.ProjectDb;
+                Assert.Equal("Line1", created.DeviceName);
+                Assert.Equal(created.ObjectKey, created.ProjDeviceEntitys.Single().ParentDevice);
+
+                Ui.Run(() => Ui.Call(frm, "saveProject"), f => FillFileDialog(f, file));
+                Ui.Run(() => Ui.Call(frm, "openProject"), f => FillFileDialog(f, file));
+                ProjDeviceEntity opened = AppENV.ProjectDb;
+                Assert.NotSame(created, opened);
+                Assert.Equal(created.ObjectKey, opened.ObjectKey);
+                Assert.Equal(created.ProjDeviceEntitys.Select(o => o.DeviceID + o.ObjectKey), opened.ProjDeviceEntitys.Select(o => o.DeviceID + o.ObjectKey));
+                TreeView tree = Ui.Get<TreeView>(Ui.Get<ProjectFrm>(frm, "m_ProjectFrm"), "treeviewProject");
+                Assert.Equal("Line1", tree.Nodes[0].Text);
+                Assert.Equal(new[] { "FK1100" }, Texts(tree.Nodes[0]));
+
+                Ui.Run(() => Ui.Call(frm, "saveAsProject"), f => FillFileDialog(f, copy));
+                Assert.Equal("Line1_1", AppENV.OpenProject(copy).DeviceName);
+
+                // A file that does not open leaves the open project in place.
+                File.WriteAllText(bad, "not a project");
+                List<string> texts = Ui.Run(() => Ui.Call(frm, "openProject"), f => FillFileDialog(f, bad));
+                Assert.Equal(new[] { AppLanguage.Instance.ResStr("str_OpenProjectFail") }, texts);
+                Assert.Same(opened, AppENV.ProjectDb);
             }
+            finally
+            {
+                File.Delete(file);
+                File.Delete(copy);
+                File.Delete(bad);
+            }
+        }
+
+        [Fact]
+        public void TreeEditingKeepsTheListInTreeOrder()
+        {
+            MainFrm frm = Start();
+            ProjectFrm pf = Ui.Get<ProjectFrm>(frm, "m_ProjectFrm");
+            TreeView tree = Ui.Get<TreeView>(pf, "treeviewProject");
+            ConfigEntity cfg = AppENV.ConfigInstance();
+            ProjDeviceEntity project = NewProjectFrm.CreateProject("Line1", cfg.DevceCfg.Adapters.AdapterList[0]);
+            ProjDeviceEntity adapter = project.ProjDeviceEntitys[0];
+            foreach (string id in new[] { "M001", "M003", "M008" })
+            {
+                adapter.ProjDeviceEntitys.Add(AppENV.CreateModule(cfg.DevceCfg.Modules.ModuleItems.Single(o => o.ModuleID == id), adapter, adapter.ProjDeviceEntitys.Count + 1));
+            }
+            ProjDeviceEntity di = adapter.ProjDeviceEntitys[0], dp = adapter.ProjDeviceEntitys[1], ad = adapter.ProjDeviceEntitys[2];
+            AppENV.ProjectDb = project;
+            pf.ReFlashTree();
+            int refreshed = 0;
+            pf.ReflashConfig += () => refreshed++;
+
+            // Toolbar, context menu and arrow key; download and monitoring walk the list.
+            pf.SetSelected(ad);
+            Ui.Call(frm, "MenuItmMoveUp_Click", null, EventArgs.Empty);
+            Ui.Get<ToolStripMenuItem>(pf, "upManager").PerformClick();
+            Ui.Call(pf, "ProcessCmdKey", new Message(), Keys.Down);
+            Assert.Equal(new[] { di, ad, dp }, adapter.ProjDeviceEntitys);
+            Assert.Equal(new[] { 1, 2, 3 }, adapter.ProjDeviceEntitys.Select(o => o.Index));
+            Assert.Equal(adapter.ProjDeviceEntitys.Select(o => o.Index + ":" + o.DeviceName), Texts(tree.Nodes[0].Nodes[0]));
+            Assert.Equal(2, refreshed);
+
+            // An empty name is refused and the dialog stays open for another.
+            pf.SetSelected(dp);
+            List<string> texts = Ui.Run(() => Ui.Call(pf, "RenameManager_Click", null, EventArgs.Empty), f => f.BeginInvoke((Action)(() =>
+            {
+                Ui.Get<TextBox>(f, "tbNewName").Text = "";
+                Ui.Call(f, "btnOK_Click", null, EventArgs.Empty);
+                Ui.Get<TextBox>(f, "tbNewName").Text = "DP";
+                Ui.Call(f, "btnOK_Click", null, EventArgs.Empty);
+            })));
+            Assert.Equal(new[] { AppLanguage.Instance.ResStr("str_Empty_Name") }, texts);
+            Assert.Equal("DP", dp.DeviceName);
+            Assert.Equal("3:DP", tree.Nodes[0].Nodes[0].Nodes[2].Text);
+
+            // A pasted module follows the copied one; the moves stay.
+            pf.SetSelected(di);
+            pf.CopyDevice();
+            pf.SetSelected(adapter);
+            Ui.Run(pf.PasteDevice);
+            ProjDeviceEntity clone = adapter.ProjDeviceEntitys[1];
+            Assert.Equal(new[] { di.DeviceID, di.DeviceID, ad.DeviceID, dp.DeviceID }, adapter.ProjDeviceEntitys.Select(o => o.DeviceID));
+            Assert.NotEqual(di.ObjectKey, clone.ObjectKey);
+            Assert.Equal(adapter.ObjectKey, clone.ParentDevice);
+
+            pf.SetSelected(clone);
+            pf.deleteTreeNode();
+            Assert.Equal(new[] { di, ad, dp }, adapter.ProjDeviceEntitys);
+            Assert.Equal(new[] { 1, 2, 3 }, adapter.ProjDeviceEntitys.Select(o => o.Index));
+
+            // A pasted adapter owns its modules; the first of two moves down from the menu.
+            pf.SetSelected(adapter);
+            pf.CopyDevice();
+            pf.SetSelected(project);
+            Ui.Run(pf.PasteDevice);
+            ProjDeviceEntity adapter2 = project.ProjDeviceEntitys[1];
+            Assert.Equal(3, adapter2.ProjDeviceEntitys.Count);
+            Assert.All(adapter2.ProjDeviceEntitys, o => Assert.Equal(adapter2.ObjectKey, o.ParentDevice));
+            pf.SetSelected(adapter);
+            Assert.False(Ui.Get<ToolStripMenuItem>(pf, "upManager").Enabled);
+            Ui.Get<ToolStripMenuItem>(pf, "downManager").PerformClick();
+            Assert.Equal(new[] { adapter2, adapter }, project.ProjDeviceEntitys);
+            Assert.False(Ui.Get<ToolStripMenuItem>(pf, "downManager").Enabled);
         }
     }
 }
