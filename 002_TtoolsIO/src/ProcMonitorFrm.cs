@@ -18,6 +18,10 @@ namespace Ttools_IO
         ProjDeviceEntity currentSelectAdapter;
         ProjDeviceEntity currentSelectModule;
         /// <summary>
+        /// The adapter being monitored; the selection can move to another adapter meanwhile.
+        /// </summary>
+        ProjDeviceEntity monitorAdapter;
+        /// <summary>
         /// Delay in ms between the end of one read and the start of the next; frm.Frequency
         /// replaces it on start.
         /// </summary>
@@ -107,6 +111,7 @@ namespace Ttools_IO
 
                 // The port is stored only after every type check passed.
                 currentSelectAdapter.COM = frm.SelectedCom;
+                monitorAdapter = currentSelectAdapter;
                 TimerCallback callback = reloadAllData;
 
                 porid = frm.Frequency;
@@ -171,18 +176,21 @@ namespace Ttools_IO
                 resetEvent.Wait();
                 resetEvent.Reset();
 
-                if (currentSelectAdapter != null)
+                if (monitorAdapter != null)
                 {
-                    FirmwareProtocol.Instance.ReadProMonitor(currentSelectAdapter); 
+                    // A read without a valid reply (device gone, bad CRC) takes the error path below.
+                    if (!FirmwareProtocol.Instance.ReadProMonitor(monitorAdapter).Success)
+                        throw new TimeoutException();
                     reflashInput();
                     reflashErr();
                 }
                 else if (currentSelectModule != null && currentSelectModule.DeviceCategories == AppConst.ModuleType)
                 {
-                    // Reached only when a module is selected but its adapter lookup left
-                    // currentSelectAdapter null.
+                    // Reached only when a module is selected but no monitored adapter was recorded
+                    // at start.
                     ProjDeviceEntity adapter = AppENV.ProjectDb.QueryDevice(currentSelectModule.ParentDevice);
-                    FirmwareProtocol.Instance.ReadProMonitor(adapter);
+                    if (!FirmwareProtocol.Instance.ReadProMonitor(adapter).Success)
+                        throw new TimeoutException();
                     reflashInput();
                     reflashErr();
                 }
@@ -195,8 +203,8 @@ namespace Ttools_IO
             catch(Exception)
             {                
                 resetEvent.Set();
-                StopMonitor();
-                MessageBox.Show(AppLanguage.Instance.ResStr("str_monitor_close"));
+                // This runs on the timer's thread, so stopping and the message go to the UI thread.
+                BeginInvoke(new Action(() => { StopMonitor(); MessageBox.Show(AppLanguage.Instance.ResStr("str_monitor_close")); }));
             }
 
         }
@@ -205,11 +213,11 @@ namespace Ttools_IO
         {
             // The flag is cleared first so a callback already queued returns at its first check.
             bMonitor = false;
-            if (currentSelectAdapter != null)
+            if (monitorAdapter != null)
             {
                 // Only the adapter's modules are reset; the adapter's own monitor data is left as
                 // is.
-                foreach (var pd in currentSelectAdapter.ProjDeviceEntitys)
+                foreach (var pd in monitorAdapter.ProjDeviceEntitys)
                 {
                     foreach (var proc in pd.ProcMonitor.ProcMonitorDatas)
                     {

@@ -404,14 +404,11 @@ namespace Ttools_IO
                 ProjDeviceEntity currentEntity = getSelectedDevice();
                 treeMenuVisable(currentEntity);
                 onlineMenu.Text = AppLanguage.Instance.ResStr("str_Online");
-                if (currentEntity.DeviceCategories == AppConst.AdapterType)
+                // The monitored adapter need not be the selection any more (the monitor can stop
+                // from its timer after another node was selected), and only one adapter is online
+                // at a time, so every adapter is taken offline.
+                foreach (ProjDeviceEntity adapter in AppENV.ProjectDb.ProjDeviceEntitys)
                 {
-                    currentEntity.bOnline = false;
-                    projDeviceNode[currentEntity.ObjectKey].Text = RegexHelper.Replace(projDeviceNode[currentEntity.ObjectKey].Text, pattern);
-                }
-                else if (currentEntity.DeviceCategories == AppConst.ModuleType)
-                {
-                    ProjDeviceEntity adapter = AppENV.ProjectDb.QueryDevice(currentEntity.ParentDevice);
                     adapter.bOnline = false;
                     projDeviceNode[adapter.ObjectKey].Text = RegexHelper.Replace(projDeviceNode[adapter.ObjectKey].Text, pattern);
                 }
@@ -1351,6 +1348,11 @@ namespace Ttools_IO
             if (Device != null)
             {
                 treeNodem.Text = formatDeviceName(Device);
+                // A rebuild while online (e.g. after a scan) keeps the monitored adapter's mark.
+                if (Device.bOnline)
+                {
+                    treeNodem.Text = $"[{AppLanguage.Instance.ResStr("str_Online")}] " + treeNodem.Text;
+                }
                 treeNodem.Tag = Device;
                 string imgString = NodeImgKey(Device);
                 if (!string.IsNullOrEmpty(imgString))

@@ -68,9 +68,9 @@ namespace Ttools_IO.Tests
                 File.WriteAllBytes(path, shipped);
             }
 
-            // The shipped file starts in Chinese, and both languages carry the same 154 keys.
+            // The shipped file starts in Chinese, and both languages carry the same 155 keys.
             Assert.Equal("ZH-CN", INIHelper.Read("setting", "language", path));
-            Assert.Equal(154, INIHelper.GetAllKeys("ZH-CN", path).Count);
+            Assert.Equal(155, INIHelper.GetAllKeys("ZH-CN", path).Count);
             Assert.Equal(INIHelper.GetAllKeys("ZH-CN", path), INIHelper.GetAllKeys("EN", path));
         }
     }
