@@ -2,7 +2,7 @@ using System.ComponentModel;
 
 namespace Ttools_IO.ParamFrm
 {
-  public partial class DeviceParameterControl : System.Windows.Forms.UserControl
+  public partial class DeviceParameterControl : StopModeUserCtrl
   {
     #region 组件设计器生成的代码
 

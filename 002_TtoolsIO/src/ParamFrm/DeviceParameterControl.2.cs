@@ -4,7 +4,7 @@ using InvtControls;
 
 namespace Ttools_IO.ParamFrm
 {
-    public partial class DeviceParameterControl : UserControl
+    public partial class DeviceParameterControl : StopModeUserCtrl
     {
         /// <summary>
         /// 将字符串转成本地语言

@@ -9,7 +9,7 @@ using InvtControls;
 using TtoolEntity;
 namespace Ttools_IO.ParamFrm
 {
-    public partial class DeviceParameterControl : UserControl
+    public partial class DeviceParameterControl : StopModeUserCtrl
     {
         /// <summary>
         /// Per-channel stop-state groups on a 181x130 px grid; gbStatusN_4 is titled 30+N.

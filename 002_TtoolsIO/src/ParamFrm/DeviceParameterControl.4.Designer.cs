@@ -1,6 +1,6 @@
 namespace Ttools_IO.ParamFrm
 {
-    public partial class DeviceParameterControl : System.Windows.Forms.UserControl
+    public partial class DeviceParameterControl : StopModeUserCtrl
     {
         private void InitializeComponentPart5()
         {

@@ -1,11 +1,10 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Lanvitro.Common;
 
 namespace Ttools_IO.ParamFrm
 {
-    public partial class DeviceParameterControl : UserControl
+    public partial class DeviceParameterControl : StopModeUserCtrl
     {
         /// <summary>
         /// Button suffixes run one below their group box's: gbStatus3_2 holds btnDefault3_1.

@@ -2,22 +2,13 @@ using AppInterface;
 using InvtCommon;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Ttools_IO.PublicClass;
-using EntityDLL;
 using TtoolEntity;
-using InvtMsgBox;
-using Ttools_IO.DeviceState;
 using System.IO.Compression;
 using System.Timers;
-using GlobalPara;
-using NewDeviceView;
-using Ttools_IO.LogicFrm;
-using Ttools_IO.PublicInterface;
-using TtoolInterface;
 
 namespace Ttools_IO.ParamFrm
 {
-    public partial class DeviceParameterControl : UserControl
+    public partial class DeviceParameterControl : StopModeUserCtrl
     {
         /// <summary>
         /// Set only through SetSelectProjDevice and never read back from outside; it starts as
@@ -264,6 +255,16 @@ namespace Ttools_IO.ParamFrm
             set
             {
                 selectDevice = value;
+            }
+        }
+
+        private void _0032DPParamUserCtrl_Load(object sender, System.EventArgs e)
+        {
+            if (null != selectDevice)
+            {
+                language();
+                ReportMsg += Ttools_IO.AppInterface.LogHandler.Log;
+                LoadStopModes(selectDevice, "0032DP", msg => ReportMsg(msg), new[] { "P0401", "P0402", "P0403", "P0404" }, new[] { "P0405", "P0406", "P0407", "P0408" });
             }
         }
     }

@@ -1,7 +1,5 @@
 using InvtCommon;
 using Ttools_IO.Logic;
-using Ttools_IO.Logic.Helper;
-using Ttools_IO.Logic.Manager;
 using System;
 using System.Data;
 using System.Drawing;
@@ -13,7 +11,7 @@ using AppInterface;
 
 namespace Ttools_IO.ParamFrm
 {
-    public partial class ParamStatusControl : UserControl
+    public partial class ParamStatusControl : StopModeUserCtrl
     {
         /// <summary>
         /// Shows each preset button only while its channel's preset option is selected in that stop

@@ -5,14 +5,13 @@ using System.Drawing.Drawing2D;
 
 namespace Ttools_IO.ParamFrm
 {
-    public partial class ParamStatusControl : UserControl
+    public partial class ParamStatusControl : StopModeUserCtrl
     {
         /// <summary>
         /// Continues the layout; each gbStatusN_M holds btnDefaultN_(M-1), not btnDefaultN_M.
         /// </summary>
         private void InitializeComponentPart2()
         {
-            this.rtbClear4_1.CheckedChanged += new System.EventHandler(this.rtbClear4_1_CheckedChanged);
             // 
             // rbtHold4_1
             // 

@@ -1,6 +1,6 @@
 namespace Ttools_IO.ParamFrm
 {
-    public partial class ParamStatusControl : System.Windows.Forms.UserControl
+    public partial class ParamStatusControl : StopModeUserCtrl
     {
         private void InitializeComponentPart3()
         {

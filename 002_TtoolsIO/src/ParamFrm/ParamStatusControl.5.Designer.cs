@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Ttools_IO.ParamFrm
 {
-	public partial class ParamStatusControl : UserControl
+	public partial class ParamStatusControl : StopModeUserCtrl
 	{
         private void InitializeComponentPart5()
 		{

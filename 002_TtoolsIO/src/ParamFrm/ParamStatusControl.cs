@@ -1,16 +1,15 @@
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 using AppInterface;
-using Basic;
 using TtoolEntity;
-using InvtMsg;
 using InvtControls;
 using TestGraphies;
 
 namespace Ttools_IO.ParamFrm
 {
-    public partial class ParamStatusControl : UserControl
+    public partial class ParamStatusControl : StopModeUserCtrl
     {
         //选择的设备
         private ProjDeviceEntity selectDevice = null;
@@ -251,6 +250,27 @@ namespace Ttools_IO.ParamFrm
                 // for no device being chosen.
                 selectDevice = value;
             }
+        }
+
+        private void _0032DNParamUserCtrl_Load(object sender, System.EventArgs e)
+        {
+            if (null != selectDevice)
+            {
+                language();
+                ReportMsg += Ttools_IO.AppInterface.LogHandler.Log;
+                LoadStopModes(selectDevice, "0032DN", msg => ReportMsg(msg), new[] { "P0601", "P0602", "P0603", "P0604" }, new[] { "P0605", "P0606", "P0607", "P0608" });
+                // ValueChanged 只记录与载入值不同的停止模式字
+                preModeValue1 = selectDevice.Paramters.First(o => o.DataID == "P0601").Value;
+                preModeValue2 = selectDevice.Paramters.First(o => o.DataID == "P0602").Value;
+                preModeValue3 = selectDevice.Paramters.First(o => o.DataID == "P0603").Value;
+                preModeValue4 = selectDevice.Paramters.First(o => o.DataID == "P0604").Value;
+            }
+        }
+
+        //停止模式由 ValueChanged 打包
+        protected override void ModesChanged()
+        {
+            ValueChanged();
         }
 
         /// <summary>

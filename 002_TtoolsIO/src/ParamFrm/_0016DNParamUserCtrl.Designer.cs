@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Ttools_IO.ParamFrm
 {
-    public partial class _0016DNParamUserCtrl : UserControl
+    public partial class _0016DNParamUserCtrl : StopModeUserCtrl
     {
         private void InitializeComponent()
         {

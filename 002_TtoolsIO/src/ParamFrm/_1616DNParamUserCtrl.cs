@@ -18,7 +18,7 @@ using Ttools_IO.ParamFrm;
 
 namespace Ttools_IO.ParamFrm
 {
-    public partial class _1616DNParamUserCtrl : UserControl
+    public partial class _1616DNParamUserCtrl : StopModeUserCtrl
     {
         /// <summary>
         /// Earlier value of the first filter, kept as text. It starts empty until a value is
@@ -47,7 +47,7 @@ namespace Ttools_IO.ParamFrm
         private bool isReloading;
 
 
-        public AppInterface.ReportMsgDelegate ReportMsg;
+        public global::AppInterface.ReportMsgDelegate ReportMsg;
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label label1;
@@ -56,7 +56,7 @@ namespace Ttools_IO.ParamFrm
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.NumericUpDown nudFilter2;
         private System.Windows.Forms.Label lblFilter2;
-        private LanvitroControls.ExpandableGroupBox expandableGroupBox1;
+        private InvtControls.ExpandableGroupBox expandableGroupBox1;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Panel panel1;
         /// <summary>
@@ -64,93 +64,93 @@ namespace Ttools_IO.ParamFrm
         /// gbStatus7_1 is btnDefault7_0, and the one in gbStatus7_2 is btnDefault7_1, so a button's
         /// suffix is one less than its group's bank suffix.
         /// </summary>
-        private LanvitroControls.GroupBoxEx gbStatus7_1;
-        private LanvitroControls.RoundButton btnDefault7_0;
-        private LanvitroControls.RadioButtonEx rtbDefault7_1;
-        private LanvitroControls.RadioButtonEx rtbClear7_1;
-        private LanvitroControls.RadioButtonEx rbtHold7_1;
-        private LanvitroControls.GroupBoxEx gbStatus0_1;
-        private LanvitroControls.RoundButton btnDefault0_0;
-        private LanvitroControls.RadioButtonEx rtbDefault0_1;
-        private LanvitroControls.RadioButtonEx rtbClear0_1;
-        private LanvitroControls.RadioButtonEx rbtHold0_1;
-        private LanvitroControls.GroupBoxEx gbStatus6_1;
-        private LanvitroControls.RoundButton btnDefault6_0;
-        private LanvitroControls.RadioButtonEx rtbDefault6_1;
-        private LanvitroControls.RadioButtonEx rtbClear6_1;
-        private LanvitroControls.RadioButtonEx rbtHold6_1;
-        private LanvitroControls.GroupBoxEx gbStatus1_1;
-        private LanvitroControls.RoundButton btnDefault1_0;
-        private LanvitroControls.RadioButtonEx rtbDefault1_1;
-        private LanvitroControls.RadioButtonEx rtbClear1_1;
-        private LanvitroControls.RadioButtonEx rbtHold1_1;
-        private LanvitroControls.GroupBoxEx gbStatus5_1;
-        private LanvitroControls.RoundButton btnDefault5_0;
-        private LanvitroControls.RadioButtonEx rtbDefault5_1;
-        private LanvitroControls.RadioButtonEx rtbClear5_1;
-        private LanvitroControls.RadioButtonEx rbtHold5_1;
-        private LanvitroControls.GroupBoxEx gbStatus2_1;
-        private LanvitroControls.RoundButton btnDefault2_0;
-        private LanvitroControls.RadioButtonEx rtbDefault2_1;
-        private LanvitroControls.RadioButtonEx rtbClear2_1;
-        private LanvitroControls.RadioButtonEx rbtHold2_1;
-        private LanvitroControls.GroupBoxEx gbStatus4_1;
-        private LanvitroControls.RoundButton btnDefault4_0;
-        private LanvitroControls.RadioButtonEx rtbDefault4_1;
-        private LanvitroControls.RadioButtonEx rtbClear4_1;
-        private LanvitroControls.RadioButtonEx rbtHold4_1;
-        private LanvitroControls.GroupBoxEx gbStatus3_1;
-        private LanvitroControls.RoundButton btnDefault3_0;
-        private LanvitroControls.RadioButtonEx rtbDefault3_1;
-        private LanvitroControls.RadioButtonEx rtbClear3_1;
-        private LanvitroControls.RadioButtonEx rbtHold3_1;
-        private LanvitroControls.ExpandableGroupBox expandableGroupBox2;
+        private InvtControls.GroupBoxEx gbStatus7_1;
+        private InvtControls.RoundButton btnDefault7_0;
+        private InvtControls.RadioButtonEx rtbDefault7_1;
+        private InvtControls.RadioButtonEx rtbClear7_1;
+        private InvtControls.RadioButtonEx rbtHold7_1;
+        private InvtControls.GroupBoxEx gbStatus0_1;
+        private InvtControls.RoundButton btnDefault0_0;
+        private InvtControls.RadioButtonEx rtbDefault0_1;
+        private InvtControls.RadioButtonEx rtbClear0_1;
+        private InvtControls.RadioButtonEx rbtHold0_1;
+        private InvtControls.GroupBoxEx gbStatus6_1;
+        private InvtControls.RoundButton btnDefault6_0;
+        private InvtControls.RadioButtonEx rtbDefault6_1;
+        private InvtControls.RadioButtonEx rtbClear6_1;
+        private InvtControls.RadioButtonEx rbtHold6_1;
+        private InvtControls.GroupBoxEx gbStatus1_1;
+        private InvtControls.RoundButton btnDefault1_0;
+        private InvtControls.RadioButtonEx rtbDefault1_1;
+        private InvtControls.RadioButtonEx rtbClear1_1;
+        private InvtControls.RadioButtonEx rbtHold1_1;
+        private InvtControls.GroupBoxEx gbStatus5_1;
+        private InvtControls.RoundButton btnDefault5_0;
+        private InvtControls.RadioButtonEx rtbDefault5_1;
+        private InvtControls.RadioButtonEx rtbClear5_1;
+        private InvtControls.RadioButtonEx rbtHold5_1;
+        private InvtControls.GroupBoxEx gbStatus2_1;
+        private InvtControls.RoundButton btnDefault2_0;
+        private InvtControls.RadioButtonEx rtbDefault2_1;
+        private InvtControls.RadioButtonEx rtbClear2_1;
+        private InvtControls.RadioButtonEx rbtHold2_1;
+        private InvtControls.GroupBoxEx gbStatus4_1;
+        private InvtControls.RoundButton btnDefault4_0;
+        private InvtControls.RadioButtonEx rtbDefault4_1;
+        private InvtControls.RadioButtonEx rtbClear4_1;
+        private InvtControls.RadioButtonEx rbtHold4_1;
+        private InvtControls.GroupBoxEx gbStatus3_1;
+        private InvtControls.RoundButton btnDefault3_0;
+        private InvtControls.RadioButtonEx rtbDefault3_1;
+        private InvtControls.RadioButtonEx rtbClear3_1;
+        private InvtControls.RadioButtonEx rbtHold3_1;
+        private InvtControls.ExpandableGroupBox expandableGroupBox2;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Panel panel2;
-        private LanvitroControls.GroupBoxEx gbStatus7_2;
-        private LanvitroControls.RoundButton btnDefault7_1;
-        private LanvitroControls.RadioButtonEx rtbDefault7_2;
-        private LanvitroControls.RadioButtonEx rtbClear7_2;
-        private LanvitroControls.RadioButtonEx rbtHold7_2;
-        private LanvitroControls.GroupBoxEx gbStatus0_2;
-        private LanvitroControls.RoundButton btnDefault0_1;
-        private LanvitroControls.RadioButtonEx rtbDefault0_2;
-        private LanvitroControls.RadioButtonEx rtbClear0_2;
-        private LanvitroControls.RadioButtonEx rbtHold0_2;
-        private LanvitroControls.GroupBoxEx gbStatus6_2;
-        private LanvitroControls.RoundButton btnDefault6_1;
-        private LanvitroControls.RadioButtonEx rtbDefault6_2;
-        private LanvitroControls.RadioButtonEx rtbClear6_2;
-        private LanvitroControls.RadioButtonEx rbtHold6_2;
-        private LanvitroControls.GroupBoxEx gbStatus1_2;
-        private LanvitroControls.RoundButton btnDefault1_1;
-        private LanvitroControls.RadioButtonEx rtbDefault1_2;
-        private LanvitroControls.RadioButtonEx rtbClear1_2;
-        private LanvitroControls.RadioButtonEx rbtHold1_2;
-        private LanvitroControls.GroupBoxEx gbStatus5_2;
-        private LanvitroControls.RoundButton btnDefault5_1;
-        private LanvitroControls.RadioButtonEx rtbDefault5_2;
-        private LanvitroControls.RadioButtonEx rtbClear5_2;
-        private LanvitroControls.RadioButtonEx rbtHold5_2;
-        private LanvitroControls.GroupBoxEx gbStatus2_2;
-        private LanvitroControls.RoundButton btnDefault2_1;
-        private LanvitroControls.RadioButtonEx rtbDefault2_2;
-        private LanvitroControls.RadioButtonEx rtbClear2_2;
-        private LanvitroControls.RadioButtonEx rbtHold2_2;
-        private LanvitroControls.GroupBoxEx gbStatus4_2;
-        private LanvitroControls.RoundButton btnDefault4_1;
-        private LanvitroControls.RadioButtonEx rtbDefault4_2;
-        private LanvitroControls.RadioButtonEx rtbClear4_2;
-        private LanvitroControls.RadioButtonEx rbtHold4_2;
-        private LanvitroControls.GroupBoxEx gbStatus3_2;
-        private LanvitroControls.RoundButton btnDefault3_1;
-        private LanvitroControls.RadioButtonEx rtbDefault3_2;
-        private LanvitroControls.RadioButtonEx rtbClear3_2;
-        private LanvitroControls.RadioButtonEx rbtHold3_2;
+        private InvtControls.GroupBoxEx gbStatus7_2;
+        private InvtControls.RoundButton btnDefault7_1;
+        private InvtControls.RadioButtonEx rtbDefault7_2;
+        private InvtControls.RadioButtonEx rtbClear7_2;
+        private InvtControls.RadioButtonEx rbtHold7_2;
+        private InvtControls.GroupBoxEx gbStatus0_2;
+        private InvtControls.RoundButton btnDefault0_1;
+        private InvtControls.RadioButtonEx rtbDefault0_2;
+        private InvtControls.RadioButtonEx rtbClear0_2;
+        private InvtControls.RadioButtonEx rbtHold0_2;
+        private InvtControls.GroupBoxEx gbStatus6_2;
+        private InvtControls.RoundButton btnDefault6_1;
+        private InvtControls.RadioButtonEx rtbDefault6_2;
+        private InvtControls.RadioButtonEx rtbClear6_2;
+        private InvtControls.RadioButtonEx rbtHold6_2;
+        private InvtControls.GroupBoxEx gbStatus1_2;
+        private InvtControls.RoundButton btnDefault1_1;
+        private InvtControls.RadioButtonEx rtbDefault1_2;
+        private InvtControls.RadioButtonEx rtbClear1_2;
+        private InvtControls.RadioButtonEx rbtHold1_2;
+        private InvtControls.GroupBoxEx gbStatus5_2;
+        private InvtControls.RoundButton btnDefault5_1;
+        private InvtControls.RadioButtonEx rtbDefault5_2;
+        private InvtControls.RadioButtonEx rtbClear5_2;
+        private InvtControls.RadioButtonEx rbtHold5_2;
+        private InvtControls.GroupBoxEx gbStatus2_2;
+        private InvtControls.RoundButton btnDefault2_1;
+        private InvtControls.RadioButtonEx rtbDefault2_2;
+        private InvtControls.RadioButtonEx rtbClear2_2;
+        private InvtControls.RadioButtonEx rbtHold2_2;
+        private InvtControls.GroupBoxEx gbStatus4_2;
+        private InvtControls.RoundButton btnDefault4_1;
+        private InvtControls.RadioButtonEx rtbDefault4_2;
+        private InvtControls.RadioButtonEx rtbClear4_2;
+        private InvtControls.RadioButtonEx rbtHold4_2;
+        private InvtControls.GroupBoxEx gbStatus3_2;
+        private InvtControls.RoundButton btnDefault3_1;
+        private InvtControls.RadioButtonEx rtbDefault3_2;
+        private InvtControls.RadioButtonEx rtbClear3_2;
+        private InvtControls.RadioButtonEx rbtHold3_2;
         private TestGraphies.RoundPanel roundPanel2;
-        private LanvitroControls.HeaderGroupBox gbMonitor;
-        private LanvitroControls.RadioButtonEx rbtHex;
-        private LanvitroControls.RadioButtonEx rbtDecimal;
+        private InvtControls.HeaderGroupBox gbMonitor;
+        private InvtControls.RadioButtonEx rbtHex;
+        private InvtControls.RadioButtonEx rbtDecimal;
         private System.Windows.Forms.DataGridView dataGridView2;
 
         public _1616DNParamUserCtrl()
@@ -200,6 +200,16 @@ namespace Ttools_IO.ParamFrm
         public ProjDeviceEntity SetSelectProjDevice
         {
             set{ selectDevice = value;}
+        }
+
+        private void _1616DNParamUserCtrl_Load(object sender, EventArgs e)
+        {
+            if (null != selectDevice)
+            {
+                language();
+                ReportMsg += Ttools_IO.AppInterface.LogHandler.Log;
+                LoadStopModes(selectDevice, "1616DN", msg => ReportMsg(msg), new[] { "P1303", "P1304" }, new[] { "P1305", "P1306" }, "P1301", "P1302");
+            }
         }
 
         /// <summary>

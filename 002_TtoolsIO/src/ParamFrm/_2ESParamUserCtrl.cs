@@ -268,8 +268,8 @@ namespace Ttools_IO.ParamFrm
                     // The array numbering does not follow the parameter numbering. Each target
                     // array holds one configuration word's low 8 bits, LSB first.
                     Array.Copy(param3Bits, 0, param0Bits, 0, param3Bits.Length);
-                    Array.Copy(param1Bits, 0, param1Bitss, 0, param1Bits.Length);
-                    Array.Copy(param4Bits, 0, param2Bitss, 0, param4Bits.Length);
+                    Array.Copy(param4Bits, 0, param1Bitss, 0, param4Bits.Length);
+                    Array.Copy(param1Bits, 0, param2Bitss, 0, param1Bits.Length);
                     Array.Copy(param2Bits, 0, param3Bitss, 0, param2Bits.Length);
 
                     // Each parsed value must lie within the box's Minimum..Maximum, or the
@@ -1264,31 +1264,31 @@ namespace Ttools_IO.ParamFrm
             this.nudFilter0 = new System.Windows.Forms.NumericUpDown();
             this.lblFilter0 = new System.Windows.Forms.Label();
             this.roundPanel1 = new TestGraphies.RoundPanel();
-            this.gbChannel0 = new LanvitroControls.HeaderGroupBox();
-            this.gbCounter0 = new LanvitroControls.GroupBoxEx();
-            this.cmbOutputPulseWidth0 = new LanvitroControls.ComboBoxEx();
-            this.cmbCompareMode0 = new LanvitroControls.ComboBoxEx();
-            this.cmbLatchMode0 = new LanvitroControls.ComboBoxEx();
-            this.gbDataFormat0 = new LanvitroControls.GroupBoxEx();
-            this.rbtGray0 = new LanvitroControls.RadioButtonEx();
-            this.rbtBinary0 = new LanvitroControls.RadioButtonEx();
-            this.cmbMeasurementCycle0 = new LanvitroControls.ComboBoxEx();
-            this.cmbClockFrequency0 = new LanvitroControls.ComboBoxEx();
+            this.gbChannel0 = new InvtControls.HeaderGroupBox();
+            this.gbCounter0 = new InvtControls.GroupBoxEx();
+            this.cmbOutputPulseWidth0 = new InvtControls.ComboBoxEx();
+            this.cmbCompareMode0 = new InvtControls.ComboBoxEx();
+            this.cmbLatchMode0 = new InvtControls.ComboBoxEx();
+            this.gbDataFormat0 = new InvtControls.GroupBoxEx();
+            this.rbtGray0 = new InvtControls.RadioButtonEx();
+            this.rbtBinary0 = new InvtControls.RadioButtonEx();
+            this.cmbMeasurementCycle0 = new InvtControls.ComboBoxEx();
+            this.cmbClockFrequency0 = new InvtControls.ComboBoxEx();
             this.roundPanel2 = new TestGraphies.RoundPanel();
-            this.gbChannel1 = new LanvitroControls.HeaderGroupBox();
+            this.gbChannel1 = new InvtControls.HeaderGroupBox();
             this.nudFilter1 = new System.Windows.Forms.NumericUpDown();
             this.lblFilter1 = new System.Windows.Forms.Label();
             this.lblFilterRange1 = new System.Windows.Forms.Label();
-            this.gbCounter1 = new LanvitroControls.GroupBoxEx();
-            this.cmbOutputPulseWidth1 = new LanvitroControls.ComboBoxEx();
-            this.cmbCompareMode1 = new LanvitroControls.ComboBoxEx();
-            this.cmbLatchMode1 = new LanvitroControls.ComboBoxEx();
+            this.gbCounter1 = new InvtControls.GroupBoxEx();
+            this.cmbOutputPulseWidth1 = new InvtControls.ComboBoxEx();
+            this.cmbCompareMode1 = new InvtControls.ComboBoxEx();
+            this.cmbLatchMode1 = new InvtControls.ComboBoxEx();
             this.lblCompareMode1 = new System.Windows.Forms.Label();
-            this.gbDataFormat1 = new LanvitroControls.GroupBoxEx();
-            this.rbtGray1 = new LanvitroControls.RadioButtonEx();
-            this.rbtBinary1 = new LanvitroControls.RadioButtonEx();
-            this.cmbMeasurementCycle1 = new LanvitroControls.ComboBoxEx();
-            this.cmbClockFrequency1 = new LanvitroControls.ComboBoxEx();
+            this.gbDataFormat1 = new InvtControls.GroupBoxEx();
+            this.rbtGray1 = new InvtControls.RadioButtonEx();
+            this.rbtBinary1 = new InvtControls.RadioButtonEx();
+            this.cmbMeasurementCycle1 = new InvtControls.ComboBoxEx();
+            this.cmbClockFrequency1 = new InvtControls.ComboBoxEx();
             this.lblLatchMode1 = new System.Windows.Forms.Label();
             this.lblOutputPulseWidth1 = new System.Windows.Forms.Label();
             this.lblSSILength1 = new System.Windows.Forms.Label();
@@ -1306,9 +1306,9 @@ namespace Ttools_IO.ParamFrm
             this.lblLSBRange1 = new System.Windows.Forms.Label();
             this.lblLengthRange1 = new System.Windows.Forms.Label();
             this.roundPanel3 = new TestGraphies.RoundPanel();
-            this.gbMonitor = new LanvitroControls.HeaderGroupBox();
-            this.rbtHex = new LanvitroControls.RadioButtonEx();
-            this.rbtDecimal = new LanvitroControls.RadioButtonEx();
+            this.gbMonitor = new InvtControls.HeaderGroupBox();
+            this.rbtHex = new InvtControls.RadioButtonEx();
+            this.rbtDecimal = new InvtControls.RadioButtonEx();
             this.dataGridView2 = new System.Windows.Forms.DataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.nudIntervalTime0)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudSSIMSB0)).BeginInit();
@@ -1658,7 +1658,7 @@ namespace Ttools_IO.ParamFrm
             this.gbCounter0.TabIndex = 18;
             this.gbCounter0.TabStop = false;
             this.gbCounter0.Text = "计数器0";
-            this.gbCounter0.TiltePos = Ups.Controls.GroupBoxEx.TitlePosition.Left;
+            this.gbCounter0.TiltePos = InvtControls.GroupBoxEx.TitlePosition.Left;
             this.gbCounter0.TitleColor = System.Drawing.Color.Black;
             this.gbCounter0.TitleFont = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Bold);
             // 
@@ -1666,7 +1666,7 @@ namespace Ttools_IO.ParamFrm
             // 
             this.cmbOutputPulseWidth0.BackColor = System.Drawing.Color.White;
             this.cmbOutputPulseWidth0.DataSource = null;
-            this.cmbOutputPulseWidth0.DropDownStyle = LanvitroControls.DropDownStyleEx.DropDownList;
+            this.cmbOutputPulseWidth0.DropDownStyle = InvtControls.DropDownStyleEx.DropDownList;
             this.cmbOutputPulseWidth0.FillColor = System.Drawing.Color.White;
             this.cmbOutputPulseWidth0.FillColor2 = System.Drawing.Color.White;
             this.cmbOutputPulseWidth0.Font = new System.Drawing.Font("微软雅黑", 9F);
@@ -1697,7 +1697,7 @@ namespace Ttools_IO.ParamFrm
             // 
             this.cmbCompareMode0.BackColor = System.Drawing.Color.White;
             this.cmbCompareMode0.DataSource = null;
-            this.cmbCompareMode0.DropDownStyle = LanvitroControls.DropDownStyleEx.DropDownList;
+            this.cmbCompareMode0.DropDownStyle = InvtControls.DropDownStyleEx.DropDownList;
             this.cmbCompareMode0.FillColor = System.Drawing.Color.White;
             this.cmbCompareMode0.FillColor2 = System.Drawing.Color.White;
             this.cmbCompareMode0.Font = new System.Drawing.Font("微软雅黑", 9F);
@@ -1727,7 +1727,7 @@ namespace Ttools_IO.ParamFrm
             // 
             this.cmbLatchMode0.BackColor = System.Drawing.Color.White;
             this.cmbLatchMode0.DataSource = null;
-            this.cmbLatchMode0.DropDownStyle = LanvitroControls.DropDownStyleEx.DropDownList;
+            this.cmbLatchMode0.DropDownStyle = InvtControls.DropDownStyleEx.DropDownList;
             this.cmbLatchMode0.FillColor = System.Drawing.Color.White;
             this.cmbLatchMode0.FillColor2 = System.Drawing.Color.White;
             this.cmbLatchMode0.Font = new System.Drawing.Font("微软雅黑", 9F);
@@ -1768,7 +1768,7 @@ namespace Ttools_IO.ParamFrm
             this.gbDataFormat0.TabIndex = 33;
             this.gbDataFormat0.TabStop = false;
             this.gbDataFormat0.Text = "SSI数据格式";
-            this.gbDataFormat0.TiltePos = Ups.Controls.GroupBoxEx.TitlePosition.Left;
+            this.gbDataFormat0.TiltePos = InvtControls.GroupBoxEx.TitlePosition.Left;
             this.gbDataFormat0.TitleColor = System.Drawing.Color.Black;
             this.gbDataFormat0.TitleFont = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Bold);
             // 
@@ -1810,7 +1810,7 @@ namespace Ttools_IO.ParamFrm
             // 
             this.cmbMeasurementCycle0.BackColor = System.Drawing.Color.White;
             this.cmbMeasurementCycle0.DataSource = null;
-            this.cmbMeasurementCycle0.DropDownStyle = LanvitroControls.DropDownStyleEx.DropDownList;
+            this.cmbMeasurementCycle0.DropDownStyle = InvtControls.DropDownStyleEx.DropDownList;
             this.cmbMeasurementCycle0.FillColor = System.Drawing.Color.White;
             this.cmbMeasurementCycle0.FillColor2 = System.Drawing.Color.White;
             this.cmbMeasurementCycle0.Font = new System.Drawing.Font("微软雅黑", 9F);
@@ -1841,7 +1841,7 @@ namespace Ttools_IO.ParamFrm
             // 
             this.cmbClockFrequency0.BackColor = System.Drawing.Color.White;
             this.cmbClockFrequency0.DataSource = null;
-            this.cmbClockFrequency0.DropDownStyle = LanvitroControls.DropDownStyleEx.DropDownList;
+            this.cmbClockFrequency0.DropDownStyle = InvtControls.DropDownStyleEx.DropDownList;
             this.cmbClockFrequency0.FillColor = System.Drawing.Color.White;
             this.cmbClockFrequency0.FillColor2 = System.Drawing.Color.White;
             this.cmbClockFrequency0.Font = new System.Drawing.Font("微软雅黑", 9F);
@@ -1978,7 +1978,7 @@ namespace Ttools_IO.ParamFrm
             this.gbCounter1.TabIndex = 18;
             this.gbCounter1.TabStop = false;
             this.gbCounter1.Text = "计数器0";
-            this.gbCounter1.TiltePos = Ups.Controls.GroupBoxEx.TitlePosition.Left;
+            this.gbCounter1.TiltePos = InvtControls.GroupBoxEx.TitlePosition.Left;
             this.gbCounter1.TitleColor = System.Drawing.Color.Black;
             this.gbCounter1.TitleFont = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Bold);
             // 
@@ -1986,7 +1986,7 @@ namespace Ttools_IO.ParamFrm
             // 
             this.cmbOutputPulseWidth1.BackColor = System.Drawing.Color.White;
             this.cmbOutputPulseWidth1.DataSource = null;
-            this.cmbOutputPulseWidth1.DropDownStyle = LanvitroControls.DropDownStyleEx.DropDownList;
+            this.cmbOutputPulseWidth1.DropDownStyle = InvtControls.DropDownStyleEx.DropDownList;
             this.cmbOutputPulseWidth1.FillColor = System.Drawing.Color.White;
             this.cmbOutputPulseWidth1.FillColor2 = System.Drawing.Color.White;
             this.cmbOutputPulseWidth1.Font = new System.Drawing.Font("微软雅黑", 9F);
@@ -2017,7 +2017,7 @@ namespace Ttools_IO.ParamFrm
             // 
             this.cmbCompareMode1.BackColor = System.Drawing.Color.White;
             this.cmbCompareMode1.DataSource = null;
-            this.cmbCompareMode1.DropDownStyle = LanvitroControls.DropDownStyleEx.DropDownList;
+            this.cmbCompareMode1.DropDownStyle = InvtControls.DropDownStyleEx.DropDownList;
             this.cmbCompareMode1.FillColor = System.Drawing.Color.White;
             this.cmbCompareMode1.FillColor2 = System.Drawing.Color.White;
             this.cmbCompareMode1.Font = new System.Drawing.Font("微软雅黑", 9F);
@@ -2047,7 +2047,7 @@ namespace Ttools_IO.ParamFrm
             // 
             this.cmbLatchMode1.BackColor = System.Drawing.Color.White;
             this.cmbLatchMode1.DataSource = null;
-            this.cmbLatchMode1.DropDownStyle = LanvitroControls.DropDownStyleEx.DropDownList;
+            this.cmbLatchMode1.DropDownStyle = InvtControls.DropDownStyleEx.DropDownList;
             this.cmbLatchMode1.FillColor = System.Drawing.Color.White;
             this.cmbLatchMode1.FillColor2 = System.Drawing.Color.White;
             this.cmbLatchMode1.Font = new System.Drawing.Font("微软雅黑", 9F);
@@ -2098,7 +2098,7 @@ namespace Ttools_IO.ParamFrm
             this.gbDataFormat1.TabIndex = 33;
             this.gbDataFormat1.TabStop = false;
             this.gbDataFormat1.Text = "SSI数据格式";
-            this.gbDataFormat1.TiltePos = Ups.Controls.GroupBoxEx.TitlePosition.Left;
+            this.gbDataFormat1.TiltePos = InvtControls.GroupBoxEx.TitlePosition.Left;
             this.gbDataFormat1.TitleColor = System.Drawing.Color.Black;
             this.gbDataFormat1.TitleFont = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Bold);
             // 
@@ -2140,7 +2140,7 @@ namespace Ttools_IO.ParamFrm
             // 
             this.cmbMeasurementCycle1.BackColor = System.Drawing.Color.White;
             this.cmbMeasurementCycle1.DataSource = null;
-            this.cmbMeasurementCycle1.DropDownStyle = LanvitroControls.DropDownStyleEx.DropDownList;
+            this.cmbMeasurementCycle1.DropDownStyle = InvtControls.DropDownStyleEx.DropDownList;
             this.cmbMeasurementCycle1.FillColor = System.Drawing.Color.White;
             this.cmbMeasurementCycle1.FillColor2 = System.Drawing.Color.White;
             this.cmbMeasurementCycle1.Font = new System.Drawing.Font("微软雅黑", 9F);
@@ -2171,7 +2171,7 @@ namespace Ttools_IO.ParamFrm
             // 
             this.cmbClockFrequency1.BackColor = System.Drawing.Color.White;
             this.cmbClockFrequency1.DataSource = null;
-            this.cmbClockFrequency1.DropDownStyle = LanvitroControls.DropDownStyleEx.DropDownList;
+            this.cmbClockFrequency1.DropDownStyle = InvtControls.DropDownStyleEx.DropDownList;
             this.cmbClockFrequency1.FillColor = System.Drawing.Color.White;
             this.cmbClockFrequency1.FillColor2 = System.Drawing.Color.White;
             this.cmbClockFrequency1.Font = new System.Drawing.Font("微软雅黑", 9F);
@@ -2585,31 +2585,31 @@ namespace Ttools_IO.ParamFrm
         private System.Windows.Forms.Label lblCompareMode0;
         private System.Windows.Forms.Label lblOutputPulseWidth0;
         private TestGraphies.RoundPanel roundPanel1;
-        private LanvitroControls.HeaderGroupBox gbChannel0;
-        private LanvitroControls.GroupBoxEx gbCounter0;
-        private LanvitroControls.ComboBoxEx cmbClockFrequency0;
-        private LanvitroControls.ComboBoxEx cmbOutputPulseWidth0;
-        private LanvitroControls.ComboBoxEx cmbMeasurementCycle0;
-        private LanvitroControls.GroupBoxEx gbDataFormat0;
-        private LanvitroControls.RadioButtonEx rbtGray0;
-        private LanvitroControls.RadioButtonEx rbtBinary0;
-        private LanvitroControls.ComboBoxEx cmbCompareMode0;
-        private LanvitroControls.ComboBoxEx cmbLatchMode0;
+        private InvtControls.HeaderGroupBox gbChannel0;
+        private InvtControls.GroupBoxEx gbCounter0;
+        private InvtControls.ComboBoxEx cmbClockFrequency0;
+        private InvtControls.ComboBoxEx cmbOutputPulseWidth0;
+        private InvtControls.ComboBoxEx cmbMeasurementCycle0;
+        private InvtControls.GroupBoxEx gbDataFormat0;
+        private InvtControls.RadioButtonEx rbtGray0;
+        private InvtControls.RadioButtonEx rbtBinary0;
+        private InvtControls.ComboBoxEx cmbCompareMode0;
+        private InvtControls.ComboBoxEx cmbLatchMode0;
         private TestGraphies.RoundPanel roundPanel2;
-        private LanvitroControls.ComboBoxEx cmbOutputPulseWidth1;
-        private LanvitroControls.HeaderGroupBox gbChannel1;
+        private InvtControls.ComboBoxEx cmbOutputPulseWidth1;
+        private InvtControls.HeaderGroupBox gbChannel1;
         private System.Windows.Forms.NumericUpDown nudFilter1;
         private System.Windows.Forms.Label lblFilter1;
         private System.Windows.Forms.Label lblFilterRange1;
-        private LanvitroControls.GroupBoxEx gbCounter1;
-        private LanvitroControls.ComboBoxEx cmbCompareMode1;
-        private LanvitroControls.ComboBoxEx cmbLatchMode1;
+        private InvtControls.GroupBoxEx gbCounter1;
+        private InvtControls.ComboBoxEx cmbCompareMode1;
+        private InvtControls.ComboBoxEx cmbLatchMode1;
         private System.Windows.Forms.Label lblCompareMode1;
-        private LanvitroControls.GroupBoxEx gbDataFormat1;
-        private LanvitroControls.RadioButtonEx rbtGray1;
-        private LanvitroControls.RadioButtonEx rbtBinary1;
-        private LanvitroControls.ComboBoxEx cmbMeasurementCycle1;
-        private LanvitroControls.ComboBoxEx cmbClockFrequency1;
+        private InvtControls.GroupBoxEx gbDataFormat1;
+        private InvtControls.RadioButtonEx rbtGray1;
+        private InvtControls.RadioButtonEx rbtBinary1;
+        private InvtControls.ComboBoxEx cmbMeasurementCycle1;
+        private InvtControls.ComboBoxEx cmbClockFrequency1;
         private System.Windows.Forms.Label lblLatchMode1;
         private System.Windows.Forms.Label lblOutputPulseWidth1;
         private System.Windows.Forms.Label lblSSILength1;
@@ -2627,9 +2627,9 @@ namespace Ttools_IO.ParamFrm
         private System.Windows.Forms.Label lblLSBRange1;
         private System.Windows.Forms.Label lblLengthRange1;
         private TestGraphies.RoundPanel roundPanel3;
-        private LanvitroControls.HeaderGroupBox gbMonitor;
-        private LanvitroControls.RadioButtonEx rbtHex;
-        private LanvitroControls.RadioButtonEx rbtDecimal;
+        private InvtControls.HeaderGroupBox gbMonitor;
+        private InvtControls.RadioButtonEx rbtHex;
+        private InvtControls.RadioButtonEx rbtDecimal;
         private System.Windows.Forms.DataGridView dataGridView2;
     }
 }

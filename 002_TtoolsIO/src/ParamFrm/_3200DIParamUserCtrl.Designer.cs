@@ -34,7 +34,7 @@ namespace Ttools_IO.ParamFrm
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
             this.dataGridView2 = new System.Windows.Forms.DataGridView();
             this.roundPanel1 = new TestGraphies.RoundPanel();
-            this.headerGroupBox1 = new LanvitroControls.HeaderGroupBox();
+            this.headerGroupBox1 = new InvtControls.HeaderGroupBox();
             this.panel1 = new System.Windows.Forms.Panel();
             this.label4 = new System.Windows.Forms.Label();
             this.lblFilter1 = new System.Windows.Forms.Label();
@@ -49,9 +49,9 @@ namespace Ttools_IO.ParamFrm
             this.lblFilter3 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.roundPanel2 = new TestGraphies.RoundPanel();
-            this.gbMonitor = new LanvitroControls.HeaderGroupBox();
-            this.rbtHex = new LanvitroControls.RadioButtonEx();
-            this.rbtDecimal = new LanvitroControls.RadioButtonEx();
+            this.gbMonitor = new InvtControls.HeaderGroupBox();
+            this.rbtHex = new InvtControls.RadioButtonEx();
+            this.rbtDecimal = new InvtControls.RadioButtonEx();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).BeginInit();
             this.roundPanel1.SuspendLayout();
             this.headerGroupBox1.SuspendLayout();
@@ -401,7 +401,7 @@ namespace Ttools_IO.ParamFrm
         #endregion
         private System.Windows.Forms.DataGridView dataGridView2;
         private TestGraphies.RoundPanel roundPanel1;
-        private LanvitroControls.HeaderGroupBox headerGroupBox1;
+        private InvtControls.HeaderGroupBox headerGroupBox1;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label lblFilter1;
@@ -416,8 +416,8 @@ namespace Ttools_IO.ParamFrm
         private System.Windows.Forms.Label lblFilter3;
         private System.Windows.Forms.Label label2;
         private TestGraphies.RoundPanel roundPanel2;
-        private LanvitroControls.HeaderGroupBox gbMonitor;
-        private LanvitroControls.RadioButtonEx rbtHex;
-        private LanvitroControls.RadioButtonEx rbtDecimal;
+        private InvtControls.HeaderGroupBox gbMonitor;
+        private InvtControls.RadioButtonEx rbtHex;
+        private InvtControls.RadioButtonEx rbtDecimal;
     }
 }

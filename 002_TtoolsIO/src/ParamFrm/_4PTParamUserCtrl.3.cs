@@ -3,8 +3,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Ttools_IO.Logic;
-using LanvitroControls;
-using LanvitroMsgBox;
+using InvtControls;
 using TtoolEntity;
 
 namespace Ttools_IO.ParamFrm

@@ -1,5 +1,5 @@
 using AppInterface;
-using LanvitroControls;
+using InvtControls;
 using System;
 using System.Linq;
 using System.Text;
@@ -1176,23 +1176,23 @@ namespace Ttools_IO.ParamFrm
                         nudLower0.Minimum = range0.Min + nudOffset0.Value;
                         nudLower0.Maximum = range0.Max + nudOffset0.Value;
 
-                        nudUpper1.Minimum = range1.Min + nudOffset0.Value;
-                        nudUpper1.Maximum = range1.Max + nudOffset0.Value;
+                        nudUpper1.Minimum = range1.Min + nudOffset1.Value;
+                        nudUpper1.Maximum = range1.Max + nudOffset1.Value;
 
-                        nudLower1.Minimum = range1.Min + nudOffset0.Value;
-                        nudLower1.Maximum = range1.Max + nudOffset0.Value;
+                        nudLower1.Minimum = range1.Min + nudOffset1.Value;
+                        nudLower1.Maximum = range1.Max + nudOffset1.Value;
 
-                        nudUpper2.Minimum = range2.Min + nudOffset0.Value;
-                        nudUpper2.Maximum = range2.Max + nudOffset0.Value;
+                        nudUpper2.Minimum = range2.Min + nudOffset2.Value;
+                        nudUpper2.Maximum = range2.Max + nudOffset2.Value;
 
-                        nudLower2.Minimum = range2.Min + nudOffset0.Value;
-                        nudLower2.Maximum = range2.Max + nudOffset0.Value;
+                        nudLower2.Minimum = range2.Min + nudOffset2.Value;
+                        nudLower2.Maximum = range2.Max + nudOffset2.Value;
 
-                        nudUpper3.Minimum = range3.Min + nudOffset0.Value;
-                        nudUpper3.Maximum = range3.Max + nudOffset0.Value;
+                        nudUpper3.Minimum = range3.Min + nudOffset3.Value;
+                        nudUpper3.Maximum = range3.Max + nudOffset3.Value;
 
-                        nudLower3.Minimum = range3.Min + nudOffset0.Value;
-                        nudLower3.Maximum = range3.Max + nudOffset0.Value;
+                        nudLower3.Minimum = range3.Min + nudOffset3.Value;
+                        nudLower3.Maximum = range3.Max + nudOffset3.Value;
 
 
                         //全量程设置
@@ -1228,23 +1228,23 @@ namespace Ttools_IO.ParamFrm
                         nudLower0.Minimum = ctof((double)range0.Min) + nudOffset0.Value;
                         nudLower0.Maximum = ctof((double)range0.Max) + nudOffset0.Value;
 
-                        nudUpper1.Minimum = ctof((double)range1.Min) + nudOffset0.Value;
-                        nudUpper1.Maximum = ctof((double)range1.Max) + nudOffset0.Value;
+                        nudUpper1.Minimum = ctof((double)range1.Min) + nudOffset1.Value;
+                        nudUpper1.Maximum = ctof((double)range1.Max) + nudOffset1.Value;
 
-                        nudLower1.Minimum = ctof((double)range1.Min) + nudOffset0.Value;
-                        nudLower1.Maximum = ctof((double)range1.Max) + nudOffset0.Value;
+                        nudLower1.Minimum = ctof((double)range1.Min) + nudOffset1.Value;
+                        nudLower1.Maximum = ctof((double)range1.Max) + nudOffset1.Value;
 
-                        nudUpper2.Minimum = ctof((double)range2.Min) + nudOffset0.Value;
-                        nudUpper2.Maximum = ctof((double)range2.Max) + nudOffset0.Value;
+                        nudUpper2.Minimum = ctof((double)range2.Min) + nudOffset2.Value;
+                        nudUpper2.Maximum = ctof((double)range2.Max) + nudOffset2.Value;
 
-                        nudLower2.Minimum = ctof((double)range2.Min) + nudOffset0.Value;
-                        nudLower2.Maximum = ctof((double)range2.Max) + nudOffset0.Value;
+                        nudLower2.Minimum = ctof((double)range2.Min) + nudOffset2.Value;
+                        nudLower2.Maximum = ctof((double)range2.Max) + nudOffset2.Value;
 
-                        nudUpper3.Minimum = ctof((double)range3.Min) + nudOffset0.Value;
-                        nudUpper3.Maximum = ctof((double)range3.Max) + nudOffset0.Value;
+                        nudUpper3.Minimum = ctof((double)range3.Min) + nudOffset3.Value;
+                        nudUpper3.Maximum = ctof((double)range3.Max) + nudOffset3.Value;
 
-                        nudLower3.Minimum = ctof((double)range3.Min) + nudOffset0.Value;
-                        nudLower3.Maximum = ctof((double)range3.Max) + nudOffset0.Value;
+                        nudLower3.Minimum = ctof((double)range3.Min) + nudOffset3.Value;
+                        nudLower3.Maximum = ctof((double)range3.Max) + nudOffset3.Value;
 
 
                         //全量程设置

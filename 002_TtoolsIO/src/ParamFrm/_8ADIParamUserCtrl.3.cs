@@ -137,42 +137,42 @@ namespace Ttools_IO.ParamFrm
                 // updated right after, so repeating the same value logs nothing.
                 if (preAI0Cfg != aiCfg0)
                 {
-                    ReportMsg(new MsgEntity(true, MsgType.AppInfo, "8ADV" + AppLanguage.Instance.ResStr("str_module") + " AI0 Cfg" + AppLanguage.Instance.ResStr("str_Param_Val") + aiCfg0));
+                    ReportMsg(new MsgEntity(true, MsgType.AppInfo, "8ADI" + AppLanguage.Instance.ResStr("str_module") + " AI0 Cfg" + AppLanguage.Instance.ResStr("str_Param_Val") + aiCfg0));
                     preAI0Cfg = aiCfg0;
                 }
                 if (preAI1Cfg != aiCfg1)
                 {
-                    ReportMsg(new MsgEntity(true, MsgType.AppInfo, "8ADV" + AppLanguage.Instance.ResStr("str_module") + " AI1 Cfg" + AppLanguage.Instance.ResStr("str_Param_Val") + aiCfg1));
+                    ReportMsg(new MsgEntity(true, MsgType.AppInfo, "8ADI" + AppLanguage.Instance.ResStr("str_module") + " AI1 Cfg" + AppLanguage.Instance.ResStr("str_Param_Val") + aiCfg1));
                     preAI1Cfg = aiCfg1;
                 }
                 if (preAI2Cfg != aiCfg2)
                 {
-                    ReportMsg(new MsgEntity(true, MsgType.AppInfo, "8ADV" + AppLanguage.Instance.ResStr("str_module") + " AI2 Cfg" + AppLanguage.Instance.ResStr("str_Param_Val") + aiCfg2));
+                    ReportMsg(new MsgEntity(true, MsgType.AppInfo, "8ADI" + AppLanguage.Instance.ResStr("str_module") + " AI2 Cfg" + AppLanguage.Instance.ResStr("str_Param_Val") + aiCfg2));
                     preAI2Cfg = aiCfg2;
                 }
                 if (preAI3Cfg != aiCfg3)
                 {
-                    ReportMsg(new MsgEntity(true, MsgType.AppInfo, "8ADV" + AppLanguage.Instance.ResStr("str_module") + " AI3 Cfg" + AppLanguage.Instance.ResStr("str_Param_Val") + aiCfg3));
+                    ReportMsg(new MsgEntity(true, MsgType.AppInfo, "8ADI" + AppLanguage.Instance.ResStr("str_module") + " AI3 Cfg" + AppLanguage.Instance.ResStr("str_Param_Val") + aiCfg3));
                     preAI3Cfg = aiCfg3;
                 }
                 if (preAI4Cfg != aiCfg4)
                 {
-                    ReportMsg(new MsgEntity(true, MsgType.AppInfo, "8ADV" + AppLanguage.Instance.ResStr("str_module") + " AI4 Cfg" + AppLanguage.Instance.ResStr("str_Param_Val") + aiCfg4));
+                    ReportMsg(new MsgEntity(true, MsgType.AppInfo, "8ADI" + AppLanguage.Instance.ResStr("str_module") + " AI4 Cfg" + AppLanguage.Instance.ResStr("str_Param_Val") + aiCfg4));
                     preAI4Cfg = aiCfg4;
                 }
                 if (preAI5Cfg != aiCfg5)
                 {
-                    ReportMsg(new MsgEntity(true, MsgType.AppInfo, "8ADV" + AppLanguage.Instance.ResStr("str_module") + " AI5 Cfg" + AppLanguage.Instance.ResStr("str_Param_Val") + aiCfg5));
+                    ReportMsg(new MsgEntity(true, MsgType.AppInfo, "8ADI" + AppLanguage.Instance.ResStr("str_module") + " AI5 Cfg" + AppLanguage.Instance.ResStr("str_Param_Val") + aiCfg5));
                     preAI5Cfg = aiCfg5;
                 }
                 if (preAI6Cfg != aiCfg6)
                 {
-                    ReportMsg(new MsgEntity(true, MsgType.AppInfo, "8ADV" + AppLanguage.Instance.ResStr("str_module") + " AI6 Cfg" + AppLanguage.Instance.ResStr("str_Param_Val") + aiCfg6));
+                    ReportMsg(new MsgEntity(true, MsgType.AppInfo, "8ADI" + AppLanguage.Instance.ResStr("str_module") + " AI6 Cfg" + AppLanguage.Instance.ResStr("str_Param_Val") + aiCfg6));
                     preAI6Cfg = aiCfg6;
                 }
                 if (preAI7Cfg != aiCfg7)
                 {
-                    ReportMsg(new MsgEntity(true, MsgType.AppInfo, "8ADV" + AppLanguage.Instance.ResStr("str_module") + " AI7 Cfg" + AppLanguage.Instance.ResStr("str_Param_Val") + aiCfg7));
+                    ReportMsg(new MsgEntity(true, MsgType.AppInfo, "8ADI" + AppLanguage.Instance.ResStr("str_module") + " AI7 Cfg" + AppLanguage.Instance.ResStr("str_Param_Val") + aiCfg7));
                     preAI7Cfg = aiCfg7;
                 }
                 // The grid is refreshed only after all eight parameters have been assigned, so it
@@ -680,7 +680,7 @@ namespace Ttools_IO.ParamFrm
             // value, so equal values do not produce a new message.
             if (preAI0Filt != nudFilter0.Value.ToString())
             {
-                ReportMsg(new MsgEntity(true, MsgType.AppInfo, "8ADV" + AppLanguage.Instance.ResStr("str_module") + " AI0 Filt" + AppLanguage.Instance.ResStr("str_Param_Val") + nudFilter0.Value.ToString()));
+                ReportMsg(new MsgEntity(true, MsgType.AppInfo, "8ADI" + AppLanguage.Instance.ResStr("str_module") + " AI0 Filt" + AppLanguage.Instance.ResStr("str_Param_Val") + nudFilter0.Value.ToString()));
                 preAI0Filt = nudFilter0.Value.ToString();
             }
             refreshValueGrid();

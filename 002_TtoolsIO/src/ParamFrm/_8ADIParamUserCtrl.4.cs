@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using TtoolEntity;
 using Ttools_IO.Logic;
 using AppInterface;
-using LanvitroControls;
+using InvtControls;
 
 namespace Ttools_IO.ParamFrm
 {
@@ -21,7 +21,7 @@ namespace Ttools_IO.ParamFrm
             // updated on every event.
             if (preAI1Filt != nudFilter1.Value.ToString())
             {
-                ReportMsg(new MsgEntity(true, MsgType.Normal, "8ADV" + AppLanguage.Instance.ResStr("str_module") + " AI1 Filt" + AppLanguage.Instance.ResStr("str_Param_Val") + nudFilter1.Value.ToString()));
+                ReportMsg(new MsgEntity(true, MsgType.Normal, "8ADI" + AppLanguage.Instance.ResStr("str_module") + " AI1 Filt" + AppLanguage.Instance.ResStr("str_Param_Val") + nudFilter1.Value.ToString()));
                 preAI1Filt = nudFilter1.Value.ToString();
             }
             // The grid is rebuilt from the raw decimal values, so SysConvert must follow it.
@@ -36,7 +36,7 @@ namespace Ttools_IO.ParamFrm
             selectDevice.Paramters.Where(o => o.DataID == "P1911").FirstOrDefault().Value = nudFilter2.Value.ToString();
             if (preAI2Filt != nudFilter2.Value.ToString())
             {
-                ReportMsg(new MsgEntity(true, MsgType.Normal, "8ADV" + AppLanguage.Instance.ResStr("str_module") + " AI2 Filt" + AppLanguage.Instance.ResStr("str_Param_Val") + nudFilter2.Value.ToString()));
+                ReportMsg(new MsgEntity(true, MsgType.Normal, "8ADI" + AppLanguage.Instance.ResStr("str_module") + " AI2 Filt" + AppLanguage.Instance.ResStr("str_Param_Val") + nudFilter2.Value.ToString()));
                 preAI2Filt = nudFilter2.Value.ToString();
             }
             refreshValueGrid();
@@ -49,7 +49,7 @@ namespace Ttools_IO.ParamFrm
             selectDevice.Paramters.Where(o => o.DataID == "P1912").FirstOrDefault().Value = nudFilter3.Value.ToString();
             if (preAI3Filt != nudFilter3.Value.ToString())
             {
-                ReportMsg(new MsgEntity(true, MsgType.Normal, "8ADV" + AppLanguage.Instance.ResStr("str_module") + " AI3 Filt" + AppLanguage.Instance.ResStr("str_Param_Val") + nudFilter3.Value.ToString()));
+                ReportMsg(new MsgEntity(true, MsgType.Normal, "8ADI" + AppLanguage.Instance.ResStr("str_module") + " AI3 Filt" + AppLanguage.Instance.ResStr("str_Param_Val") + nudFilter3.Value.ToString()));
                 preAI3Filt = nudFilter3.Value.ToString();
             }
             refreshValueGrid();
@@ -62,7 +62,7 @@ namespace Ttools_IO.ParamFrm
             selectDevice.Paramters.Where(o => o.DataID == "P1913").FirstOrDefault().Value = nudFilter4.Value.ToString();
             if (preAI4Filt != nudFilter4.Value.ToString())
             {
-                ReportMsg(new MsgEntity(true, MsgType.Normal, "8ADV" + AppLanguage.Instance.ResStr("str_module") + " AI4 Filt" + AppLanguage.Instance.ResStr("str_Param_Val") + nudFilter4.Value.ToString()));
+                ReportMsg(new MsgEntity(true, MsgType.Normal, "8ADI" + AppLanguage.Instance.ResStr("str_module") + " AI4 Filt" + AppLanguage.Instance.ResStr("str_Param_Val") + nudFilter4.Value.ToString()));
                 preAI4Filt = nudFilter4.Value.ToString();
             }
             refreshValueGrid();
@@ -75,7 +75,7 @@ namespace Ttools_IO.ParamFrm
             selectDevice.Paramters.Where(o => o.DataID == "P1914").FirstOrDefault().Value = nudFilter5.Value.ToString();
             if (preAI5Filt != nudFilter5.Value.ToString())
             {
-                ReportMsg(new MsgEntity(true, MsgType.Normal, "8ADV" + AppLanguage.Instance.ResStr("str_module") + " AI5 Filt" + AppLanguage.Instance.ResStr("str_Param_Val") + nudFilter5.Value.ToString()));
+                ReportMsg(new MsgEntity(true, MsgType.Normal, "8ADI" + AppLanguage.Instance.ResStr("str_module") + " AI5 Filt" + AppLanguage.Instance.ResStr("str_Param_Val") + nudFilter5.Value.ToString()));
                 preAI5Filt = nudFilter5.Value.ToString();
             }
             refreshValueGrid();
@@ -88,7 +88,7 @@ namespace Ttools_IO.ParamFrm
             selectDevice.Paramters.Where(o => o.DataID == "P1915").FirstOrDefault().Value = nudFilter6.Value.ToString();
             if (preAI6Filt != nudFilter6.Value.ToString())
             {
-                ReportMsg(new MsgEntity(true, MsgType.Normal, "8ADV" + AppLanguage.Instance.ResStr("str_module") + " AI6 Filt" + AppLanguage.Instance.ResStr("str_Param_Val") + nudFilter6.Value.ToString()));
+                ReportMsg(new MsgEntity(true, MsgType.Normal, "8ADI" + AppLanguage.Instance.ResStr("str_module") + " AI6 Filt" + AppLanguage.Instance.ResStr("str_Param_Val") + nudFilter6.Value.ToString()));
                 preAI6Filt = nudFilter6.Value.ToString();
             }
             refreshValueGrid();
@@ -101,7 +101,7 @@ namespace Ttools_IO.ParamFrm
             selectDevice.Paramters.Where(o => o.DataID == "P1916").FirstOrDefault().Value = nudFilter7.Value.ToString();
             if (preAI7Filt != nudFilter7.Value.ToString())
             {
-                ReportMsg(new MsgEntity(true, MsgType.Normal, "8ADV" + AppLanguage.Instance.ResStr("str_module") + " AI7 Filt" + AppLanguage.Instance.ResStr("str_Param_Val") + nudFilter7.Value.ToString()));
+                ReportMsg(new MsgEntity(true, MsgType.Normal, "8ADI" + AppLanguage.Instance.ResStr("str_module") + " AI7 Filt" + AppLanguage.Instance.ResStr("str_Param_Val") + nudFilter7.Value.ToString()));
                 preAI7Filt = nudFilter7.Value.ToString();
             }
             refreshValueGrid();

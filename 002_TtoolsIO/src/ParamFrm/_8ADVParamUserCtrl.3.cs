@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Linq;
 using TtoolEntity;
 using Ttools_IO.Logic;
-using Ttools_IO.ModbusTcp;
 
 namespace Ttools_IO.ParamFrm
 {
