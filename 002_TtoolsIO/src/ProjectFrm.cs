@@ -315,6 +315,18 @@ namespace Ttools_IO
                     PasteDevice();
                 }
             };
+            // 双击工程添加适配器，双击适配器添加模块
+            this.treeviewProject.NodeMouseDoubleClick += (s, e) =>
+            {
+                if (bOnline)
+                {
+                    MessageBox.Show(AppLanguage.Instance.ResStr("str_Online_Action_Invalid"));
+                    return;
+                }
+                AdapterManager_Click(s, e);
+                ReFlashTree();
+                SetSelected(e.Node.Tag as ProjDeviceEntity);
+            };
         }
 
         /// <summary>

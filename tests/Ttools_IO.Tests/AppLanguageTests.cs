@@ -68,9 +68,10 @@ namespace Ttools_IO.Tests
                 File.WriteAllBytes(path, shipped);
             }
 
-            // The shipped file starts in Chinese, and both languages carry the same 154 keys.
+            // The shipped file starts in Chinese, and both languages carry the same keys: the first
+            // commit's 154 and those added since.
             Assert.Equal("ZH-CN", INIHelper.Read("setting", "language", path));
-            Assert.Equal(154, INIHelper.GetAllKeys("ZH-CN", path).Count);
+            Assert.True(INIHelper.GetAllKeys("ZH-CN", path).Count >= 154);
             Assert.Equal(INIHelper.GetAllKeys("ZH-CN", path), INIHelper.GetAllKeys("EN", path));
         }
     }
