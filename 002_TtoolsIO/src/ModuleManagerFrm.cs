@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using AppInterface;
@@ -12,35 +11,15 @@ namespace Ttools_IO
     /// <summary>
     /// 添加模块：从配置中选模块，逐个加到所选适配器之后；数量、电流、功率超限时拒绝
     /// </summary>
-    public class ModuleManagerFrm : Form
+    public class ModuleManagerFrm : DevicePickFrm
     {
         public TreeNode SelectedNode;
         public ProjDeviceEntity ProjSelectedDevice;
         public event UpdateTreeViewChildDelegate OnTreeNodeUpdate;
 
-        private readonly ListBox lbCatalog = new ListBox();
-        private readonly ListBox lbDevices = new ListBox();
-        private readonly Button btnAdd = new Button();
-        private readonly Button btnOK = new Button();
-
         public ModuleManagerFrm()
+            : base(AppLanguage.Instance.ResStr("str_module"))
         {
-            Text = AppLanguage.Instance.ResStr("str_module");
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MaximizeBox = MinimizeBox = false;
-            ClientSize = new Size(500, 340);
-            lbCatalog.Bounds = new Rectangle(12, 12, 200, 280);
-            lbCatalog.DisplayMember = "Name";
-            lbCatalog.DoubleClick += btnAdd_Click;
-            btnAdd.Text = AppLanguage.Instance.ResStr("str_Add");
-            btnAdd.Bounds = new Rectangle(218, 130, 64, 26);
-            btnAdd.Click += btnAdd_Click;
-            lbDevices.Bounds = new Rectangle(288, 12, 200, 280);
-            btnOK.Text = AppLanguage.Instance.ResStr("str_Btn_Comfirm");
-            btnOK.Bounds = new Rectangle(408, 302, 80, 26);
-            btnOK.DialogResult = DialogResult.OK;
-            Controls.AddRange(new Control[] { lbCatalog, btnAdd, lbDevices, btnOK });
-            AcceptButton = CancelButton = btnOK;
             Load += (s, e) =>
             {
                 if (ProjSelectedDevice.ProjDeviceEntitys == null)
@@ -54,14 +33,10 @@ namespace Ttools_IO
 
         private void showDevices()
         {
-            lbDevices.Items.Clear();
-            foreach (ProjDeviceEntity module in ProjSelectedDevice.ProjDeviceEntitys.OrderBy(o => o.Index))
-            {
-                lbDevices.Items.Add(module.Index + ":" + module.DeviceName);
-            }
+            showDevices(ProjSelectedDevice.ProjDeviceEntitys.OrderBy(o => o.Index).Select(o => o.Index + ":" + o.DeviceName));
         }
 
-        private void btnAdd_Click(object sender, EventArgs e)
+        protected override void btnAdd_Click(object sender, EventArgs e)
         {
             ModuleCfgEntity moduleCfg = lbCatalog.SelectedItem as ModuleCfgEntity;
             if (moduleCfg == null)
