@@ -33,11 +33,8 @@ namespace Ttools_IO.Tests
         /// </summary>
         private static MainFrm Start(ProjDeviceEntity project)
         {
-            File.Delete(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "LanvitroDockPanel.config"));
-            AppENV.ProjectDb = new ProjDeviceEntity();
             AppENV.ConfigEntity = Config;
-            MainFrm frm = new MainFrm();
-            Ui.Run(() => { frm.Show(); Application.DoEvents(); });
+            MainFrm frm = Ui.StartMain();
             AppENV.ProjectDb = project;
             Ui.Get<ProjectFrm>(frm, "m_ProjectFrm").ReFlashTree();
             return frm;

@@ -70,19 +70,6 @@ namespace Ttools_IO.Tests
             }
         }
 
-        private static readonly string layout = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "LanvitroDockPanel.config");
-
-        // Fills Mono's file dialog with path and presses its Save button.
-        private static Action<Form> SaveAs(string path)
-        {
-            return form =>
-            {
-                object dialog = Ui.Get<object>(form, "owner");
-                Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
-                Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
-            };
-        }
-
         [Fact]
         public void ExportWritesTheEnteredDeviceValuesAndTheModulesInSlotOrder()
         {
@@ -104,7 +91,7 @@ namespace Ttools_IO.Tests
                     Assert.Equal(new[] { "65535", "IO Vendor", "12", "Communications Adapter", "1300", "1", "1", "FK1300", "FK1300" }, tb.Values.Select(o => o.Text));
                     tb["ProdName"].Text = "My Coupler";
                     tb["ProdType"].Text = "12;";
-                    List<string> texts = Ui.Run(() => Ui.Call(frm, "btnOK_Click", null, EventArgs.Empty), SaveAs(path));
+                    List<string> texts = Ui.Run(() => Ui.Call(frm, "btnOK_Click", null, EventArgs.Empty), f => Ui.FillFileDialog(f, path));
                     Assert.Equal(new[] { AppLanguage.Instance.ResStr("str_Operation_Success") }, texts);
                 }
                 string eds = File.ReadAllText(path);
@@ -125,10 +112,7 @@ namespace Ttools_IO.Tests
 
         private static MainFrm StartMain()
         {
-            AppENV.ProjectDb = new ProjDeviceEntity();
-            File.Delete(layout);
-            var frm = new MainFrm();
-            Ui.Run(() => frm.Show());
+            MainFrm frm = Ui.StartMain();
             // checkUpgrade has decided once msgEntity holds the server's reply.
             for (int i = 0; i < 200 && Ui.Get<UpgradeMsgEntity>(frm, "msgEntity").Version == null; i++)
             {
@@ -166,7 +150,7 @@ namespace Ttools_IO.Tests
                 finally
                 {
                     File.WriteAllBytes(ini, shipped);
-                    File.Delete(layout);
+                    File.Delete(Ui.Layout);
                     SynchronizationContext.SetSynchronizationContext(context);
                 }
             }

@@ -17,36 +17,19 @@ namespace Ttools_IO.Tests
     [Collection("ui")]
     public class MainFrmTests : IDisposable
     {
-        private static readonly string Layout = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "LanvitroDockPanel.config");
         private readonly List<Form> forms = new List<Form>();
-
-        public MainFrmTests()
-        {
-            File.Delete(Layout);
-        }
 
         public void Dispose()
         {
             forms.ForEach(o => o.Dispose());
-            File.Delete(Layout);
+            File.Delete(Ui.Layout);
         }
 
-        // The program starts with an empty project.
-        private MainFrm Start()
+        private MainFrm Start(bool savedLayout = false)
         {
-            AppENV.ProjectDb = new ProjDeviceEntity();
-            var frm = new MainFrm();
+            MainFrm frm = Ui.StartMain(savedLayout);
             forms.Add(frm);
-            Ui.Run(() => { frm.Show(); Application.DoEvents(); });
             return frm;
-        }
-
-        // Types the path into the file dialog and confirms it.
-        private static void FillFileDialog(Form dialog, string path)
-        {
-            FileDialog owner = Ui.Get<FileDialog>(dialog, "owner");
-            Ui.Get<ComboBox>(owner, "fileNameComboBox").Text = path;
-            Ui.Get<Button>(owner, "openSaveButton").PerformClick();
         }
 
         private static string[] Texts(TreeNode node)
@@ -65,9 +48,9 @@ namespace Ttools_IO.Tests
             // The default layout shows the messages in the lower pane; a tab chosen there is kept.
             Ui.Get<IOMappingFrm>(frm, "m_IOMappingFrm").Activate();
             frm.Close();
-            Assert.True(File.Exists(Layout));
+            Assert.True(File.Exists(Ui.Layout));
 
-            MainFrm next = Start();
+            MainFrm next = Start(true);
             IOMappingFrm mapping = Ui.Get<IOMappingFrm>(next, "m_IOMappingFrm");
             Assert.Same(mapping, mapping.Pane.ActiveContent);
             Assert.Equal(8, Ui.Get<DockPanel>(next, "dockPanel").Contents.Count);
@@ -91,8 +74,8 @@ namespace Ttools_IO.Tests
                 Assert.Equal("Line1", created.DeviceName);
                 Assert.Equal(created.ObjectKey, created.ProjDeviceEntitys.Single().ParentDevice);
 
-                Ui.Run(() => Ui.Call(frm, "saveProject"), f => FillFileDialog(f, file));
-                Ui.Run(() => Ui.Call(frm, "openProject"), f => FillFileDialog(f, file));
+                Ui.Run(() => Ui.Call(frm, "saveProject"), f => Ui.FillFileDialog(f, file));
+                Ui.Run(() => Ui.Call(frm, "openProject"), f => Ui.FillFileDialog(f, file));
                 ProjDeviceEntity opened = AppENV.ProjectDb;
                 Assert.NotSame(created, opened);
                 Assert.Equal(created.ObjectKey, opened.ObjectKey);
@@ -101,12 +84,12 @@ namespace Ttools_IO.Tests
                 Assert.Equal("Line1", tree.Nodes[0].Text);
                 Assert.Equal(new[] { "FK1100" }, Texts(tree.Nodes[0]));
 
-                Ui.Run(() => Ui.Call(frm, "saveAsProject"), f => FillFileDialog(f, copy));
+                Ui.Run(() => Ui.Call(frm, "saveAsProject"), f => Ui.FillFileDialog(f, copy));
                 Assert.Equal("Line1_1", AppENV.OpenProject(copy).DeviceName);
 
                 // A file that does not open leaves the open project in place.
                 File.WriteAllText(bad, "not a project");
-                List<string> texts = Ui.Run(() => Ui.Call(frm, "openProject"), f => FillFileDialog(f, bad));
+                List<string> texts = Ui.Run(() => Ui.Call(frm, "openProject"), f => Ui.FillFileDialog(f, bad));
                 Assert.Equal(new[] { AppLanguage.Instance.ResStr("str_OpenProjectFail") }, texts);
                 Assert.Same(opened, AppENV.ProjectDb);
             }

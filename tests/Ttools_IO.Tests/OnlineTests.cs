@@ -161,10 +161,7 @@ namespace Ttools_IO.Tests
         /// </summary>
         private static MainFrm ShowMain(out ProjDeviceEntity first, out ProjDeviceEntity second)
         {
-            File.Delete(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "LanvitroDockPanel.config"));
-            AppENV.ProjectDb = new ProjDeviceEntity();
-            var main = new MainFrm();
-            Ui.Run(() => { main.Show(); Application.DoEvents(); });
+            MainFrm main = Ui.StartMain();
             var project = Project(0x12, 0x1A, 0x41);
             var copy = Project(0x12, 0x1A, 0x41).ProjDeviceEntitys[0];
             copy.ParentDevice = project.ObjectKey;

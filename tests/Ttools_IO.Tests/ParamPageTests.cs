@@ -21,13 +21,9 @@ namespace Ttools_IO.Tests
         private readonly ProjDeviceEntity adapter;
         private readonly List<string> msgs = new List<string>();
 
-        private static readonly string layout = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "LanvitroDockPanel.config");
-
         // The program starts with an empty project; a project with every page family is then opened into it.
         public ParamPageTests()
         {
-            File.Delete(layout);
-            AppENV.ProjectDb = new ProjDeviceEntity();
             var project = new ProjDeviceEntity { ObjectKey = Guid.NewGuid(), DeviceCategories = AppConst.ProjectType, DeviceName = "P", ProjDeviceEntitys = new List<ProjDeviceEntity>() };
             ConfigEntity cfg = AppENV.ConfigInstance();
             adapter = AppENV.CreateAdapter(cfg.DevceCfg.Adapters.AdapterList.Single(o => o.AdapterID == "A003"), project, 1);
@@ -36,14 +32,9 @@ namespace Ttools_IO.Tests
             {
                 adapter.ProjDeviceEntitys.Add(AppENV.CreateModule(cfg.DevceCfg.Modules.ModuleItems.First(o => o.ModuleID == id), adapter, adapter.ProjDeviceEntitys.Count + 1));
             }
-            frm = new MainFrm();
-            Ui.Run(() =>
-            {
-                frm.Show();
-                Application.DoEvents();
-                AppENV.ProjectDb = project;
-                Ui.Get<ProjectFrm>(frm, "m_ProjectFrm").ReFlashTree();
-            });
+            frm = Ui.StartMain();
+            AppENV.ProjectDb = project;
+            Ui.Run(() => Ui.Get<ProjectFrm>(frm, "m_ProjectFrm").ReFlashTree());
             paramFrm = Ui.Get<ParamInfoFrm>(frm, "m_ParamInfoFrm");
             paramFrm.Activate();
             paramFrm.ReportMsg += m => msgs.Add(m.Msg);
@@ -53,7 +44,7 @@ namespace Ttools_IO.Tests
         {
             Ui.Run(() => frm.Close());
             frm.Dispose();
-            File.Delete(layout);
+            File.Delete(Ui.Layout);
         }
 
         // Stores the given "ID=value" pairs, then picks the module in the tree; returns its page.

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using TtoolEntity;
 
 namespace Ttools_IO.Tests
 {
@@ -57,6 +59,37 @@ namespace Ttools_IO.Tests
                 timer.Dispose();
             }
             return texts;
+        }
+
+        /// <summary>
+        /// The dock layout MainFrm saves on close, beside the running exe (the test host's).
+        /// </summary>
+        public static readonly string Layout = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "LanvitroDockPanel.config");
+
+        /// <summary>
+        /// Starts the main window as the program starts: with an empty project and, unless
+        /// savedLayout, without a saved layout.
+        /// </summary>
+        public static MainFrm StartMain(bool savedLayout = false)
+        {
+            if (!savedLayout)
+            {
+                File.Delete(Layout);
+            }
+            AppENV.ProjectDb = new ProjDeviceEntity();
+            var frm = new MainFrm();
+            Run(() => { frm.Show(); Application.DoEvents(); });
+            return frm;
+        }
+
+        /// <summary>
+        /// Types the path into Mono's file dialog and confirms it.
+        /// </summary>
+        public static void FillFileDialog(Form dialog, string path)
+        {
+            object owner = Get<object>(dialog, "owner");
+            Get<ComboBox>(owner, "fileNameComboBox").Text = path;
+            Get<Button>(owner, "openSaveButton").PerformClick();
         }
 
         public static T Get<T>(object owner, string name)
