@@ -24,6 +24,7 @@ namespace Ttools_IO
         public DelegateHandle DESHandler;
         public DelegateHandle DownLoadHandler;
         public DelegateCheckCopyReturnBool CopyObject;
+        public Action<ModuleCfgEntity> AddModuleHandler;
         public ReportMsgDelegate ReportMsg;
         public event ProjDeviceChangedDelegate ProjDeviceChangedEvent;
 
@@ -59,6 +60,13 @@ namespace Ttools_IO
             lbModule.Dock = DockStyle.Right;
             lbModule.Width = 160;
             lbModule.DisplayMember = "Name";
+            lbModule.DoubleClick += (s, e) =>
+            {
+                if (lbModule.SelectedItem != null)
+                {
+                    AddModuleHandler?.Invoke(lbModule.SelectedItem as ModuleCfgEntity);
+                }
+            };
             lblTotal.Dock = DockStyle.Bottom;
             lblTotal.Height = 24;
             lblTotal.TextAlign = ContentAlignment.MiddleLeft;

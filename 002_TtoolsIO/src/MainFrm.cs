@@ -360,6 +360,7 @@ namespace Ttools_IO
             m_ConfigurationFrm.ProjDeviceChangedEvent += m_ProjectFrm.SetSelected;
             m_ConfigurationFrm.ReportMsg += m_MsgFrm.UpdateMsg;
             m_ConfigurationFrm.CopyObject = m_ProjectFrm.bCopyObjectNull;
+            m_ConfigurationFrm.AddModuleHandler = m_ProjectFrm.AddModule;
             m_macEditFrm.ReportMsg += m_MsgFrm.UpdateMsg;
             // Monitor state changes are broadcast so that each editor can switch into its online
             // view.

@@ -39,37 +39,44 @@ namespace Ttools_IO
         protected override void btnAdd_Click(object sender, EventArgs e)
         {
             ModuleCfgEntity moduleCfg = lbCatalog.SelectedItem as ModuleCfgEntity;
-            if (moduleCfg == null)
+            if (moduleCfg != null && AddModule(ProjSelectedDevice, moduleCfg))
             {
-                return;
+                OnTreeNodeUpdate?.Invoke(SelectedNode, ProjSelectedDevice.ObjectKey, ProjSelectedDevice.ProjDeviceEntitys);
+                showDevices();
             }
-            List<ProjDeviceEntity> modules = ProjSelectedDevice.ProjDeviceEntitys;
+        }
+
+        /// <summary>
+        /// 把模块加到适配器末尾；数量、电流超限或功率超限未确认时不添加
+        /// </summary>
+        public static bool AddModule(ProjDeviceEntity adapter, ModuleCfgEntity moduleCfg)
+        {
+            List<ProjDeviceEntity> modules = adapter.ProjDeviceEntitys;
             if (modules.Count >= AppConst.MaxMuduleCount)
             {
                 MessageBox.Show(AppLanguage.Instance.ResStr("str_Add_Failed"));
-                return;
+                return false;
             }
-            ProjDeviceEntity module = AppENV.CreateModule(moduleCfg, ProjSelectedDevice, modules.Count + 1);
+            ProjDeviceEntity module = AppENV.CreateModule(moduleCfg, adapter, modules.Count + 1);
             if (module == null)
             {
                 MessageBox.Show(AppLanguage.Instance.ResStr("str_not_found_file"));
-                return;
+                return false;
             }
             // 额定电流不足时拒绝；功率不足时询问，默认不添加
-            if (AppENV.RateEletri(ProjSelectedDevice.DeviceID, modules.Concat(new[] { module }).ToList()) < 0)
+            if (AppENV.RateEletri(adapter.DeviceID, modules.Concat(new[] { module }).ToList()) < 0)
             {
                 MessageBox.Show(AppLanguage.Instance.ResStr("str_Over_Current"));
-                return;
+                return false;
             }
-            if (AppENV.AddModuleCheck(ProjSelectedDevice.ObjectKey, module).Count > 0
+            if (AppENV.AddModuleCheck(adapter.ObjectKey, module).Count > 0
                 && MessageBox.Show(AppLanguage.Instance.ResStr("str_Over_Power"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
             {
-                return;
+                return false;
             }
             modules.Add(module);
             AppENV.ProjectEdit = true;
-            OnTreeNodeUpdate?.Invoke(SelectedNode, ProjSelectedDevice.ObjectKey, modules);
-            showDevices();
+            return true;
         }
     }
 }

@@ -28,10 +28,10 @@ namespace Ttools_IO
             MaximizeBox = MinimizeBox = false;
             StartPosition = FormStartPosition.CenterParent;
             ClientSize = new Size(360, 130);
-            Label lblName = new Label { Text = AppLanguage.Instance.ResStr("str_Name"), Bounds = new Rectangle(12, 16, 90, 22) };
-            tbName.Bounds = new Rectangle(108, 14, 236, 22);
-            Label lblAdapter = new Label { Text = AppLanguage.Instance.ResStr("str_select_adapter"), Bounds = new Rectangle(12, 52, 90, 22) };
-            cbAdapter.Bounds = new Rectangle(108, 50, 236, 22);
+            Label lblName = new Label { Text = AppLanguage.Instance.ResStr("str_Name"), Bounds = new Rectangle(12, 16, 100, 22) };
+            tbName.Bounds = new Rectangle(116, 14, 228, 22);
+            Label lblAdapter = new Label { Text = AppLanguage.Instance.ResStr("str_select_adapter"), Bounds = new Rectangle(12, 52, 100, 22) };
+            cbAdapter.Bounds = new Rectangle(116, 50, 228, 22);
             cbAdapter.DropDownStyle = ComboBoxStyle.DropDownList;
             cbAdapter.DisplayMember = "Name";
             btnOK.Text = AppLanguage.Instance.ResStr("str_Btn_Comfirm");

@@ -1115,10 +1115,12 @@ namespace Ttools_IO
                 MessageBox.Show(AppLanguage.Instance.ResStr("str_Online_Action_Invalid"));
                 return;
             }
-            RenameFrm frm = new RenameFrm();
-            frm.ReNameEvent += renameNode;
-            frm.SelectedNode = treeviewProject.SelectedNode;
-            frm.ShowDialog();
+            using (RenameFrm frm = new RenameFrm())
+            {
+                frm.ReNameEvent += renameNode;
+                frm.SelectedNode = treeviewProject.SelectedNode;
+                frm.ShowDialog();
+            }
         }
 
         private Guid GetSelectedObjectKey()
@@ -1172,6 +1174,33 @@ namespace Ttools_IO
                     frm.ShowDialog();
                 }
             }
+        }
+
+        /// <summary>
+        /// 模块列表双击：模块加到所选适配器（或所选模块的适配器）末尾；选中工程时同添加对话框
+        /// </summary>
+        public void AddModule(ModuleCfgEntity moduleCfg)
+        {
+            if (bOnline)
+            {
+                MessageBox.Show(AppLanguage.Instance.ResStr("str_Online_Action_Invalid"));
+                return;
+            }
+            ProjDeviceEntity selectDevice = getSelectedDevice();
+            if (selectDevice == null)
+            {
+                return;
+            }
+            if (getSelectAdapter == null)
+            {
+                AdapterManager_Click(this, EventArgs.Empty);
+            }
+            else if (!ModuleManagerFrm.AddModule(getSelectAdapter, moduleCfg))
+            {
+                return;
+            }
+            ReFlashTree();
+            SetSelected(selectDevice);
         }
 
         /// <summary>
@@ -1229,6 +1258,8 @@ namespace Ttools_IO
                 selectDevice = treeviewProject.SelectedNode.Tag as ProjDeviceEntity;
             }
             treeviewProject.Nodes.Clear();
+            // Mono keeps SelectedNode after Clear; .NET sets it to null
+            treeviewProject.SelectedNode = null;
             treeviewProject.ImageList = imageList;
 
             // A project with no name leaves the tree empty and builds no nodes.
@@ -1334,6 +1365,7 @@ namespace Ttools_IO
             // Reformatted instead of set to name, so modules keep their "Index:" prefix.
             node.Text = formatDeviceName(currentEntity);
             AppENV.ProjectEdit = true;
+            ReflashConfig?.Invoke();
         }
 
         /// <summary>

@@ -109,6 +109,27 @@ namespace Ttools_IO.Tests
         }
 
         [Fact]
+        public void ModuleListDoubleClickAddsToTheSelectedModulesAdapterUpToTheLimit()
+        {
+            using (MainFrm frm = Start(Project("A003", Enumerable.Repeat("M001", 31).ToArray())))
+            {
+                ListBox list = Ui.Get<ListBox>(Ui.Get<ConfigurationFrm>(frm, "m_ConfigurationFrm"), "lbModule");
+                list.SelectedItem = list.Items.Cast<ModuleCfgEntity>().First(o => o.ModuleID == "M001");
+                Tree(frm).SelectedNode = Tree(frm).Nodes[0].Nodes[0].Nodes[0];
+                ProjDeviceEntity adapter = AppENV.ProjectDb.ProjDeviceEntitys[0];
+                Assert.Empty(Ui.Run(() => Ui.Call(list, "OnDoubleClick", EventArgs.Empty)));
+                Assert.Equal(adapter.ObjectKey, adapter.ProjDeviceEntitys[31].ParentDevice);
+                Assert.Equal("32:FL1001-1600DI", Tree(frm).Nodes[0].Nodes[0].Nodes[31].Text);
+                Assert.Equal(33, Ui.Get<FlowLayoutPanel>(Ui.Get<ConfigurationFrm>(frm, "m_ConfigurationFrm"), "pnlRack").Controls.Count);
+
+                List<string> texts = Ui.Run(() => Ui.Call(list, "OnDoubleClick", EventArgs.Empty));
+                Assert.Equal(new[] { AppLanguage.Instance.ResStr("str_Add_Failed") }, texts);
+                Assert.Equal(32, adapter.ProjDeviceEntitys.Count);
+                frm.Close();
+            }
+        }
+
+        [Fact]
         public void RackShowsSlotsAndTotalsAndFollowsClicks()
         {
             using (MainFrm frm = Start(Project("A003", "M001", "M011")))

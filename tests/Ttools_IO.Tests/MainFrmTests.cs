@@ -63,6 +63,13 @@ namespace Ttools_IO.Tests
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".invtprj");
             string copy = Path.ChangeExtension(file, ".copy.invtprj");
             string bad = Path.ChangeExtension(file, ".bad.invtprj");
+            // A module of the project before is selected when New starts another.
+            ConfigEntity cfg = AppENV.ConfigInstance();
+            ProjDeviceEntity before = NewProjectFrm.CreateProject("Line0", cfg.DevceCfg.Adapters.AdapterList[0]);
+            before.ProjDeviceEntitys[0].ProjDeviceEntitys.Add(AppENV.CreateModule(cfg.DevceCfg.Modules.ModuleItems[0], before.ProjDeviceEntitys[0], 1));
+            AppENV.ProjectDb = before;
+            Ui.Get<ProjectFrm>(frm, "m_ProjectFrm").ReFlashTree();
+            Ui.Get<ProjectFrm>(frm, "m_ProjectFrm").SetSelected(before.ProjDeviceEntitys[0].ProjDeviceEntitys[0]);
             try
             {
                 Ui.Run(() => Ui.Call(frm, "MenuItmNewProject_Click", null, EventArgs.Empty), f =>
@@ -130,10 +137,12 @@ namespace Ttools_IO.Tests
             Assert.Equal(adapter.ProjDeviceEntitys.Select(o => o.Index + ":" + o.DeviceName), Texts(tree.Nodes[0].Nodes[0]));
             Assert.Equal(2, refreshed);
 
-            // An empty name is refused and the dialog stays open for another.
+            // An empty name is refused and the dialog stays open for another; the rack redraws.
             pf.SetSelected(dp);
+            Form rename = null;
             List<string> texts = Ui.Run(() => Ui.Call(pf, "RenameManager_Click", null, EventArgs.Empty), f => f.BeginInvoke((Action)(() =>
             {
+                rename = f;
                 Ui.Get<TextBox>(f, "tbNewName").Text = "";
                 Ui.Call(f, "btnOK_Click", null, EventArgs.Empty);
                 Ui.Get<TextBox>(f, "tbNewName").Text = "DP";
@@ -142,6 +151,8 @@ namespace Ttools_IO.Tests
             Assert.Equal(new[] { AppLanguage.Instance.ResStr("str_Empty_Name") }, texts);
             Assert.Equal("DP", dp.DeviceName);
             Assert.Equal("3:DP", tree.Nodes[0].Nodes[0].Nodes[2].Text);
+            Assert.Equal(3, refreshed);
+            Assert.True(rename.IsDisposed);
 
             // A pasted module follows the copied one; the moves stay.
             pf.SetSelected(di);

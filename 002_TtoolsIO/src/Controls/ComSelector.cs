@@ -16,13 +16,13 @@ namespace Ttools_IO.Controls
         {
             lblCom.Text = AppLanguage.Instance.ResStr("str_COM_Select");
             lblCom.TextAlign = ContentAlignment.MiddleLeft;
-            lblCom.Bounds = new Rectangle(0, 0, 80, 24);
-            cbCom.Bounds = new Rectangle(84, 0, 180, 24);
+            lblCom.Bounds = new Rectangle(0, 0, 124, 32);
+            cbCom.Bounds = new Rectangle(128, 4, 136, 24);
             cbCom.DropDownStyle = ComboBoxStyle.DropDown;
             cbCom.DropDown += (s, e) => AppENV.BindCom(cbCom);
             Controls.Add(lblCom);
             Controls.Add(cbCom);
-            Size = new Size(264, 26);
+            Size = new Size(264, 32);
             Load += (s, e) => AppENV.BindCom(cbCom);
         }
 
