@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Windows.Forms;
 using TtoolEntity;
 using WeifenLuo.WinFormsUI.Docking;
@@ -24,19 +23,14 @@ namespace Ttools_IO
             Controls.Add(lvInfo);
         }
 
-        protected virtual List<InfoPerEntity> Infos(ProjDeviceEntity device)
-        {
-            return device.Datas;
-        }
-
         public void SelectedDeviceChanged(ProjDeviceEntity device)
         {
             lvInfo.Items.Clear();
-            if (device == null || Infos(device) == null)
+            if (device == null || device.Datas == null)
             {
                 return;
             }
-            foreach (InfoPerEntity info in Infos(device))
+            foreach (InfoPerEntity info in device.Datas)
             {
                 lvInfo.Items.Add(new ListViewItem(new[] { info.Name, info.Value }));
             }

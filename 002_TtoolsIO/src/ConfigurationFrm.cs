@@ -81,7 +81,6 @@ namespace Ttools_IO
             btn.AutoSize = true;
             btn.Click += (s, e) =>
             {
-                ReportMsg?.Invoke(new MsgEntity(true, MsgType.Info, btn.Text + " " + (selected == null ? "" : selected.DeviceName)));
                 handler()?.Invoke();
                 refreshButtons();
             };

@@ -1,7 +1,5 @@
 using System;
 using System.Drawing;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using TtoolEntity;
 using Ttools_IO.Controls;
@@ -121,20 +119,8 @@ namespace Ttools_IO
             }
         }
 
-        /// <summary>
-        /// 三个地址都须是IPv4地址，否则提示且不发送
-        /// </summary>
         private void btnWrite_Click(object sender, EventArgs e)
         {
-            foreach (TextBox tb in new[] { tbIP, tbMask, tbGateway })
-            {
-                IPAddress address;
-                if (!IPAddress.TryParse(tb.Text.Trim(), out address) || address.AddressFamily != AddressFamily.InterNetwork)
-                {
-                    MessageBox.Show(AppLanguage.Instance.ResStr("str_IP_Format_Err") + " " + tb.Text);
-                    return;
-                }
-            }
             if (!comSelector.Connect())
             {
                 return;

@@ -1391,11 +1391,6 @@ namespace Ttools_IO
             if (Device != null)
             {
                 treeNodem.Text = formatDeviceName(Device);
-                // A rebuild while online (e.g. after a scan) keeps the monitored adapter's mark.
-                if (Device.bOnline)
-                {
-                    treeNodem.Text = $"[{AppLanguage.Instance.ResStr("str_Online")}] " + treeNodem.Text;
-                }
                 treeNodem.Tag = Device;
                 string imgString = NodeImgKey(Device);
                 if (!string.IsNullOrEmpty(imgString))

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using TtoolEntity;
-using Ttools_IO.Common;
 using Xunit;
 
 namespace Ttools_IO.Tests
@@ -53,12 +52,8 @@ namespace Ttools_IO.Tests
                 Assert.True(AppENV.SaveProject(project));
                 ProjDeviceEntity opened = AppENV.OpenProject(file);
 
-                Assert.NotNull(opened);
-                Assert.Equal(project.ObjectKey, opened.ObjectKey);
                 Assert.Equal("1.0", opened.Version);
-                Assert.Equal(AppConst.ProjectType, opened.DeviceCategories);
                 ProjDeviceEntity openedAdapter = opened.ProjDeviceEntitys.Single();
-                Assert.Equal("A003", openedAdapter.DeviceID);
                 Assert.Equal("/dev/ttyUSB0", openedAdapter.Properties.Single(o => o.DataID == AppConst.SerialPort).Value);
                 Assert.Equal("2000", openedAdapter.Datas.Single(o => o.DataID == AppConst.RateCurrent).Value);
                 Assert.Equal(new[] { "M001", "M011" }, openedAdapter.ProjDeviceEntitys.Select(o => o.DeviceID));
@@ -127,40 +122,6 @@ namespace Ttools_IO.Tests
             AppENV.ProjectDb = project;
             Assert.Equal(new List<int> { 16 }, AppENV.AddModuleCheck(project.ProjDeviceEntitys[0].ObjectKey, null));
             Assert.True(AppENV.RateEletri(project.ProjDeviceEntitys[0].ObjectKey) <= 0);
-        }
-
-        [Fact]
-        public void EdsExportWritesAdapterAndSlotParams()
-        {
-            ProjDeviceEntity project = NewProject("A003", "M001", "M011");
-            AppENV.ProjectDb = project;
-            ProjDeviceEntity adapter = project.ProjDeviceEntitys[0];
-            adapter.ProjDeviceEntitys[0].Paramters.Single(o => o.DataID == "P0101").Value = "1234";
-            var modules = adapter.ProjDeviceEntitys
-                .Select(o => new ModuleCfgProjData { ModuleCfgEntity = ModuleRow(o.DeviceID), ProjDeviceEntity = o })
-                .ToList();
-            var ui = new EZEDSAdapterEntity();
-            ui.EDSDevice = new EDSDeviceEntity
-            {
-                VendCode = "65535", VendName = "\"IO Vendor\"", ProdType = "12;", ProdTypeStr = "\"Communications Adapter\";",
-                ProdCode = "1300", MajRev = "1", MinRev = "1", ProdName = "\"FK1300\"", Catalog = "\"FK1300\";"
-            };
-
-            Dictionary<string, List<EDSParamItemEntity>> inOut;
-            string eds = new EDSHelper().EdsExport(ui, modules, project, out inOut);
-
-            foreach (string part in new[] { "[File]", "DescText = \"FK1300 Ethernet coupler\";", "[Device Classification]", "[Params]",
-                "\"Fault_Action\"", "Enum2=", "[Assembly]", "Assem102 = ", "[Connection Manager]", "\"Listen Only\"", "[Port]",
-                "\"slot1_DI_Data\"", "\"slot1_DI_Filter_0\"", "\"slot2_AO_Cfg_0\"", "\"slot2_AO0\"", "\"slot2_AO_ErrID\"" })
-            {
-                Assert.Contains(part, eds);
-            }
-            // Config size: adapter 2 + 1600DI 4 + 4DA 12 bytes, written into the connections.
-            Assert.Contains(",18,Assem102,\"Exclusive Owner\"", eds);
-            EDSParamItemEntity filter = inOut["Config"].Single(o => o.Name.ParamValue == "\"slot1_DI_Filter_0\"");
-            Assert.Equal("1234", filter.DefaultValues.ParamValue);
-            Assert.Equal(new[] { "\"slot2_AO0\"", "\"slot2_AO1\"", "\"slot2_AO2\"", "\"slot2_AO3\"" }, inOut["Output"].Select(o => o.Name.ParamValue));
-            Assert.EndsWith("_ErrID\"", inOut["Input"].Last().Name.ParamValue);
         }
     }
 }

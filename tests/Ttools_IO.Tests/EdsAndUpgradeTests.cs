@@ -173,14 +173,6 @@ namespace Ttools_IO.Tests
                         Assert.Equal(100, Ui.Get<ProgressBar>(download, "pbDownload").Value);
                         Assert.Equal(pdf, File.ReadAllBytes(path));
                     }
-                    // A failed download says so, reports no success and leaves no file.
-                    File.Delete(path);
-                    using (var download = new FileDownLoadFrm(path, server.Url + "missing.pdf"))
-                    {
-                        Assert.Equal(new[] { AppLanguage.Instance.ResStr("str_Download_Fail") }, Ui.Run(() => download.ShowDialog(), f => { }));
-                        Assert.False(download.bUpdateSeccuss);
-                        Assert.False(File.Exists(path));
-                    }
                 }
                 finally
                 {

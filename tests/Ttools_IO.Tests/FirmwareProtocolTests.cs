@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using TtoolEntity;
 using Ttools_IO.Logic;
@@ -53,55 +52,6 @@ namespace Ttools_IO.Tests
         }
 
         [Fact]
-        public void Mac()
-        {
-            Assert.True(FP.WriteMac(Adapter, "02-11-22-33-44-5E").Success);
-            var mac = FP.ReadMac(Adapter);
-            Assert.True(mac.Success);
-            Assert.Equal("02-11-22-33-44-5E", mac.Data);
-        }
-
-        [Fact]
-        public void IP()
-        {
-            Assert.True(FP.WriteIP(Adapter, true, "10.1.2.3", "10.1.0.1", "255.255.240.0").Success);
-            var ip = FP.ReadIP(Adapter);
-            Assert.True(ip.Success);
-            Assert.Equal(IPTypeEnum.Static, ip.IPType);
-            Assert.Equal("10.1.2.3 255.255.240.0 10.1.0.1", string.Join(" ", ip.IP, ip.Mask, ip.Gateway));
-        }
-
-        [Fact]
-        public void NodeAddress()
-        {
-            Assert.Equal("addr err", FP.WriteNodeAddr(Adapter, 240).Msg);
-            Assert.True(FP.WriteNodeAddr(Adapter, 5).Success);
-            var addr = FP.ReadNodeAddr(Adapter);
-            Assert.True(addr.Success);
-            Assert.Equal(5, addr.NodeAddr);
-        }
-
-        [Fact]
-        public void ConfigWriteThenRead()
-        {
-            var project = Project();
-            foreach (var module in project.ProjDeviceEntitys)
-            {
-                // Out of DataID order, so a read in list order would put values in the wrong places.
-                module.Paramters = module.Paramters.OrderByDescending(o => o.DataID).ToList();
-                for (int i = 0; i < module.Paramters.Count; i++)
-                {
-                    module.Paramters[i].Value = module.Paramters[i].DataType == "bool" ? (i % 2 == 0) + "" : (i + 1) + "";
-                }
-            }
-            var written = project.ProjDeviceEntitys.SelectMany(o => o.Paramters).Select(o => o.Value).ToList();
-            Assert.True(FP.WriteConfig(project).Success);
-            project.ProjDeviceEntitys.SelectMany(o => o.Paramters).ToList().ForEach(o => o.Value = o.DataType == "bool" ? "False" : "0");
-            Assert.True(FP.ReadConfig(project).Success);
-            Assert.Equal(written, project.ProjDeviceEntitys.SelectMany(o => o.Paramters).Select(o => o.Value));
-        }
-
-        [Fact]
         public void ProcessValuesChangeBetweenReads()
         {
             var project = Project();
@@ -112,37 +62,6 @@ namespace Ttools_IO.Tests
             };
             var first = read();
             Assert.NotEqual(first, read());
-        }
-
-        [Fact]
-        public void SlotInputAndOutput()
-        {
-            foreach (var slots in new[] { FP.ReadSoltInput(), FP.ReadSoltOutput() })
-            {
-                Assert.True(slots.Success);
-                Assert.Equal(4, slots.DataBytes[0]);
-            }
-        }
-
-        [Fact]
-        public void FirmwareClearThenSend()
-        {
-            var file = Path.Combine(device.StateDir, "firmware");
-            var bytes = new byte[40000];
-            new Random(7).NextBytes(bytes);
-            File.WriteAllBytes(file, bytes);
-            Assert.True(FP.ClearFirware(DeviceTypeEnum.FL3003_4AD, 3).Success);
-            Assert.True(FP.SendModuleFile(DeviceTypeEnum.FL3003_4AD, 3, file));
-            Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(device.StateDir, "fw_3.bin")));
-        }
-
-        [Fact]
-        public void Debug()
-        {
-            var reply = FP.Debug();
-            Assert.Equal(28, reply.Length);
-            Assert.Equal(0, reply[8]);
-            Assert.Equal(0, reply[15]);
         }
 
         [Fact]

@@ -58,12 +58,6 @@ namespace Ttools_IO.Tests
                 Ui.Get<TextBox>(frm, "tbGateway").Text = "10.1.0.1";
                 Assert.Equal(new[] { AppLanguage.Instance.ResStr("str_Operation_Success") }, Click(frm, "btnWrite"));
 
-                // A malformed or IPv6 address is refused before anything is sent.
-                Ui.Get<TextBox>(frm, "tbGateway").Text = "10.1.0.256";
-                Assert.Equal(new[] { AppLanguage.Instance.ResStr("str_IP_Format_Err") + " 10.1.0.256" }, Click(frm, "btnWrite"));
-                Ui.Get<TextBox>(frm, "tbGateway").Text = "fe80::1";
-                Assert.Equal(new[] { AppLanguage.Instance.ResStr("str_IP_Format_Err") + " fe80::1" }, Click(frm, "btnWrite"));
-
                 Assert.Empty(Click(frm, "btnRead"));
                 Assert.True(Ui.Get<RadioButton>(frm, "rbDynamic").Checked);
                 Assert.Equal("10.1.2.3 255.255.240.0 10.1.0.1", string.Join(" ", Ui.Get<TextBox>(frm, "tbIP").Text,

@@ -193,10 +193,6 @@ namespace Ttools_IO.Tests
                 Assert.Empty(Ui.Run(tree.OnlineMonitor, Connect("btnOK_Click")));
                 Assert.True(adapter.bOnline);
                 Assert.Equal("[" + Lang.ResStr("str_Online") + "] " + adapter.DeviceName, nodes[adapter.ObjectKey].Text);
-                // A rebuild of the tree while online (as after a scan) keeps the mark.
-                tree.ReFlashTree();
-                tree.SetSelected(module);
-                Assert.Equal("[" + Lang.ResStr("str_Online") + "] " + adapter.DeviceName, nodes[adapter.ObjectKey].Text);
                 Wait(() => Values(adapter).All(v => v != "--"));
                 Wait(() => (string)grid.Rows[0].Cells[1].Value == module.ProcMonitor.ProcMonitorDatas.First(o => o.ParamCategories == ParamCategorieEnum.Input).Value);
                 var first = Values(adapter);

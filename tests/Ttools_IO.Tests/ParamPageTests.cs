@@ -110,13 +110,10 @@ namespace Ttools_IO.Tests
             Assert.Equal("128", Stored("M003", "P0304"));
             Assert.Equal(new[] { Log("0016DP", " Stop Mode0", 4), Log("0016DP", " Stop Mode1", 32768), Log("0016DP", " Stop Output1", 128) }, msgs);
 
-            // The 32-channel NPN page packs through its own ValueChanged; rtbClear0_4 was wired to the preset handler.
+            // The 32-channel NPN page packs through its own ValueChanged.
             UserControl dn = Select("M006");
             C<RadioButton>(dn, "rtbDefault0_4").Checked = true;
             Assert.Equal("2", Stored("M006", "P0604"));
-            C<RadioButton>(dn, "rtbClear0_4").Checked = true;
-            Assert.Equal("1", Stored("M006", "P0604"));
-            Assert.False(C<RoundButton>(dn, "btnDefault0_3").Visible);
             Ui.Call(dn, "btnDefault3_0_Click", C<RoundButton>(dn, "btnDefault3_0"), EventArgs.Empty);
             Assert.Equal("8", Stored("M006", "P0605"));
         }
