@@ -1191,11 +1191,12 @@ namespace Ttools_IO
             {
                 return;
             }
-            if (getSelectAdapter == null)
+            ProjDeviceEntity adapter = getSelectAdapter;
+            if (adapter == null)
             {
                 AdapterManager_Click(this, EventArgs.Empty);
             }
-            else if (!ModuleManagerFrm.AddModule(getSelectAdapter, moduleCfg))
+            else if (!ModuleManagerFrm.AddModule(adapter, moduleCfg))
             {
                 return;
             }
