@@ -11,8 +11,8 @@ using Xunit;
 namespace Ttools_IO.Tests
 {
     /// <summary>
-    /// The main window from its start: dock panes and saved layout, the project file round trip
-    /// and the tree editing, through the program's own forms and handlers.
+    /// The main window from its start: dock panes and saved layout, the project file round trip,
+    /// the tree editing, and the messages, log and manual, through the program's own forms and handlers.
     /// </summary>
     [Collection("ui")]
     public class MainFrmTests : IDisposable
@@ -182,6 +182,41 @@ namespace Ttools_IO.Tests
             Ui.Get<ToolStripMenuItem>(pf, "downManager").PerformClick();
             Assert.Equal(new[] { adapter2, adapter }, project.ProjDeviceEntitys);
             Assert.False(Ui.Get<ToolStripMenuItem>(pf, "downManager").Enabled);
+        }
+
+        [Fact]
+        public void AReportedMessageShowsInThePaneAndTheLogAndAMissingManualIsReported()
+        {
+            MainFrm frm = Start();
+            ProjectFrm pf = Ui.Get<ProjectFrm>(frm, "m_ProjectFrm");
+            AppENV.ProjectDb = NewProjectFrm.CreateProject("Line1", AppENV.ConfigInstance().DevceCfg.Adapters.AdapterList[0]);
+            pf.ReFlashTree();
+            pf.SetSelected(AppENV.ProjectDb.ProjDeviceEntitys[0]);
+            string name = "A" + Guid.NewGuid().ToString("N");
+            Ui.Run(() => Ui.Call(pf, "RenameManager_Click", null, EventArgs.Empty), f =>
+            {
+                Ui.Get<TextBox>(f, "tbNewName").Text = name;
+                Ui.Call(f, "btnOK_Click", null, EventArgs.Empty);
+            });
+            string line = Ui.Get<ListView>(Ui.Get<MsgFrm>(frm, "m_MsgFrm"), "lvMsg").Items.Cast<ListViewItem>().Last().SubItems[2].Text;
+            Assert.EndsWith(name, line);
+
+            Ui.Get<ToolStripButton>(frm, "menuItmLog").PerformClick();
+            LogFrm log = Application.OpenForms.OfType<LogFrm>().Single();
+            forms.Add(log);
+            Assert.Contains("[info] " + line, Ui.Get<TextBox>(log, "tbLog").Text);
+
+            string manual = AppENV.AppHelperDoc.Replace('\\', '/');
+            File.Move(manual, manual + ".away");
+            try
+            {
+                List<string> texts = Ui.Run(() => Ui.Get<ContextMenuStrip>(frm, "HelpMenuStrip").Items[0].PerformClick());
+                Assert.Equal(new[] { AppLanguage.Instance.ResStr("str_not_found_file") }, texts);
+            }
+            finally
+            {
+                File.Move(manual + ".away", manual);
+            }
         }
     }
 }
