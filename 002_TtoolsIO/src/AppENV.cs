@@ -939,9 +939,9 @@ namespace Ttools_IO
             {
 
             }
-            // Reaching this line returns true even when no path was stored or when serialization
-            // or writing threw, so true does not prove the file was written.
-            return true;
+            // Reaching this line means no path was stored or serialization or writing threw, so
+            // false is returned because the file was not written.
+            return false;
         }
 
         private static void saveLastDirection(string fileName)
