@@ -597,10 +597,10 @@ namespace Ttools_IO.Common
                         for (int i = 0; i < keys.Length; i++)
                         {
                             string[] list = clearStr(values[i]);
-                            // Entries with six or fewer fields are taken to be enum lists, not
-                            // parameters. A parameter entry must supply at least 21 fields,
-                            // because indexes 0 to 20 are read below.
-                            if (list.Length <= 6)
+                            // Entries with six or fewer fields, or with an "Enum" key, are taken
+                            // to be enum lists, not parameters. A parameter entry must supply at
+                            // least 21 fields, because indexes 0 to 20 are read below.
+                            if (list.Length <= 6 || keys[i].StartsWith("Enum"))
                             {
                                 continue;
                             }
@@ -634,7 +634,7 @@ namespace Ttools_IO.Common
                             if (i + 1 < keys.Length)
                             {
                                 list = clearStr(values[i + 1]);
-                                if (list.Length <= 6)
+                                if (list.Length <= 6 || keys[i + 1].StartsWith("Enum"))
                                 {
                                     EnumEntity enumEntity = new EnumEntity();
                                     enumEntity.ValueName = new List<NameValueItem>();
@@ -876,7 +876,7 @@ namespace Ttools_IO.Common
                         for (int i = 0; i < keys.Length;i++)
                         {
                             string[] list = clearStr(values[i]);
-                            if (list.Length <= 6)
+                            if (list.Length <= 6 || keys[i].StartsWith("Enum"))
                             {
                                 continue;
                             } 
@@ -908,7 +908,7 @@ namespace Ttools_IO.Common
                             if (i + 1 < keys.Length)
                             {
                                 list = clearStr(values[i + 1]);
-                                if (list.Length <= 6)
+                                if (list.Length <= 6 || keys[i + 1].StartsWith("Enum"))
                                 {
                                     EnumEntity enumEntity = new EnumEntity();
                                     enumEntity.ValueName = new List<NameValueItem>();
