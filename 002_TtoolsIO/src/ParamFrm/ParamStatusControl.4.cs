@@ -140,7 +140,7 @@ namespace Ttools_IO.ParamFrm
             this.rtbClear0_4.Size = new System.Drawing.Size(78, 22);
             this.rtbClear0_4.TabIndex = 1;
             this.rtbClear0_4.Text = "输出清零";
-            this.rtbClear0_4.CheckedChanged += new System.EventHandler(this.rtbDefault0_4_CheckedChanged);
+            this.rtbClear0_4.CheckedChanged += new System.EventHandler(this.rtbClear0_4_CheckedChanged);
             // 
             // rbtHold0_4
             // 
