@@ -519,7 +519,7 @@ namespace Ttools_IO.ParamFrm
             this.rtbDefault1_1.Size = new System.Drawing.Size(90, 22);
             this.rtbDefault1_1.TabIndex = 2;
             this.rtbDefault1_1.Text = "输出预设值";
-            this.rtbDefault1_1.CheckedChanged += new System.EventHandler(this.rtbClear1_1_CheckedChanged);
+            this.rtbDefault1_1.CheckedChanged += new System.EventHandler(this.rtbDefault1_1_CheckedChanged);
             // 
             // rtbClear1_1
             // 
