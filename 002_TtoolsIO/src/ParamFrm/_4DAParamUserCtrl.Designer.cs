@@ -686,7 +686,7 @@ namespace Ttools_IO.ParamFrm
             this.gbChannel3.Size = new System.Drawing.Size(336, 246);
             this.gbChannel3.TabIndex = 18;
             this.gbChannel3.TabStop = false;
-            this.gbChannel3.Text = "通道2";
+            this.gbChannel3.Text = "通道3";
             // 
             // gbStatus3
             // 
