@@ -14,9 +14,9 @@ namespace Ttools_IO.ParamFrm
         /// </summary>
         private void _4PTParamUserCtrl_Load(object sender, EventArgs e)
         {
-            // Any failure is silently discarded. This covers a missing DataID (FirstOrDefault
+            // Any failure ends the load. This covers a missing DataID (FirstOrDefault
             // returns null), a non-numeric value, and a NumericUpDown value outside its
-            // Minimum/Maximum. When that happens, isReloading can stay true and the later steps
+            // Minimum/Maximum. When that happens, isReloading is reset and the later steps
             // are skipped.
             try
             {
@@ -52,7 +52,7 @@ namespace Ttools_IO.ParamFrm
                     // Convert.ToString(x, 2) has no leading zeros, so each value is copied over
                     // eight '0's. A value of 5 gives "101", reversed to "101" and padded to
                     // "10100000". Bits above bit 7 would make the copy overflow the array and
-                    // throw, which the catch below swallows, leaving the rest of the load undone.
+                    // throw into the catch below, leaving the rest of the load undone.
                     char[] bitsArr0 = new char[] { '0', '0', '0', '0', '0', '0', '0', '0' };
                     char[] bitsArr1 = new char[] { '0', '0', '0', '0', '0', '0', '0', '0' };
                     char[] bitsArr2 = new char[] { '0', '0', '0', '0', '0', '0', '0', '0' };
@@ -212,7 +212,10 @@ namespace Ttools_IO.ParamFrm
                     isReloading = false;
                 }
             }
-            catch (Exception)   { }
+            catch (Exception)
+            {
+                isReloading = false;
+            }
         }
 
     }
