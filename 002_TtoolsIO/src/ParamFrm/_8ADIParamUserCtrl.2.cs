@@ -22,9 +22,8 @@ namespace Ttools_IO.ParamFrm
                 // designer defaults.
                 if (selectDevice != null)
                 {
-                    // This flag stays set while the controls are filled. It must be cleared only
-                    // after every control has been assigned, which is the last step of this
-                    // method.
+                    // This flag stays set while the controls are filled. It is cleared after
+                    // every control has been assigned, or in the catch if loading stops early.
                     isReloading = true;
                     this.language();
                     // The log handler is added each time Load runs. If Load fires more than once,
@@ -33,7 +32,7 @@ namespace Ttools_IO.ParamFrm
                     // Each channel's configuration word is read from P1901 to P1908. If the DataID
                     // is missing, FirstOrDefault returns null and the dereference throws. If the
                     // value is not an integer string, int.Parse throws. Both stop the whole load
-                    // in the catch below, leaving isReloading true.
+                    // in the catch below, which clears isReloading.
                     int AI0Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1901").FirstOrDefault().Value.ToString());
                     int AI1Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1902").FirstOrDefault().Value.ToString());
                     int AI2Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1903").FirstOrDefault().Value.ToString());
@@ -117,7 +116,7 @@ namespace Ttools_IO.ParamFrm
                     // The filter value comes from its own parameter, P1909 through P1916 for
                     // channels 0 to 7. Assigning it to the NumericUpDown throws if the value falls
                     // outside that control's Minimum and Maximum, which also ends the load inside
-                    // the empty catch.
+                    // the catch.
                     nudFilter0.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1909").FirstOrDefault().Value.ToString());
                     preAI0Filt = selectDevice == null ? null : selectDevice.Paramters.Where(o => o.DataID == "P1909").FirstOrDefault().Value;
 
@@ -224,6 +223,7 @@ namespace Ttools_IO.ParamFrm
             }
             catch (Exception)
             {
+                isReloading = false;
                 
             }
         }
