@@ -12,7 +12,7 @@ namespace Ttools_IO.ParamFrm
         /// <summary>
         /// Fills the eight channel panels from the device's stored words. Channel n reads its
         /// configuration word from P1801+n and its filter time from P1809+n. Any exception stops
-        /// the load at that point, and the empty catch hides it.
+        /// the load at that point, and the catch clears the reload flag.
         /// </summary>
         private void _8ADVParamUserCtrl_Load(object sender, EventArgs e)
         {
@@ -22,7 +22,7 @@ namespace Ttools_IO.ParamFrm
                 {
                     // Set before any control is changed and cleared only at the end. Code that
                     // checks it can tell the changes come from loading, not from the user. If the
-                    // load throws partway, the flag stays true.
+                    // load throws partway, the catch clears the flag.
                     isReloading = true;
                     language();
                     // Every time Load runs, another handler is added to ReportMsg. Loading twice
@@ -351,14 +351,14 @@ namespace Ttools_IO.ParamFrm
                     // loads.
                     rbtDecimal.Checked = true;
                     ChangeColor();
-                    // Reached only if every step above succeeded. This is the only place the flag
-                    // is cleared.
+                    // Reached only if every step above succeeded. The catch below also clears the
+                    // flag.
                     isReloading = false;
                 }
             }
             catch (Exception)
             {
-
+                isReloading = false;
             }
         }
     }
