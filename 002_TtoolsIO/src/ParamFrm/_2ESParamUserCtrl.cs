@@ -546,7 +546,7 @@ namespace Ttools_IO.ParamFrm
             }
             catch (Exception)
             {
-
+                isReloading = false;
             }
         }
 

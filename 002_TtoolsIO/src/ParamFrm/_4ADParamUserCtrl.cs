@@ -363,6 +363,7 @@ namespace Ttools_IO.ParamFrm
             }
             catch (Exception)
             {
+                this.isReloading = false;
             }
         }
 

@@ -133,8 +133,8 @@ namespace Ttools_IO.ParamFrm
         private void _4DAParamUserCtrl_Load(object sender, EventArgs e)
         {
             // Any exception, such as a missing P11xx entry (FirstOrDefault returns null) or a
-            // non-integer value, skips the rest of the load silently. It also leaves isReloading
-            // true, and every handler tests that flag before writing.
+            // non-integer value, skips the rest of the load silently. The catch then clears
+            // isReloading, which every handler tests before writing.
             try
             {
                 if (this.selectDevice != null)
@@ -484,6 +484,7 @@ namespace Ttools_IO.ParamFrm
             }
             catch (Exception ex)
             {
+                isReloading = false;
             }
         }
 

@@ -197,8 +197,8 @@ namespace Ttools_IO.ParamFrm
                 {
                     // While this is true, the CheckedChanged, ValueChanged and
                     // SelectedIndexChanged handlers raised by the assignments below skip writing
-                    // and logging. If anything in this try block throws, the flag stays true and
-                    // those handlers stay inert afterwards.
+                    // and logging. If anything in this try block throws, the catch clears the
+                    // flag.
                     isReloading = true;
                     //多语言方案
                     this.language();
@@ -208,7 +208,7 @@ namespace Ttools_IO.ParamFrm
                     // with a device.
                     this.ReportMsg += Ttools_IO.AppInterface.LogHandler.Log;
                     // Each lookup needs the parameter to be present and to hold integer text. A
-                    // missing ID or non-numeric text throws, and loading ends in the empty catch.
+                    // missing ID or non-numeric text throws, and loading ends in the catch.
                     int param1001 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1001").FirstOrDefault().Value.ToString());
                     int param1002 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1002").FirstOrDefault().Value.ToString());
                     int param1003 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1003").FirstOrDefault().Value.ToString());
@@ -440,7 +440,7 @@ namespace Ttools_IO.ParamFrm
             }
             catch (System.Exception)
             {
-
+                isReloading = false;
             }
         }
 
