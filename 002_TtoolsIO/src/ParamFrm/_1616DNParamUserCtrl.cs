@@ -1,13 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using System.Data;
-using Forms = System.Windows.Forms;
-using DataTable = System.Data.DataTable;
-using HWND = System.IntPtr;
-using Models = System.Collections.Generic;
-using DataSet = System.Data;
 
 
 using TtoolEntity;
