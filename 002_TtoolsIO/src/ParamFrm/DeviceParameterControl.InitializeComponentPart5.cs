@@ -131,7 +131,7 @@ namespace Ttools_IO.ParamFrm
             this.Controls.Add(this.expandableGroupBox1);
             this.Name = "_0032DPParamUserCtrl";
             this.Size = new System.Drawing.Size(789, 1559);
-            this.Load += new System.EventHandler(this._0032DPParamUserCtrl_Load);
+            this.Load += new System.EventHandler(this.DeviceParameterControl_Load);
             this.expandableGroupBox1.ResumeLayout(false);
             this.expandableGroupBox1.PerformLayout();
             this.panel1.ResumeLayout(false);

@@ -258,7 +258,7 @@ namespace Ttools_IO.ParamFrm
             }
         }
 
-        private void _0032DPParamUserCtrl_Load(object sender, System.EventArgs e)
+        private void DeviceParameterControl_Load(object sender, System.EventArgs e)
         {
             if (null != selectDevice)
             {

@@ -115,7 +115,7 @@ namespace Ttools_IO.ParamFrm
 			Controls.Add(expandableGroupBox1);
 			Name = "ParamStatusControl";
 			Size = new System.Drawing.Size(761, 1545);
-			base.Load += new System.EventHandler(_0032DNParamUserCtrl_Load);
+			base.Load += new System.EventHandler(ParamStatusControl_Load);
 			expandableGroupBox1.ResumeLayout(false);
 			expandableGroupBox1.PerformLayout();
 			panel1.ResumeLayout(false);

@@ -252,7 +252,7 @@ namespace Ttools_IO.ParamFrm
             }
         }
 
-        private void _0032DNParamUserCtrl_Load(object sender, System.EventArgs e)
+        private void ParamStatusControl_Load(object sender, System.EventArgs e)
         {
             if (null != selectDevice)
             {
