@@ -230,10 +230,10 @@ namespace Ttools_IO.ParamFrm
                     // this subscription having been made.
                     this.ReportMsg += LogHandler.Log;
 
-                    int param1 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1609").FirstOrDefault().Value.ToString());
-                    int param2 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1610").FirstOrDefault().Value.ToString());
-                    int param3 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1611").FirstOrDefault().Value.ToString());
-                    int param4 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1612").FirstOrDefault().Value.ToString());
+                    int param1 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1609").FirstOrDefault().Value);
+                    int param2 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1610").FirstOrDefault().Value);
+                    int param3 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1611").FirstOrDefault().Value);
+                    int param4 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1612").FirstOrDefault().Value);
 
                     // Kept as the stored text so the first edit logs only when the packed result
                     // differs from what was loaded.
@@ -245,10 +245,10 @@ namespace Ttools_IO.ParamFrm
                     // A value from 0 to 255 gives at most 8 binary digits. A larger or negative
                     // value gives more digits, and the copy into an 8-slot array below then
                     // throws.
-                    char[] param3Bits = Convert.ToString((int)param3, 2).ToCharArray();
-                    char[] param1Bits = Convert.ToString((int)param1, 2).ToCharArray();
-                    char[] param4Bits = Convert.ToString((int)param4, 2).ToCharArray();
-                    char[] param2Bits = Convert.ToString((int)param2, 2).ToCharArray();
+                    char[] param3Bits = Convert.ToString(param3, 2).ToCharArray();
+                    char[] param1Bits = Convert.ToString(param1, 2).ToCharArray();
+                    char[] param4Bits = Convert.ToString(param4, 2).ToCharArray();
+                    char[] param2Bits = Convert.ToString(param2, 2).ToCharArray();
 
                     // Zero-filled, so a word with fewer than 8 binary digits still reads '0' in
                     // its upper positions. For example, 5 gives "101", which becomes
@@ -275,10 +275,10 @@ namespace Ttools_IO.ParamFrm
                     // Each parsed value must lie within the box's Minimum..Maximum, or the
                     // assignment throws. The ranges are: filter 1–65535, frame length 10–40, LSB
                     // 0–38, MSB 1–39.
-                    nudFilter0.Value = decimal.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1601").FirstOrDefault().Value.ToString());
-                    nudSSILength0.Value = decimal.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1603").FirstOrDefault().Value.ToString());
-                    nudSSILSB0.Value = decimal.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1605").FirstOrDefault().Value.ToString());
-                    nudSSIMSB0.Value = decimal.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1607").FirstOrDefault().Value.ToString());
+                    nudFilter0.Value = decimal.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1601").FirstOrDefault().Value);
+                    nudSSILength0.Value = decimal.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1603").FirstOrDefault().Value);
+                    nudSSILSB0.Value = decimal.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1605").FirstOrDefault().Value);
+                    nudSSIMSB0.Value = decimal.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1607").FirstOrDefault().Value);
 
                     preFilt0 = this.selectDevice.Paramters.Where(o => o.DataID == "P1601").FirstOrDefault().Value;
                     preSSILength0 = this.selectDevice.Paramters.Where(o => o.DataID == "P1603").FirstOrDefault().Value;
@@ -409,10 +409,10 @@ namespace Ttools_IO.ParamFrm
 
                     //配置1页显示
 
-                    nudFilter1.Value = decimal.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1602").FirstOrDefault().Value.ToString());
-                    nudSSILength1.Value = decimal.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1604").FirstOrDefault().Value.ToString());
-                    nudSSILSB1.Value = decimal.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1606").FirstOrDefault().Value.ToString());
-                    nudSSIMSB1.Value = decimal.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1608").FirstOrDefault().Value.ToString());
+                    nudFilter1.Value = decimal.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1602").FirstOrDefault().Value);
+                    nudSSILength1.Value = decimal.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1604").FirstOrDefault().Value);
+                    nudSSILSB1.Value = decimal.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1606").FirstOrDefault().Value);
+                    nudSSIMSB1.Value = decimal.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1608").FirstOrDefault().Value);
 
                     preFilt1 = this.selectDevice.Paramters.Where(o => o.DataID == "P1602").FirstOrDefault().Value;
                     preSSILength1 = this.selectDevice.Paramters.Where(o => o.DataID == "P1604").FirstOrDefault().Value;

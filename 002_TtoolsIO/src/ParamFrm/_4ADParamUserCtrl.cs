@@ -133,13 +133,13 @@ namespace Ttools_IO.ParamFrm
                     // bit 1 wire-break, bit 2 limit, bit 3 over-range, bit 4 enhanced filter, and
                     // bits 5–7 the range code. A missing DataID or a non-numeric value throws, and
                     // the catch at the end stops the load.
-                    string strAI0 = this.selectDevice.Paramters.Where(o => o.DataID == "P0801").FirstOrDefault().Value.ToString();
+                    string strAI0 = this.selectDevice.Paramters.Where(o => o.DataID == "P0801").FirstOrDefault().Value;
                     int ai0 = int.Parse(strAI0);
-                    string strAI1 = this.selectDevice.Paramters.Where(o => o.DataID == "P0802").FirstOrDefault().Value.ToString();
+                    string strAI1 = this.selectDevice.Paramters.Where(o => o.DataID == "P0802").FirstOrDefault().Value;
                     int ai1 = int.Parse(strAI1);
-                    string strAI2 = this.selectDevice.Paramters.Where(o => o.DataID == "P0803").FirstOrDefault().Value.ToString();
+                    string strAI2 = this.selectDevice.Paramters.Where(o => o.DataID == "P0803").FirstOrDefault().Value;
                     int ai2 = int.Parse(strAI2);
-                    string strAI3 = this.selectDevice.Paramters.Where(o => o.DataID == "P0804").FirstOrDefault().Value.ToString();
+                    string strAI3 = this.selectDevice.Paramters.Where(o => o.DataID == "P0804").FirstOrDefault().Value;
                     int ai3 = int.Parse(strAI3);
                     preAI0Cfg = this.selectDevice.Paramters.Where(o => o.DataID == "P0801").FirstOrDefault().Value;
                     preAI1Cfg = this.selectDevice.Paramters.Where(o => o.DataID == "P0802").FirstOrDefault().Value;

@@ -151,10 +151,10 @@ namespace Ttools_IO.ParamFrm
 
                     // P1101..P1104 hold the config words for channels 0..3. P1105..P1108 hold
                     // their preset stop values. All of them must be integer strings.
-                    int Cfg0 = int.Parse((this.selectDevice.Paramters.Where(o => o.DataID == "P1101").FirstOrDefault().Value).ToString());
-                    int Cfg1 = int.Parse((this.selectDevice.Paramters.Where(o => o.DataID == "P1102").FirstOrDefault().Value).ToString());
-                    int Cfg2 = int.Parse((this.selectDevice.Paramters.Where(o => o.DataID == "P1103").FirstOrDefault().Value).ToString());
-                    int Cfg3 = int.Parse((this.selectDevice.Paramters.Where(o => o.DataID == "P1104").FirstOrDefault().Value).ToString());
+                    int Cfg0 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1101").FirstOrDefault().Value);
+                    int Cfg1 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1102").FirstOrDefault().Value);
+                    int Cfg2 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1103").FirstOrDefault().Value);
+                    int Cfg3 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1104").FirstOrDefault().Value);
                     // The raw stored text is kept, so the first change is compared against exactly
                     // what was loaded.
                     preAO0Cfg = this.selectDevice.Paramters.Where(o => o.DataID == "P1101").FirstOrDefault().Value;
@@ -450,24 +450,24 @@ namespace Ttools_IO.ParamFrm
                     // The range must be set before Value. NumericUpDown throws
                     // ArgumentOutOfRangeException for a value outside Minimum..Maximum, so a
                     // stored negative preset would fail against the designer minimum of 0.
-                    nudDefault0.Value = int.Parse((this.selectDevice.Paramters.Where(o => o.DataID == "P1105").FirstOrDefault().Value).ToString());
+                    nudDefault0.Value = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1105").FirstOrDefault().Value);
                     preAO0StopOutput = this.selectDevice.Paramters.Where(o => o.DataID == "P1105").FirstOrDefault().Value;
                     // Visibility is set here because rtbDefault0_CheckedChanged skips it while
                     // isReloading is true.
                     this.nudDefault0.Visible = this.rtbDefault0.Checked;
                     this.lblDefaultRange0.Visible = this.rtbDefault0.Checked;
 
-                    nudDefault1.Value = int.Parse((this.selectDevice.Paramters.Where(o => o.DataID == "P1106").FirstOrDefault().Value).ToString());
+                    nudDefault1.Value = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1106").FirstOrDefault().Value);
                     preAO1StopOutput = this.selectDevice.Paramters.Where(o => o.DataID == "P1106").FirstOrDefault().Value;
                     this.nudDefault1.Visible = this.rtbDefault1.Checked;
                     this.lblDefaultRange1.Visible = this.rtbDefault1.Checked;
 
-                    nudDefault2.Value = int.Parse((this.selectDevice.Paramters.Where(o => o.DataID == "P1107").FirstOrDefault().Value).ToString());
+                    nudDefault2.Value = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1107").FirstOrDefault().Value);
                     preAO2StopOutput = this.selectDevice.Paramters.Where(o => o.DataID == "P1107").FirstOrDefault().Value;
                     this.nudDefault2.Visible = this.rtbDefault2.Checked;
                     this.lblDefaultRange2.Visible = this.rtbDefault2.Checked;
 
-                    nudDefault3.Value = int.Parse((this.selectDevice.Paramters.Where(o => o.DataID == "P1108").FirstOrDefault().Value).ToString());
+                    nudDefault3.Value = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1108").FirstOrDefault().Value);
                     preAO3StopOutput = this.selectDevice.Paramters.Where(o => o.DataID == "P1108").FirstOrDefault().Value;
                     this.nudDefault3.Visible = this.rtbDefault3.Checked;
                     this.lblDefaultRange3.Visible = this.rtbDefault3.Checked;

@@ -33,10 +33,10 @@ namespace Ttools_IO.ParamFrm
                     ReportMsg += Ttools_IO.AppInterface.LogHandler.Log;
 
                     // 组态参考
-                    int cfgValue0 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0901").FirstOrDefault().Value.ToString());
-                    int cfgValue1 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0902").FirstOrDefault().Value.ToString());
-                    int cfgValue2 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0903").FirstOrDefault().Value.ToString());
-                    int cfgValue3 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0904").FirstOrDefault().Value.ToString());
+                    int cfgValue0 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0901").FirstOrDefault().Value);
+                    int cfgValue1 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0902").FirstOrDefault().Value);
+                    int cfgValue2 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0903").FirstOrDefault().Value);
+                    int cfgValue3 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0904").FirstOrDefault().Value);
                     // 原始组态值
                     preTemp0Cfg = selectDevice.Paramters.Where(o => o.DataID == "P0901").FirstOrDefault().Value;
                     preTemp1Cfg = selectDevice.Paramters.Where(o => o.DataID == "P0902").FirstOrDefault().Value;
@@ -136,19 +136,19 @@ namespace Ttools_IO.ParamFrm
                     if ("111" == s3_2) { cmbConvert3.SelectedIndex = 3; }
 
                     // 温度1-4滤波系数
-                    nudFilter0.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0905").FirstOrDefault().Value.ToString());
-                    nudFilter1.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0906").FirstOrDefault().Value.ToString());
-                    nudFilter2.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0907").FirstOrDefault().Value.ToString());
-                    nudFilter3.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0908").FirstOrDefault().Value.ToString());
+                    nudFilter0.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0905").FirstOrDefault().Value);
+                    nudFilter1.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0906").FirstOrDefault().Value);
+                    nudFilter2.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0907").FirstOrDefault().Value);
+                    nudFilter3.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0908").FirstOrDefault().Value);
                     preTemp0Filt = selectDevice.Paramters.Where(o => o.DataID == "P0905").FirstOrDefault().Value;
                     preTemp1Filt = selectDevice.Paramters.Where(o => o.DataID == "P0906").FirstOrDefault().Value;
                     preTemp2Filt = selectDevice.Paramters.Where(o => o.DataID == "P0907").FirstOrDefault().Value;
                     preTemp3Filt = selectDevice.Paramters.Where(o => o.DataID == "P0908").FirstOrDefault().Value;
                     // 温度1-4偏移
-                    nudOffset0.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0909").FirstOrDefault().Value.ToString()) / 10;
-                    nudOffset1.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0910").FirstOrDefault().Value.ToString()) / 10;
-                    nudOffset2.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0911").FirstOrDefault().Value.ToString()) / 10;
-                    nudOffset3.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0912").FirstOrDefault().Value.ToString()) / 10;
+                    nudOffset0.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0909").FirstOrDefault().Value) / 10;
+                    nudOffset1.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0910").FirstOrDefault().Value) / 10;
+                    nudOffset2.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0911").FirstOrDefault().Value) / 10;
+                    nudOffset3.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P0912").FirstOrDefault().Value) / 10;
                     preTemp0Offset = selectDevice.Paramters.Where(o => o.DataID == "P0909").FirstOrDefault().Value;
                     preTemp1Offset = selectDevice.Paramters.Where(o => o.DataID == "P0910").FirstOrDefault().Value;
                     preTemp2Offset = selectDevice.Paramters.Where(o => o.DataID == "P0911").FirstOrDefault().Value;

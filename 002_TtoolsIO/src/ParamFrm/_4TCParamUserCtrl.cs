@@ -209,10 +209,10 @@ namespace Ttools_IO.ParamFrm
                     this.ReportMsg += Ttools_IO.AppInterface.LogHandler.Log;
                     // Each lookup needs the parameter to be present and to hold integer text. A
                     // missing ID or non-numeric text throws, and loading ends in the catch.
-                    int param1001 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1001").FirstOrDefault().Value.ToString());
-                    int param1002 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1002").FirstOrDefault().Value.ToString());
-                    int param1003 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1003").FirstOrDefault().Value.ToString());
-                    int param1004 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1004").FirstOrDefault().Value.ToString());
+                    int param1001 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1001").FirstOrDefault().Value);
+                    int param1002 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1002").FirstOrDefault().Value);
+                    int param1003 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1003").FirstOrDefault().Value);
+                    int param1004 = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1004").FirstOrDefault().Value);
 
                     // The raw parameter text is kept so the first edit can be compared against it
                     // as a string.
@@ -352,10 +352,10 @@ namespace Ttools_IO.ParamFrm
                     // Filter values must lie in 1–255 and offsets within the boxes' range.
                     // Otherwise setting Value throws ArgumentOutOfRangeException and loading
                     // stops.
-                    nudFilter0.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1005").FirstOrDefault().Value.ToString());
-                    nudFilter1.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1006").FirstOrDefault().Value.ToString());
-                    nudFilter2.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1007").FirstOrDefault().Value.ToString());
-                    nudFilter3.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1008").FirstOrDefault().Value.ToString());
+                    nudFilter0.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1005").FirstOrDefault().Value);
+                    nudFilter1.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1006").FirstOrDefault().Value);
+                    nudFilter2.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1007").FirstOrDefault().Value);
+                    nudFilter3.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1008").FirstOrDefault().Value);
 
 
                     preTemp0Filt = selectDevice.Paramters.Where(o => o.DataID == "P1005").FirstOrDefault().Value;
@@ -366,10 +366,10 @@ namespace Ttools_IO.ParamFrm
 
                     // Offsets are stored in tenths of a degree, so "-123" loads as -12.3. The box
                     // range -204.8 to 204.7 corresponds to stored -2048 to 2047.
-                    nudOffset0.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1009").FirstOrDefault().Value.ToString()) / 10;
-                    nudOffset1.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1010").FirstOrDefault().Value.ToString()) / 10;
-                    nudOffset2.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1011").FirstOrDefault().Value.ToString()) / 10;
-                    nudOffset3.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1012").FirstOrDefault().Value.ToString()) / 10;
+                    nudOffset0.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1009").FirstOrDefault().Value) / 10;
+                    nudOffset1.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1010").FirstOrDefault().Value) / 10;
+                    nudOffset2.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1011").FirstOrDefault().Value) / 10;
+                    nudOffset3.Value = decimal.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1012").FirstOrDefault().Value) / 10;
 
 
 

@@ -33,14 +33,14 @@ namespace Ttools_IO.ParamFrm
                     // is missing, FirstOrDefault returns null and the dereference throws. If the
                     // value is not an integer string, int.Parse throws. Both stop the whole load
                     // in the catch below, which clears isReloading.
-                    int AI0Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1901").FirstOrDefault().Value.ToString());
-                    int AI1Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1902").FirstOrDefault().Value.ToString());
-                    int AI2Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1903").FirstOrDefault().Value.ToString());
-                    int AI3Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1904").FirstOrDefault().Value.ToString());
-                    int AI4Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1905").FirstOrDefault().Value.ToString());
-                    int AI5Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1906").FirstOrDefault().Value.ToString());
-                    int AI6Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1907").FirstOrDefault().Value.ToString());
-                    int AI7Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1908").FirstOrDefault().Value.ToString());
+                    int AI0Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1901").FirstOrDefault().Value);
+                    int AI1Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1902").FirstOrDefault().Value);
+                    int AI2Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1903").FirstOrDefault().Value);
+                    int AI3Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1904").FirstOrDefault().Value);
+                    int AI4Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1905").FirstOrDefault().Value);
+                    int AI5Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1906").FirstOrDefault().Value);
+                    int AI6Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1907").FirstOrDefault().Value);
+                    int AI7Cfg = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1908").FirstOrDefault().Value);
                     // Channel 0 keeps the raw loaded value, not the parsed int, so that later code
                     // can compare against exactly what the device supplied. The null check on
                     // selectDevice can never be true here, because the enclosing if already
@@ -117,7 +117,7 @@ namespace Ttools_IO.ParamFrm
                     // channels 0 to 7. Assigning it to the NumericUpDown throws if the value falls
                     // outside that control's Minimum and Maximum, which also ends the load inside
                     // the catch.
-                    nudFilter0.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1909").FirstOrDefault().Value.ToString());
+                    nudFilter0.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1909").FirstOrDefault().Value);
                     preAI0Filt = selectDevice == null ? null : selectDevice.Paramters.Where(o => o.DataID == "P1909").FirstOrDefault().Value;
 
                     cbEnable1.Checked = c1[0] == '1' ? true : false;
@@ -130,7 +130,7 @@ namespace Ttools_IO.ParamFrm
                     if (s1 == "110") cmbChannelMode1.SelectedIndex = 1;
                     if (s1 == "111") cmbChannelMode1.SelectedIndex = 2;
 
-                    nudFilter1.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1910").FirstOrDefault().Value.ToString());
+                    nudFilter1.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1910").FirstOrDefault().Value);
                     preAI1Filt = selectDevice == null ? null : selectDevice.Paramters.Where(o => o.DataID == "P1910").FirstOrDefault().Value;
 
                     cbEnable2.Checked = c2[0] == '1' ? true : false;
@@ -143,7 +143,7 @@ namespace Ttools_IO.ParamFrm
                     if (s2 == "110") cmbChannelMode2.SelectedIndex = 1;
                     if (s2 == "111") cmbChannelMode2.SelectedIndex = 2;
 
-                    nudFilter2.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1911").FirstOrDefault().Value.ToString());
+                    nudFilter2.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1911").FirstOrDefault().Value);
                     preAI2Filt = selectDevice == null ? null : selectDevice.Paramters.Where(o => o.DataID == "P1911").FirstOrDefault().Value;
 
                     cbEnable3.Checked = c3[0] == '1' ? true : false;
@@ -156,7 +156,7 @@ namespace Ttools_IO.ParamFrm
                     if (s3 == "110") cmbChannelMode3.SelectedIndex = 1;
                     if (s3 == "111") cmbChannelMode3.SelectedIndex = 2;
 
-                    nudFilter3.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1912").FirstOrDefault().Value.ToString());
+                    nudFilter3.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1912").FirstOrDefault().Value);
                     preAI3Filt = selectDevice == null ? null : selectDevice.Paramters.Where(o => o.DataID == "P1912").FirstOrDefault().Value;
 
                     cbEnable4.Checked = c4[0] == '1' ? true : false;
@@ -169,7 +169,7 @@ namespace Ttools_IO.ParamFrm
                     if (s4 == "110") cmbChannelMode4.SelectedIndex = 1;
                     if (s4 == "111") cmbChannelMode4.SelectedIndex = 2;
 
-                    nudFilter4.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1913").FirstOrDefault().Value.ToString());
+                    nudFilter4.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1913").FirstOrDefault().Value);
                     preAI4Filt = selectDevice == null ? null : selectDevice.Paramters.Where(o => o.DataID == "P1913").FirstOrDefault().Value;
 
                     cbEnable5.Checked = c5[0] == '1' ? true : false;
@@ -182,7 +182,7 @@ namespace Ttools_IO.ParamFrm
                     if (s5 == "110") cmbChannelMode5.SelectedIndex = 1;
                     if (s5 == "111") cmbChannelMode5.SelectedIndex = 2;
 
-                    nudFilter5.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1914").FirstOrDefault().Value.ToString());
+                    nudFilter5.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1914").FirstOrDefault().Value);
                     preAI5Filt = selectDevice == null ? null : selectDevice.Paramters.Where(o => o.DataID == "P1914").FirstOrDefault().Value;
 
                     cbEnable6.Checked = c6[0] == '1' ? true : false;
@@ -195,7 +195,7 @@ namespace Ttools_IO.ParamFrm
                     if (s6 == "110") cmbChannelMode6.SelectedIndex = 1;
                     if (s6 == "111") cmbChannelMode6.SelectedIndex = 2;
 
-                    nudFilter6.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1915").FirstOrDefault().Value.ToString());
+                    nudFilter6.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1915").FirstOrDefault().Value);
                     preAI6Filt = selectDevice == null ? null : selectDevice.Paramters.Where(o => o.DataID == "P1915").FirstOrDefault().Value;
 
                     cbEnable7.Checked = c7[0] == '1' ? true : false;
@@ -208,7 +208,7 @@ namespace Ttools_IO.ParamFrm
                     if (s7 == "110") cmbChannelMode7.SelectedIndex = 1;
                     if (s7 == "111") cmbChannelMode7.SelectedIndex = 2;
 
-                    nudFilter7.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1916").FirstOrDefault().Value.ToString());
+                    nudFilter7.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1916").FirstOrDefault().Value);
                     preAI7Filt = selectDevice == null ? null : selectDevice.Paramters.Where(o => o.DataID == "P1916").FirstOrDefault().Value;
 
                     // This runs only after all eight channels are populated, so the grid reflects

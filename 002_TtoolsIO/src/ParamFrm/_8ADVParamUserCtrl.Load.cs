@@ -30,14 +30,14 @@ namespace Ttools_IO.ParamFrm
                     ReportMsg += LogHandler.Log;
                     // A missing DataID makes FirstOrDefault return null, which throws here and
                     // ends the load. A value that is not an integer makes int.Parse throw.
-                    int PD01AI0int = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1801").FirstOrDefault().Value.ToString());
-                    int PD01AI1int = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1802").FirstOrDefault().Value.ToString());
-                    int PD01AI2int = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1803").FirstOrDefault().Value.ToString());
-                    int PD01AI3int = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1804").FirstOrDefault().Value.ToString());
-                    int PD01AI4int = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1805").FirstOrDefault().Value.ToString());
-                    int PD01AI5int = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1806").FirstOrDefault().Value.ToString());
-                    int PD01AI6int = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1807").FirstOrDefault().Value.ToString());
-                    int PD01AI7int = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1808").FirstOrDefault().Value.ToString());
+                    int PD01AI0int = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1801").FirstOrDefault().Value);
+                    int PD01AI1int = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1802").FirstOrDefault().Value);
+                    int PD01AI2int = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1803").FirstOrDefault().Value);
+                    int PD01AI3int = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1804").FirstOrDefault().Value);
+                    int PD01AI4int = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1805").FirstOrDefault().Value);
+                    int PD01AI5int = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1806").FirstOrDefault().Value);
+                    int PD01AI6int = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1807").FirstOrDefault().Value);
+                    int PD01AI7int = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1808").FirstOrDefault().Value);
 
                     // Keeps the raw stored values as the configuration baseline for each channel,
                     // exactly as read before any editing.
@@ -131,7 +131,7 @@ namespace Ttools_IO.ParamFrm
                     // NumericUpDown.Value throws if the stored filter time is outside the
                     // control's Minimum and Maximum range. That also stops the remaining channels
                     // from loading.
-                    nudFilter0.Value = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1809").FirstOrDefault().Value.ToString());
+                    nudFilter0.Value = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1809").FirstOrDefault().Value);
                     // Baseline filter value for channel 0, stored as the raw parameter object.
                     preAI0Filt= selectDevice.Paramters.Where(o => o.DataID == "P1809").FirstOrDefault().Value;
 
@@ -162,7 +162,7 @@ namespace Ttools_IO.ParamFrm
                     {
                         cmbChannelMode1.SelectedIndex = 4;
                     }
-                    nudFilter1.Value = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1810").FirstOrDefault().Value.ToString());
+                    nudFilter1.Value = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1810").FirstOrDefault().Value);
                     preAI1Filt = selectDevice.Paramters.Where(o => o.DataID == "P1810").FirstOrDefault().Value;
 
                     // Channel 2 is read from P1803 and P1811.
@@ -192,7 +192,7 @@ namespace Ttools_IO.ParamFrm
                     {
                         cmbChannelMode2.SelectedIndex = 4;
                     }
-                    nudFilter2.Value = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1811").FirstOrDefault().Value.ToString());
+                    nudFilter2.Value = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1811").FirstOrDefault().Value);
                     preAI2Filt = selectDevice.Paramters.Where(o => o.DataID == "P1811").FirstOrDefault().Value;
 
                     // Channel 3 is read from P1804 and P1812.
@@ -222,7 +222,7 @@ namespace Ttools_IO.ParamFrm
                     {
                         cmbChannelMode3.SelectedIndex = 4;
                     }
-                    nudFilter3.Value = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1812").FirstOrDefault().Value.ToString());
+                    nudFilter3.Value = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1812").FirstOrDefault().Value);
                     preAI3Filt = selectDevice.Paramters.Where(o => o.DataID == "P1812").FirstOrDefault().Value;
 
                     // Channel 4 is read from P1805 and P1813.
@@ -252,7 +252,7 @@ namespace Ttools_IO.ParamFrm
                     {
                         cmbChannelMode4.SelectedIndex = 4;
                     }
-                    nudFilter4.Value = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1813").FirstOrDefault().Value.ToString());
+                    nudFilter4.Value = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1813").FirstOrDefault().Value);
                     preAI4Filt = selectDevice.Paramters.Where(o => o.DataID == "P1813").FirstOrDefault().Value;
 
                     // Channel 5 is read from P1806 and P1814.
@@ -282,7 +282,7 @@ namespace Ttools_IO.ParamFrm
                     {
                         cmbChannelMode5.SelectedIndex = 4;
                     }
-                    nudFilter5.Value = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1814").FirstOrDefault().Value.ToString());
+                    nudFilter5.Value = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1814").FirstOrDefault().Value);
                     preAI5Filt = selectDevice.Paramters.Where(o => o.DataID == "P1814").FirstOrDefault().Value;
 
                     // Channel 6 is read from P1807 and P1815.
@@ -312,7 +312,7 @@ namespace Ttools_IO.ParamFrm
                     {
                         cmbChannelMode6.SelectedIndex = 4;
                     }
-                    nudFilter6.Value = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1815").FirstOrDefault().Value.ToString());
+                    nudFilter6.Value = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1815").FirstOrDefault().Value);
                     preAI6Filt = selectDevice.Paramters.Where(o => o.DataID == "P1815").FirstOrDefault().Value;
 
                     // Channel 7 is read from P1808 and P1816.
@@ -342,7 +342,7 @@ namespace Ttools_IO.ParamFrm
                     {
                         cmbChannelMode7.SelectedIndex = 4;
                     }
-                    nudFilter7.Value = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1816").FirstOrDefault().Value.ToString());
+                    nudFilter7.Value = int.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1816").FirstOrDefault().Value);
                     preAI7Filt = selectDevice.Paramters.Where(o => o.DataID == "P1816").FirstOrDefault().Value;
                     // Runs only after all eight channels and their baselines are set, so the grid
                     // sees the complete loaded state.
