@@ -230,10 +230,10 @@ namespace Ttools_IO.ParamFrm
                     // this subscription having been made.
                     this.ReportMsg += LogHandler.Log;
 
-                    int param1 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1609").FirstOrDefault().Value);
-                    int param2 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1610").FirstOrDefault().Value);
-                    int param3 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1611").FirstOrDefault().Value);
-                    int param4 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1612").FirstOrDefault().Value);
+                    int ssiCfg0 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1609").FirstOrDefault().Value);
+                    int ssiCfg1 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1610").FirstOrDefault().Value);
+                    int counterCfg0 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1611").FirstOrDefault().Value);
+                    int counterCfg1 = int.Parse(this.selectDevice.Paramters.Where(o => o.DataID == "P1612").FirstOrDefault().Value);
 
                     // Kept as the stored text so the first edit logs only when the packed result
                     // differs from what was loaded.
@@ -245,32 +245,31 @@ namespace Ttools_IO.ParamFrm
                     // A value from 0 to 255 gives at most 8 binary digits. A larger or negative
                     // value gives more digits, and the copy into an 8-slot array below then
                     // throws.
-                    char[] param3Bits = Convert.ToString(param3, 2).ToCharArray();
-                    char[] param1Bits = Convert.ToString(param1, 2).ToCharArray();
-                    char[] param4Bits = Convert.ToString(param4, 2).ToCharArray();
-                    char[] param2Bits = Convert.ToString(param2, 2).ToCharArray();
+                    char[] counterCfg0Digits = Convert.ToString(counterCfg0, 2).ToCharArray();
+                    char[] ssiCfg0Digits = Convert.ToString(ssiCfg0, 2).ToCharArray();
+                    char[] counterCfg1Digits = Convert.ToString(counterCfg1, 2).ToCharArray();
+                    char[] ssiCfg1Digits = Convert.ToString(ssiCfg1, 2).ToCharArray();
 
                     // Zero-filled, so a word with fewer than 8 binary digits still reads '0' in
                     // its upper positions. For example, 5 gives "101", which becomes
                     // 1,0,1,0,0,0,0,0.
-                    char[] param0Bits = new char[] { '0', '0', '0', '0', '0', '0', '0', '0' };
-                    char[] param1Bitss = new char[] { '0', '0', '0', '0', '0', '0', '0', '0' };
-                    char[] param2Bitss = new char[] { '0', '0', '0', '0', '0', '0', '0', '0' };
-                    char[] param3Bitss = new char[] { '0', '0', '0', '0', '0', '0', '0', '0' };
+                    char[] counterCfg0Bits = new char[] { '0', '0', '0', '0', '0', '0', '0', '0' };
+                    char[] counterCfg1Bits = new char[] { '0', '0', '0', '0', '0', '0', '0', '0' };
+                    char[] ssiCfg0Bits = new char[] { '0', '0', '0', '0', '0', '0', '0', '0' };
+                    char[] ssiCfg1Bits = new char[] { '0', '0', '0', '0', '0', '0', '0', '0' };
 
                     // After reversing, index i holds bit i (index 0 is the least significant bit).
                     // The field extraction below depends on this.
-                    Array.Reverse(param3Bits);
-                    Array.Reverse(param1Bits);
-                    Array.Reverse(param4Bits);
-                    Array.Reverse(param2Bits);
+                    Array.Reverse(counterCfg0Digits);
+                    Array.Reverse(ssiCfg0Digits);
+                    Array.Reverse(counterCfg1Digits);
+                    Array.Reverse(ssiCfg1Digits);
 
-                    // The array numbering does not follow the parameter numbering. Each target
-                    // array holds one configuration word's low 8 bits, LSB first.
-                    Array.Copy(param3Bits, 0, param0Bits, 0, param3Bits.Length);
-                    Array.Copy(param4Bits, 0, param1Bitss, 0, param4Bits.Length);
-                    Array.Copy(param1Bits, 0, param2Bitss, 0, param1Bits.Length);
-                    Array.Copy(param2Bits, 0, param3Bitss, 0, param2Bits.Length);
+                    // Each target array holds one configuration word's low 8 bits, LSB first.
+                    Array.Copy(counterCfg0Digits, 0, counterCfg0Bits, 0, counterCfg0Digits.Length);
+                    Array.Copy(counterCfg1Digits, 0, counterCfg1Bits, 0, counterCfg1Digits.Length);
+                    Array.Copy(ssiCfg0Digits, 0, ssiCfg0Bits, 0, ssiCfg0Digits.Length);
+                    Array.Copy(ssiCfg1Digits, 0, ssiCfg1Bits, 0, ssiCfg1Digits.Length);
 
                     // Each parsed value must lie within the box's Minimum..Maximum, or the
                     // assignment throws. The ranges are: filter 1–65535, frame length 10–40, LSB
@@ -289,120 +288,120 @@ namespace Ttools_IO.ParamFrm
                     // 4–7 are the frame interval. The characters are taken from index 2 down to 0
                     // so the string reads as written binary. Example: word 59 = 00111011 gives
                     // "011", so clock index 3.
-                    string x_Lable = new string(new[] { param2Bitss[2], param2Bitss[1], param2Bitss[0] });
+                    string clockCode0 = new string(new[] { ssiCfg0Bits[2], ssiCfg0Bits[1], ssiCfg0Bits[0] });
 
                     // Codes 110 and 111 match no branch, so the selection keeps its previous
                     // value.
-                    if (x_Lable == "000")
+                    if (clockCode0 == "000")
                     {
                         cmbClockFrequency0.SelectedIndex = 0;
                     }
-                    if (x_Lable == "001")
+                    if (clockCode0 == "001")
                     {
                         cmbClockFrequency0.SelectedIndex = 1;
                     }
-                    if (x_Lable == "010")
+                    if (clockCode0 == "010")
                     {
                         cmbClockFrequency0.SelectedIndex = 2;
                     }
-                    if (x_Lable == "011")
+                    if (clockCode0 == "011")
                     {
                         cmbClockFrequency0.SelectedIndex = 3;
                     }
-                    if (x_Lable == "100")
+                    if (clockCode0 == "100")
                     {
                         cmbClockFrequency0.SelectedIndex = 4;
                     }
-                    if (x_Lable == "101")
+                    if (clockCode0 == "101")
                     {
                         cmbClockFrequency0.SelectedIndex = 5;
                     }
                     // Both radios are set from the same bit, so exactly one ends up checked: 0
                     // means binary, 1 means Gray.
-                    rbtBinary0.Checked = (param2Bitss[3] == '0') ? true : false;
-                    rbtGray0.Checked = (param2Bitss[3] == '1') ? true : false;
+                    rbtBinary0.Checked = (ssiCfg0Bits[3] == '0') ? true : false;
+                    rbtGray0.Checked = (ssiCfg0Bits[3] == '1') ? true : false;
 
                     // The high nibble is the frame interval. For 59 it is "0011" = 3. A nibble of
                     // 0 falls below the box's Minimum of 1, and the assignment throws.
-                    string PBit = new string(new char[] { param2Bitss[7], param2Bitss[6], param2Bitss[5], param2Bitss[4] });
-                    int decimalValue = Convert.ToInt32(PBit, 2);
+                    string intervalBits0 = new string(new char[] { ssiCfg0Bits[7], ssiCfg0Bits[6], ssiCfg0Bits[5], ssiCfg0Bits[4] });
+                    int decimalValue = Convert.ToInt32(intervalBits0, 2);
                     nudIntervalTime0.Value = decimalValue;
 
                     // Counter word layout: bits 0–1 are the measurement cycle, bits 2–3 the latch
                     // mode, bits 4–5 the output pulse width, bits 6–7 the compare mode. Each pair
                     // is read high bit first and its value is the combo index.
-                    string xy_Lable = new string(new[] { param0Bits[1], param0Bits[0] });
+                    string measurementCycleCode0 = new string(new[] { counterCfg0Bits[1], counterCfg0Bits[0] });
 
-                    if (xy_Lable == "00")
+                    if (measurementCycleCode0 == "00")
                     {
                         cmbMeasurementCycle0.SelectedIndex = 0;
                     }
-                    if (xy_Lable == "01")
+                    if (measurementCycleCode0 == "01")
                     {
                         cmbMeasurementCycle0.SelectedIndex = 1;
                     }
-                    if (xy_Lable == "10")
+                    if (measurementCycleCode0 == "10")
                     {
                         cmbMeasurementCycle0.SelectedIndex = 2;
                     }
-                    if (xy_Lable == "11")
+                    if (measurementCycleCode0 == "11")
                     {
                         cmbMeasurementCycle0.SelectedIndex = 3;
                     }
 
-                    string xY_Lable = new string(new[] { param0Bits[3], param0Bits[2] });
+                    string latchModeCode0 = new string(new[] { counterCfg0Bits[3], counterCfg0Bits[2] });
 
-                    if (xY_Lable == "00")
+                    if (latchModeCode0 == "00")
                     {
                         cmbLatchMode0.SelectedIndex = 0;
                     }
-                    if (xY_Lable == "01")
+                    if (latchModeCode0 == "01")
                     {
                         cmbLatchMode0.SelectedIndex = 1;
                     }
-                    if (xY_Lable == "10")
+                    if (latchModeCode0 == "10")
                     {
                         cmbLatchMode0.SelectedIndex = 2;
                     }
-                    if (xY_Lable == "11")
+                    if (latchModeCode0 == "11")
                     {
                         cmbLatchMode0.SelectedIndex = 3;
                     }
 
-                    string _Ylable = new string(new[] { param0Bits[5], param0Bits[4] });
+                    string pulseWidthCode0 = new string(new[] { counterCfg0Bits[5], counterCfg0Bits[4] });
 
-                    if (_Ylable == "00")
+                    if (pulseWidthCode0 == "00")
                     {
                         cmbOutputPulseWidth0.SelectedIndex = 0;
                     }
-                    if (_Ylable == "01")
+                    if (pulseWidthCode0 == "01")
                     {
                         cmbOutputPulseWidth0.SelectedIndex = 1;
                     }
-                    if (_Ylable == "10")
+                    if (pulseWidthCode0 == "10")
                     {
                         cmbOutputPulseWidth0.SelectedIndex = 2;
                     }
-                    if (_Ylable == "11")
+                    if (pulseWidthCode0 == "11")
                     {
                         cmbOutputPulseWidth0.SelectedIndex = 3;
                     }
 
-                    string __Ylable = new string(new[] { param0Bits[7], param0Bits[6] });
+                    string compareModeCode0 = new string(new[] { counterCfg0Bits[7], counterCfg0Bits[6] });
 
-                    if (__Ylable == "00")
+                    if (compareModeCode0 == "00")
                     {
                         cmbCompareMode0.SelectedIndex = 0;
                     }
-                    if (__Ylable == "01")
+                    if (compareModeCode0 == "01")
                     {
                         cmbCompareMode0.SelectedIndex = 1;
                     }
-                    if (__Ylable == "10")
+                    if (compareModeCode0 == "10")
                     {
                         cmbCompareMode0.SelectedIndex = 2;
                     }
-                    if (__Ylable == "11")
+                    if (compareModeCode0 == "11")
                     {
                         cmbCompareMode0.SelectedIndex = 3;
                     }
@@ -421,113 +420,113 @@ namespace Ttools_IO.ParamFrm
 
                     // Channel 1 uses the same SSI word layout as channel 0: clock in bits 0–2,
                     // format in bit 3, interval in bits 4–7.
-                    string x_Lable2 = new string(new[] { param3Bitss[2], param3Bitss[1], param3Bitss[0] });
+                    string clockCode1 = new string(new[] { ssiCfg1Bits[2], ssiCfg1Bits[1], ssiCfg1Bits[0] });
 
-                    if (x_Lable2 == "000")
+                    if (clockCode1 == "000")
                     {
                         cmbClockFrequency1.SelectedIndex = 0;
                     }
-                    if (x_Lable2 == "001")
+                    if (clockCode1 == "001")
                     {
                         cmbClockFrequency1.SelectedIndex = 1;
                     }
-                    if (x_Lable2 == "010")
+                    if (clockCode1 == "010")
                     {
                         cmbClockFrequency1.SelectedIndex = 2;
                     }
-                    if (x_Lable2 == "011")
+                    if (clockCode1 == "011")
                     {
                         cmbClockFrequency1.SelectedIndex = 3;
                     }
-                    if (x_Lable2 == "100")
+                    if (clockCode1 == "100")
                     {
                         cmbClockFrequency1.SelectedIndex = 4;
                     }
-                    if (x_Lable2 == "101")
+                    if (clockCode1 == "101")
                     {
                         cmbClockFrequency1.SelectedIndex = 5;
                     }
-                    rbtBinary1.Checked = (param3Bitss[3] == '0') ? true : false;
-                    rbtGray1.Checked = (param3Bitss[3] == '1') ? true : false;
+                    rbtBinary1.Checked = (ssiCfg1Bits[3] == '0') ? true : false;
+                    rbtGray1.Checked = (ssiCfg1Bits[3] == '1') ? true : false;
 
-                    string PBit2 = new string(new char[] { param3Bitss[7], param3Bitss[6], param3Bitss[5], param3Bitss[4] });
-                    int decimalValue2 = Convert.ToInt32(PBit2, 2);
+                    string intervalBits1 = new string(new char[] { ssiCfg1Bits[7], ssiCfg1Bits[6], ssiCfg1Bits[5], ssiCfg1Bits[4] });
+                    int decimalValue2 = Convert.ToInt32(intervalBits1, 2);
                     nudIntervalTime1.Value = decimalValue2;
 
                     // Channel 1 uses the same counter word layout: cycle, latch, pulse width,
                     // compare, two bits each from bit 0 upward.
-                    string xy_Lable2 = new string(new[] { param1Bitss[1], param1Bitss[0] });
+                    string measurementCycleCode1 = new string(new[] { counterCfg1Bits[1], counterCfg1Bits[0] });
 
-                    if (xy_Lable2 == "00")
+                    if (measurementCycleCode1 == "00")
                     {
                         cmbMeasurementCycle1.SelectedIndex = 0;
                     }
-                    if (xy_Lable2 == "01")
+                    if (measurementCycleCode1 == "01")
                     {
                         cmbMeasurementCycle1.SelectedIndex = 1;
                     }
-                    if (xy_Lable2 == "10")
+                    if (measurementCycleCode1 == "10")
                     {
                         cmbMeasurementCycle1.SelectedIndex = 2;
                     }
-                    if (xy_Lable2 == "11")
+                    if (measurementCycleCode1 == "11")
                     {
                         cmbMeasurementCycle1.SelectedIndex = 3;
                     }
 
-                    string xY_Lable2 = new string(new[] { param1Bitss[3], param1Bitss[2] });
+                    string latchModeCode1 = new string(new[] { counterCfg1Bits[3], counterCfg1Bits[2] });
 
-                    if (xY_Lable2 == "00")
+                    if (latchModeCode1 == "00")
                     {
                         cmbLatchMode1.SelectedIndex = 0;
                     }
-                    if (xY_Lable2 == "01")
+                    if (latchModeCode1 == "01")
                     {
                         cmbLatchMode1.SelectedIndex = 1;
                     }
-                    if (xY_Lable2 == "10")
+                    if (latchModeCode1 == "10")
                     {
                         cmbLatchMode1.SelectedIndex = 2;
                     }
-                    if (xY_Lable2 == "11")
+                    if (latchModeCode1 == "11")
                     {
                         cmbLatchMode1.SelectedIndex = 3;
                     }
 
-                    string _Ylable2 = new string(new[] { param1Bitss[5], param1Bitss[4] });
+                    string pulseWidthCode1 = new string(new[] { counterCfg1Bits[5], counterCfg1Bits[4] });
 
-                    if (_Ylable2 == "00")
+                    if (pulseWidthCode1 == "00")
                     {
                         cmbOutputPulseWidth1.SelectedIndex = 0;
                     }
-                    if (_Ylable2 == "01")
+                    if (pulseWidthCode1 == "01")
                     {
                         cmbOutputPulseWidth1.SelectedIndex = 1;
                     }
-                    if (_Ylable2 == "10")
+                    if (pulseWidthCode1 == "10")
                     {
                         cmbOutputPulseWidth1.SelectedIndex = 2;
                     }
-                    if (_Ylable2 == "11")
+                    if (pulseWidthCode1 == "11")
                     {
                         cmbOutputPulseWidth1.SelectedIndex = 3;
                     }
 
-                    string __Ylable2 = new string(new[] { param1Bitss[7], param1Bitss[6] });
+                    string compareModeCode1 = new string(new[] { counterCfg1Bits[7], counterCfg1Bits[6] });
 
-                    if (__Ylable2 == "00")
+                    if (compareModeCode1 == "00")
                     {
                         cmbCompareMode1.SelectedIndex = 0;
                     }
-                    if (__Ylable2 == "01")
+                    if (compareModeCode1 == "01")
                     {
                         cmbCompareMode1.SelectedIndex = 1;
                     }
-                    if (__Ylable2 == "10")
+                    if (compareModeCode1 == "10")
                     {
                         cmbCompareMode1.SelectedIndex = 2;
                     }
-                    if (__Ylable2 == "11")
+                    if (compareModeCode1 == "11")
                     {
                         cmbCompareMode1.SelectedIndex = 3;
                     }
@@ -564,136 +563,136 @@ namespace Ttools_IO.ParamFrm
                 // higher bits. The order clock, then format, then interval gives interval(4) |
                 // format(1) | clock(3). Example: interval 3, Gray, index 3 gives "0011"+"1"+"011"
                 // = 59.
-                StringBuilder aa = new StringBuilder();
+                StringBuilder ssiCfg0Bits = new StringBuilder();
                 // A selection of -1 matches no branch and adds no bits. The word then comes out
                 // short, and every later field shifts down.
                 if (cmbClockFrequency0.SelectedIndex == 0)
                 {
-                    aa.Insert(0, "000");
+                    ssiCfg0Bits.Insert(0, "000");
                 }
                 if (cmbClockFrequency0.SelectedIndex == 1)
                 {
-                    aa.Insert(0, "001");
+                    ssiCfg0Bits.Insert(0, "001");
                 }
                 if (cmbClockFrequency0.SelectedIndex == 2)
                 {
-                    aa.Insert(0, "010");
+                    ssiCfg0Bits.Insert(0, "010");
                 }
                 if (cmbClockFrequency0.SelectedIndex == 3)
                 {
-                    aa.Insert(0, "011");
+                    ssiCfg0Bits.Insert(0, "011");
                 }
                 if (cmbClockFrequency0.SelectedIndex == 4)
                 {
-                    aa.Insert(0, "100");
+                    ssiCfg0Bits.Insert(0, "100");
                 }
                 if (cmbClockFrequency0.SelectedIndex == 5)
                 {
-                    aa.Insert(0, "101");
+                    ssiCfg0Bits.Insert(0, "101");
                 }
                 // Exactly one of the two radios must be checked for the word to stay 8 bits wide.
                 if (rbtBinary0.Checked)
                 {
-                    aa.Insert(0, "0");
+                    ssiCfg0Bits.Insert(0, "0");
                 }
                 if (rbtGray0.Checked)
                 {
-                    aa.Insert(0, "1");
+                    ssiCfg0Bits.Insert(0, "1");
                 }
                 // The interval is 1–15, so it fits in 4 bits. PadLeft keeps the width fixed, e.g.
                 // 3 becomes "0011".
-                string bb = Convert.ToString((int)nudIntervalTime0.Value, 2).PadLeft(4, '0');
-                aa.Insert(0, bb);
+                string intervalBits0 = Convert.ToString((int)nudIntervalTime0.Value, 2).PadLeft(4, '0');
+                ssiCfg0Bits.Insert(0, intervalBits0);
 
                 // Built low to high: cycle (bits 0–1), latch (bits 2–3), pulse width (bits 4–5),
                 // compare (bits 6–7). Example: cycle 1, latch 2, pulse 0, compare 1 gives
                 // "01"+"00"+"10"+"01" = 73.
-                StringBuilder cc = new StringBuilder();
+                StringBuilder counterCfg0Bits = new StringBuilder();
                 if (cmbMeasurementCycle0.SelectedIndex == 0)
                 {
-                    cc.Insert(0, "00");
+                    counterCfg0Bits.Insert(0, "00");
                 }
                 if (cmbMeasurementCycle0.SelectedIndex == 1)
                 {
-                    cc.Insert(0, "01");
+                    counterCfg0Bits.Insert(0, "01");
                 }
                 if (cmbMeasurementCycle0.SelectedIndex == 2)
                 {
-                    cc.Insert(0, "10");
+                    counterCfg0Bits.Insert(0, "10");
                 }
                 if (cmbMeasurementCycle0.SelectedIndex == 3)
                 {
-                    cc.Insert(0, "11");
+                    counterCfg0Bits.Insert(0, "11");
                 }
                 if (cmbLatchMode0.SelectedIndex == 0)
                 {
-                    cc.Insert(0, "00");
+                    counterCfg0Bits.Insert(0, "00");
                 }
                 if (cmbLatchMode0.SelectedIndex == 1)
                 {
-                    cc.Insert(0, "01");
+                    counterCfg0Bits.Insert(0, "01");
                 }
                 if (cmbLatchMode0.SelectedIndex == 2)
                 {
-                    cc.Insert(0, "10");
+                    counterCfg0Bits.Insert(0, "10");
                 }
                 if (cmbLatchMode0.SelectedIndex == 3)
                 {
-                    cc.Insert(0, "11");
+                    counterCfg0Bits.Insert(0, "11");
                 }
                 if (cmbOutputPulseWidth0.SelectedIndex == 0)
                 {
-                    cc.Insert(0, "00");
+                    counterCfg0Bits.Insert(0, "00");
                 }
                 if (cmbOutputPulseWidth0.SelectedIndex == 1)
                 {
-                    cc.Insert(0, "01");
+                    counterCfg0Bits.Insert(0, "01");
                 }
                 if (cmbOutputPulseWidth0.SelectedIndex == 2)
                 {
-                    cc.Insert(0, "10");
+                    counterCfg0Bits.Insert(0, "10");
                 }
                 if (cmbOutputPulseWidth0.SelectedIndex == 3)
                 {
-                    cc.Insert(0, "11");
+                    counterCfg0Bits.Insert(0, "11");
                 }
                 if (cmbCompareMode0.SelectedIndex == 0)
                 {
-                    cc.Insert(0, "00");
+                    counterCfg0Bits.Insert(0, "00");
                 }
                 if (cmbCompareMode0.SelectedIndex == 1)
                 {
-                    cc.Insert(0, "01");
+                    counterCfg0Bits.Insert(0, "01");
                 }
                 if (cmbCompareMode0.SelectedIndex == 2)
                 {
-                    cc.Insert(0, "10");
+                    counterCfg0Bits.Insert(0, "10");
                 }
                 if (cmbCompareMode0.SelectedIndex == 3)
                 {
-                    cc.Insert(0, "11");
+                    counterCfg0Bits.Insert(0, "11");
                 }
 
                 // Eight binary digits give 0–255. The word is stored as decimal text, which is the
                 // form Load parses.
-                string value = (Convert.ToInt32(aa.ToString(), 2)).ToString();
-                string value2 = (Convert.ToInt32(cc.ToString(), 2)).ToString();
+                string ssiCfg0 = (Convert.ToInt32(ssiCfg0Bits.ToString(), 2)).ToString();
+                string counterCfg0 = (Convert.ToInt32(counterCfg0Bits.ToString(), 2)).ToString();
 
                 // Both words are written on every call, even when unchanged. Logging below is what
                 // filters out the repeats.
-                this.selectDevice.Paramters.Where(o => o.DataID == "P1609").FirstOrDefault().Value = value;
-                this.selectDevice.Paramters.Where(o => o.DataID == "P1611").FirstOrDefault().Value = value2;
+                this.selectDevice.Paramters.Where(o => o.DataID == "P1609").FirstOrDefault().Value = ssiCfg0;
+                this.selectDevice.Paramters.Where(o => o.DataID == "P1611").FirstOrDefault().Value = counterCfg0;
                 // A log entry is made only when the packed value differs from the last logged one.
                 // Without this check, changing one option would log all four words.
-                if (preSSICfg0 != value)
+                if (preSSICfg0 != ssiCfg0)
                 {
-                    this.ReportMsg.Invoke(new MsgEntity(true, MsgType.系统, "2ES" + AppLanguage.Instance.ResStr("str_module") + " SSI Cfg0" + AppLanguage.Instance.ResStr("str_Param_Val") + value));
-                    preSSICfg0 = value;
+                    this.ReportMsg.Invoke(new MsgEntity(true, MsgType.系统, "2ES" + AppLanguage.Instance.ResStr("str_module") + " SSI Cfg0" + AppLanguage.Instance.ResStr("str_Param_Val") + ssiCfg0));
+                    preSSICfg0 = ssiCfg0;
                 }
-                if (preCfg0 != value2)
+                if (preCfg0 != counterCfg0)
                 {
-                    this.ReportMsg.Invoke(new MsgEntity(true, MsgType.系统, "2ES" + AppLanguage.Instance.ResStr("str_module") + " Cfg0" + AppLanguage.Instance.ResStr("str_Param_Val") + value2));
-                    preCfg0 = value2;
+                    this.ReportMsg.Invoke(new MsgEntity(true, MsgType.系统, "2ES" + AppLanguage.Instance.ResStr("str_module") + " Cfg0" + AppLanguage.Instance.ResStr("str_Param_Val") + counterCfg0));
+                    preCfg0 = counterCfg0;
                 }
 
 
@@ -701,123 +700,123 @@ namespace Ttools_IO.ParamFrm
 
 
                 // Channel 1 SSI word, packed exactly like channel 0's.
-                StringBuilder dd = new StringBuilder();
+                StringBuilder ssiCfg1Bits = new StringBuilder();
                 if (cmbClockFrequency1.SelectedIndex == 0)
                 {
-                    dd.Insert(0, "000");
+                    ssiCfg1Bits.Insert(0, "000");
                 }
                 if (cmbClockFrequency1.SelectedIndex == 1)
                 {
-                    dd.Insert(0, "001");
+                    ssiCfg1Bits.Insert(0, "001");
                 }
                 if (cmbClockFrequency1.SelectedIndex == 2)
                 {
-                    dd.Insert(0, "010");
+                    ssiCfg1Bits.Insert(0, "010");
                 }
                 if (cmbClockFrequency1.SelectedIndex == 3)
                 {
-                    dd.Insert(0, "011");
+                    ssiCfg1Bits.Insert(0, "011");
                 }
                 if (cmbClockFrequency1.SelectedIndex == 4)
                 {
-                    dd.Insert(0, "100");
+                    ssiCfg1Bits.Insert(0, "100");
                 }
                 if (cmbClockFrequency1.SelectedIndex == 5)
                 {
-                    dd.Insert(0, "101");
+                    ssiCfg1Bits.Insert(0, "101");
                 }
                 if (rbtBinary1.Checked)
                 {
-                    dd.Insert(0, "0");
+                    ssiCfg1Bits.Insert(0, "0");
                 }
                 if (rbtGray1.Checked)
                 {
-                    dd.Insert(0, "1");
+                    ssiCfg1Bits.Insert(0, "1");
                 }
-                string ee = Convert.ToString((int)nudIntervalTime1.Value, 2).PadLeft(4, '0');
-                dd.Insert(0, ee);
+                string intervalBits1 = Convert.ToString((int)nudIntervalTime1.Value, 2).PadLeft(4, '0');
+                ssiCfg1Bits.Insert(0, intervalBits1);
 
                 // Channel 1 counter word, packed exactly like channel 0's.
-                StringBuilder ff = new StringBuilder();
+                StringBuilder counterCfg1Bits = new StringBuilder();
                 if (cmbMeasurementCycle1.SelectedIndex == 0)
                 {
-                    ff.Insert(0, "00");
+                    counterCfg1Bits.Insert(0, "00");
                 }
                 if (cmbMeasurementCycle1.SelectedIndex == 1)
                 {
-                    ff.Insert(0, "01");
+                    counterCfg1Bits.Insert(0, "01");
                 }
                 if (cmbMeasurementCycle1.SelectedIndex == 2)
                 {
-                    ff.Insert(0, "10");
+                    counterCfg1Bits.Insert(0, "10");
                 }
                 if (cmbMeasurementCycle1.SelectedIndex == 3)
                 {
-                    ff.Insert(0, "11");
+                    counterCfg1Bits.Insert(0, "11");
                 }
                 if (cmbLatchMode1.SelectedIndex == 0)
                 {
-                    ff.Insert(0, "00");
+                    counterCfg1Bits.Insert(0, "00");
                 }
                 if (cmbLatchMode1.SelectedIndex == 1)
                 {
-                    ff.Insert(0, "01");
+                    counterCfg1Bits.Insert(0, "01");
                 }
                 if (cmbLatchMode1.SelectedIndex == 2)
                 {
-                    ff.Insert(0, "10");
+                    counterCfg1Bits.Insert(0, "10");
                 }
                 if (cmbLatchMode1.SelectedIndex == 3)
                 {
-                    ff.Insert(0, "11");
+                    counterCfg1Bits.Insert(0, "11");
                 }
                 if (cmbOutputPulseWidth1.SelectedIndex == 0)
                 {
-                    ff.Insert(0, "00");
+                    counterCfg1Bits.Insert(0, "00");
                 }
                 if (cmbOutputPulseWidth1.SelectedIndex == 1)
                 {
-                    ff.Insert(0, "01");
+                    counterCfg1Bits.Insert(0, "01");
                 }
                 if (cmbOutputPulseWidth1.SelectedIndex == 2)
                 {
-                    ff.Insert(0, "10");
+                    counterCfg1Bits.Insert(0, "10");
                 }
                 if (cmbOutputPulseWidth1.SelectedIndex == 3)
                 {
-                    ff.Insert(0, "11");
+                    counterCfg1Bits.Insert(0, "11");
                 }
                 if (cmbCompareMode1.SelectedIndex == 0)
                 {
-                    ff.Insert(0, "00");
+                    counterCfg1Bits.Insert(0, "00");
                 }
                 if (cmbCompareMode1.SelectedIndex == 1)
                 {
-                    ff.Insert(0, "01");
+                    counterCfg1Bits.Insert(0, "01");
                 }
                 if (cmbCompareMode1.SelectedIndex == 2)
                 {
-                    ff.Insert(0, "10");
+                    counterCfg1Bits.Insert(0, "10");
                 }
                 if (cmbCompareMode1.SelectedIndex == 3)
                 {
-                    ff.Insert(0, "11");
+                    counterCfg1Bits.Insert(0, "11");
                 }
 
-                string value3 = (Convert.ToInt32(dd.ToString(), 2)).ToString();
-                string value4 = (Convert.ToInt32(ff.ToString(), 2)).ToString();
+                string ssiCfg1 = (Convert.ToInt32(ssiCfg1Bits.ToString(), 2)).ToString();
+                string counterCfg1 = (Convert.ToInt32(counterCfg1Bits.ToString(), 2)).ToString();
 
-                this.selectDevice.Paramters.Where(o => o.DataID == "P1610").FirstOrDefault().Value = value3;
-                this.selectDevice.Paramters.Where(o => o.DataID == "P1612").FirstOrDefault().Value = value4;
-                if (preSSICfg1 != value3)
+                this.selectDevice.Paramters.Where(o => o.DataID == "P1610").FirstOrDefault().Value = ssiCfg1;
+                this.selectDevice.Paramters.Where(o => o.DataID == "P1612").FirstOrDefault().Value = counterCfg1;
+                if (preSSICfg1 != ssiCfg1)
                 {
-                    this.ReportMsg.Invoke(new MsgEntity(true, MsgType.系统, "2ES" + AppLanguage.Instance.ResStr("str_module") + " SSI Cfg1" + AppLanguage.Instance.ResStr("str_Param_Val") + value3));
-                    preSSICfg1 = value3;
+                    this.ReportMsg.Invoke(new MsgEntity(true, MsgType.系统, "2ES" + AppLanguage.Instance.ResStr("str_module") + " SSI Cfg1" + AppLanguage.Instance.ResStr("str_Param_Val") + ssiCfg1));
+                    preSSICfg1 = ssiCfg1;
                 }
-                if (preCfg1 != value4)
+                if (preCfg1 != counterCfg1)
                 {
-                    this.ReportMsg.Invoke(new MsgEntity(true, MsgType.系统, "2ES" + AppLanguage.Instance.ResStr("str_module") + " Cfg2" + AppLanguage.Instance.ResStr("str_Param_Val") + value4));
-                    preCfg1 = value4;
+                    this.ReportMsg.Invoke(new MsgEntity(true, MsgType.系统, "2ES" + AppLanguage.Instance.ResStr("str_module") + " Cfg2" + AppLanguage.Instance.ResStr("str_Param_Val") + counterCfg1));
+                    preCfg1 = counterCfg1;
                 }
 
                 // The grid is rebuilt in decimal, then SysConvert reapplies hex if that view is
