@@ -221,18 +221,18 @@ namespace Ttools_IO.ParamFrm
                     // The 16-bit binary string is parsed in base 2 and stored as a decimal string.
                     // Its largest value, with every channel on preset, is "1010101010101010",
                     // which is 43690, so it stays within Int32.
-                    String M = Convert.ToInt32(sb1.ToString(), 2).ToString();
-                    String C = Convert.ToInt32(sb2.ToString(), 2).ToString();
-                    String F1 = Convert.ToInt32(sb3.ToString(), 2).ToString();
-                    String F2 = Convert.ToInt32(sb4.ToString(), 2).ToString();
+                    String stopMode1 = Convert.ToInt32(sb1.ToString(), 2).ToString();
+                    String stopMode2 = Convert.ToInt32(sb2.ToString(), 2).ToString();
+                    String stopMode3 = Convert.ToInt32(sb3.ToString(), 2).ToString();
+                    String stopMode4 = Convert.ToInt32(sb4.ToString(), 2).ToString();
 
 
                     // The values are written to the device parameters before the refresh calls
                     // below, so the grid shows the new values.
-                    selectDevice.Paramters.Where(o => o.DataID == "P0601").FirstOrDefault().Value = M;
-                    selectDevice.Paramters.Where(o => o.DataID == "P0602").FirstOrDefault().Value = C;
-                    selectDevice.Paramters.Where(o => o.DataID == "P0603").FirstOrDefault().Value = F1;
-                    selectDevice.Paramters.Where(o => o.DataID == "P0604").FirstOrDefault().Value = F2;
+                    selectDevice.Paramters.Where(o => o.DataID == "P0601").FirstOrDefault().Value = stopMode1;
+                    selectDevice.Paramters.Where(o => o.DataID == "P0602").FirstOrDefault().Value = stopMode2;
+                    selectDevice.Paramters.Where(o => o.DataID == "P0603").FirstOrDefault().Value = stopMode3;
+                    selectDevice.Paramters.Where(o => o.DataID == "P0604").FirstOrDefault().Value = stopMode4;
 
                     // ChangeColor and BtnDefaultVisible run on every change, so colours and preset
                     // buttons follow the current selection.
@@ -246,25 +246,25 @@ namespace Ttools_IO.ParamFrm
                     // The previous value is kept per mode, so a log entry is written only when
                     // that mode's packed value actually changes. Changes to the other modes do not
                     // repeat it.
-                    if(preModeValue1 != M)
+                    if(preModeValue1 != stopMode1)
                     {
-                        ReportMsg(new MsgEntity(true, MsgType.Notify, "0032DN" + AppLanguage.Instance.ResStr("str_module") + " Stop Mode0" + AppLanguage.Instance.ResStr("str_Param_Val") + M));
-                        preModeValue1 = M;
+                        ReportMsg(new MsgEntity(true, MsgType.Notify, "0032DN" + AppLanguage.Instance.ResStr("str_module") + " Stop Mode0" + AppLanguage.Instance.ResStr("str_Param_Val") + stopMode1));
+                        preModeValue1 = stopMode1;
                     }
-                    if (preModeValue2 != C)
+                    if (preModeValue2 != stopMode2)
                     {
-                        ReportMsg(new MsgEntity(true, MsgType.Notify, "0032DN" + AppLanguage.Instance.ResStr("str_module") + " Stop Mode1" + AppLanguage.Instance.ResStr("str_Param_Val") + C));
-                        preModeValue2 = C;
+                        ReportMsg(new MsgEntity(true, MsgType.Notify, "0032DN" + AppLanguage.Instance.ResStr("str_module") + " Stop Mode1" + AppLanguage.Instance.ResStr("str_Param_Val") + stopMode2));
+                        preModeValue2 = stopMode2;
                     }
-                    if (preModeValue3 != F1)
+                    if (preModeValue3 != stopMode3)
                     {
-                        ReportMsg(new MsgEntity(true, MsgType.Notify, "0032DN" + AppLanguage.Instance.ResStr("str_module") + " Stop Mode2" + AppLanguage.Instance.ResStr("str_Param_Val") + F1));
-                        preModeValue3 = F1;
+                        ReportMsg(new MsgEntity(true, MsgType.Notify, "0032DN" + AppLanguage.Instance.ResStr("str_module") + " Stop Mode2" + AppLanguage.Instance.ResStr("str_Param_Val") + stopMode3));
+                        preModeValue3 = stopMode3;
                     }
-                    if (preModeValue4 != F2)
+                    if (preModeValue4 != stopMode4)
                     {
-                        ReportMsg(new MsgEntity(true, MsgType.Notify, "0032DN" + AppLanguage.Instance.ResStr("str_module") + " Stop Mode3" + AppLanguage.Instance.ResStr("str_Param_Val") + F2));
-                        preModeValue4 = F2;
+                        ReportMsg(new MsgEntity(true, MsgType.Notify, "0032DN" + AppLanguage.Instance.ResStr("str_module") + " Stop Mode3" + AppLanguage.Instance.ResStr("str_Param_Val") + stopMode4));
+                        preModeValue4 = stopMode4;
                     }
                     // Marks the project as edited after any accepted change, even when no packed
                     // value differed.
