@@ -103,15 +103,15 @@ namespace Ttools_IO.ParamFrm
                     // to 3. For example, bit 4 = 1 and bit 3 = 0 gives "10", which is index 2.
                     // cmbConvert0 must hold at least as many items as the highest index it can
                     // receive.
-                    String s01 = new String(new char[] { c0[4], c0[3] });
-                    cmbConvert0.SelectedIndex = Convert.ToInt32(s01, 2);
+                    String convertCode0 = new String(new char[] { c0[4], c0[3] });
+                    cmbConvert0.SelectedIndex = Convert.ToInt32(convertCode0, 2);
                     // Bits 7, 6 and 5 form the averaging mode, read most significant first. Only
                     // 101, 110 and 111 map to an item. Any other pattern leaves the combo box at
                     // its current selection instead of clearing it.
-                    String s0 = new String(new char[] { c0[7], c0[6], c0[5] });
-                    if (s0 == "101") cmbChannelMode0.SelectedIndex = 0;
-                    if (s0 == "110") cmbChannelMode0.SelectedIndex = 1;
-                    if (s0 == "111") cmbChannelMode0.SelectedIndex = 2;
+                    String modeCode0 = new String(new char[] { c0[7], c0[6], c0[5] });
+                    if (modeCode0 == "101") cmbChannelMode0.SelectedIndex = 0;
+                    if (modeCode0 == "110") cmbChannelMode0.SelectedIndex = 1;
+                    if (modeCode0 == "111") cmbChannelMode0.SelectedIndex = 2;
 
                     // The filter value comes from its own parameter, P1909 through P1916 for
                     // channels 0 to 7. Assigning it to the NumericUpDown throws if the value falls
@@ -123,12 +123,12 @@ namespace Ttools_IO.ParamFrm
                     cbEnable1.Checked = c1[0] == '1' ? true : false;
                     cbRange1.Checked = c1[1] == '1' ? true : false;
                     cbEnhance1.Checked = c1[2] == '1' ? true : false;
-                    String s11 = new String(new char[] { c1[4], c1[3] });
-                    cmbConvert1.SelectedIndex = Convert.ToInt32(s11, 2);
-                    String s1 = new String(new char[] { c1[7], c1[6], c1[5] });
-                    if (s1 == "101") cmbChannelMode1.SelectedIndex = 0;
-                    if (s1 == "110") cmbChannelMode1.SelectedIndex = 1;
-                    if (s1 == "111") cmbChannelMode1.SelectedIndex = 2;
+                    String convertCode1 = new String(new char[] { c1[4], c1[3] });
+                    cmbConvert1.SelectedIndex = Convert.ToInt32(convertCode1, 2);
+                    String modeCode1 = new String(new char[] { c1[7], c1[6], c1[5] });
+                    if (modeCode1 == "101") cmbChannelMode1.SelectedIndex = 0;
+                    if (modeCode1 == "110") cmbChannelMode1.SelectedIndex = 1;
+                    if (modeCode1 == "111") cmbChannelMode1.SelectedIndex = 2;
 
                     nudFilter1.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1910").FirstOrDefault().Value);
                     preAI1Filt = selectDevice == null ? null : selectDevice.Paramters.Where(o => o.DataID == "P1910").FirstOrDefault().Value;
@@ -136,12 +136,12 @@ namespace Ttools_IO.ParamFrm
                     cbEnable2.Checked = c2[0] == '1' ? true : false;
                     cbRange2.Checked = c2[1] == '1' ? true : false;
                     cbEnhance2.Checked = c2[2] == '1' ? true : false;
-                    String s21 = new String(new char[] { c2[4], c2[3] });
-                    cmbConvert2.SelectedIndex = Convert.ToInt32(s21, 2);
-                    String s2 = new String(new char[] { c2[7], c2[6], c2[5] });
-                    if (s2 == "101") cmbChannelMode2.SelectedIndex = 0;
-                    if (s2 == "110") cmbChannelMode2.SelectedIndex = 1;
-                    if (s2 == "111") cmbChannelMode2.SelectedIndex = 2;
+                    String convertCode2 = new String(new char[] { c2[4], c2[3] });
+                    cmbConvert2.SelectedIndex = Convert.ToInt32(convertCode2, 2);
+                    String modeCode2 = new String(new char[] { c2[7], c2[6], c2[5] });
+                    if (modeCode2 == "101") cmbChannelMode2.SelectedIndex = 0;
+                    if (modeCode2 == "110") cmbChannelMode2.SelectedIndex = 1;
+                    if (modeCode2 == "111") cmbChannelMode2.SelectedIndex = 2;
 
                     nudFilter2.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1911").FirstOrDefault().Value);
                     preAI2Filt = selectDevice == null ? null : selectDevice.Paramters.Where(o => o.DataID == "P1911").FirstOrDefault().Value;
@@ -149,12 +149,12 @@ namespace Ttools_IO.ParamFrm
                     cbEnable3.Checked = c3[0] == '1' ? true : false;
                     cbRange3.Checked = c3[1] == '1' ? true : false;
                     cbEnhance3.Checked = c3[2] == '1' ? true : false;
-                    String s31 = new String(new char[] { c3[4], c3[3] });
-                    cmbConvert3.SelectedIndex = Convert.ToInt32(s31, 2);
-                    String s3 = new String(new char[] { c3[7], c3[6], c3[5] });
-                    if (s3 == "101") cmbChannelMode3.SelectedIndex = 0;
-                    if (s3 == "110") cmbChannelMode3.SelectedIndex = 1;
-                    if (s3 == "111") cmbChannelMode3.SelectedIndex = 2;
+                    String convertCode3 = new String(new char[] { c3[4], c3[3] });
+                    cmbConvert3.SelectedIndex = Convert.ToInt32(convertCode3, 2);
+                    String modeCode3 = new String(new char[] { c3[7], c3[6], c3[5] });
+                    if (modeCode3 == "101") cmbChannelMode3.SelectedIndex = 0;
+                    if (modeCode3 == "110") cmbChannelMode3.SelectedIndex = 1;
+                    if (modeCode3 == "111") cmbChannelMode3.SelectedIndex = 2;
 
                     nudFilter3.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1912").FirstOrDefault().Value);
                     preAI3Filt = selectDevice == null ? null : selectDevice.Paramters.Where(o => o.DataID == "P1912").FirstOrDefault().Value;
@@ -162,12 +162,12 @@ namespace Ttools_IO.ParamFrm
                     cbEnable4.Checked = c4[0] == '1' ? true : false;
                     cbRange4.Checked = c4[1] == '1' ? true : false;
                     cbEnhance4.Checked = c4[2] == '1' ? true : false;
-                    String s41 = new String(new char[] { c4[4], c4[3] });
-                    cmbConvert4.SelectedIndex = Convert.ToInt32(s41, 2);
-                    String s4 = new String(new char[] { c4[7], c4[6], c4[5] });
-                    if (s4 == "101") cmbChannelMode4.SelectedIndex = 0;
-                    if (s4 == "110") cmbChannelMode4.SelectedIndex = 1;
-                    if (s4 == "111") cmbChannelMode4.SelectedIndex = 2;
+                    String convertCode4 = new String(new char[] { c4[4], c4[3] });
+                    cmbConvert4.SelectedIndex = Convert.ToInt32(convertCode4, 2);
+                    String modeCode4 = new String(new char[] { c4[7], c4[6], c4[5] });
+                    if (modeCode4 == "101") cmbChannelMode4.SelectedIndex = 0;
+                    if (modeCode4 == "110") cmbChannelMode4.SelectedIndex = 1;
+                    if (modeCode4 == "111") cmbChannelMode4.SelectedIndex = 2;
 
                     nudFilter4.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1913").FirstOrDefault().Value);
                     preAI4Filt = selectDevice == null ? null : selectDevice.Paramters.Where(o => o.DataID == "P1913").FirstOrDefault().Value;
@@ -175,12 +175,12 @@ namespace Ttools_IO.ParamFrm
                     cbEnable5.Checked = c5[0] == '1' ? true : false;
                     cbRange5.Checked = c5[1] == '1' ? true : false;
                     cbEnhance5.Checked = c5[2] == '1' ? true : false;
-                    String s51 = new String(new char[] { c5[4], c5[3] });
-                    cmbConvert5.SelectedIndex = Convert.ToInt32(s51, 2);
-                    String s5 = new String(new char[] { c5[7], c5[6], c5[5] });
-                    if (s5 == "101") cmbChannelMode5.SelectedIndex = 0;
-                    if (s5 == "110") cmbChannelMode5.SelectedIndex = 1;
-                    if (s5 == "111") cmbChannelMode5.SelectedIndex = 2;
+                    String convertCode5 = new String(new char[] { c5[4], c5[3] });
+                    cmbConvert5.SelectedIndex = Convert.ToInt32(convertCode5, 2);
+                    String modeCode5 = new String(new char[] { c5[7], c5[6], c5[5] });
+                    if (modeCode5 == "101") cmbChannelMode5.SelectedIndex = 0;
+                    if (modeCode5 == "110") cmbChannelMode5.SelectedIndex = 1;
+                    if (modeCode5 == "111") cmbChannelMode5.SelectedIndex = 2;
 
                     nudFilter5.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1914").FirstOrDefault().Value);
                     preAI5Filt = selectDevice == null ? null : selectDevice.Paramters.Where(o => o.DataID == "P1914").FirstOrDefault().Value;
@@ -188,12 +188,12 @@ namespace Ttools_IO.ParamFrm
                     cbEnable6.Checked = c6[0] == '1' ? true : false;
                     cbRange6.Checked = c6[1] == '1' ? true : false;
                     cbEnhance6.Checked = c6[2] == '1' ? true : false;
-                    String s61 = new String(new char[] { c6[4], c6[3] });
-                    cmbConvert6.SelectedIndex = Convert.ToInt32(s61, 2);
-                    String s6 = new String(new char[] { c6[7], c6[6], c6[5] });
-                    if (s6 == "101") cmbChannelMode6.SelectedIndex = 0;
-                    if (s6 == "110") cmbChannelMode6.SelectedIndex = 1;
-                    if (s6 == "111") cmbChannelMode6.SelectedIndex = 2;
+                    String convertCode6 = new String(new char[] { c6[4], c6[3] });
+                    cmbConvert6.SelectedIndex = Convert.ToInt32(convertCode6, 2);
+                    String modeCode6 = new String(new char[] { c6[7], c6[6], c6[5] });
+                    if (modeCode6 == "101") cmbChannelMode6.SelectedIndex = 0;
+                    if (modeCode6 == "110") cmbChannelMode6.SelectedIndex = 1;
+                    if (modeCode6 == "111") cmbChannelMode6.SelectedIndex = 2;
 
                     nudFilter6.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1915").FirstOrDefault().Value);
                     preAI6Filt = selectDevice == null ? null : selectDevice.Paramters.Where(o => o.DataID == "P1915").FirstOrDefault().Value;
@@ -201,12 +201,12 @@ namespace Ttools_IO.ParamFrm
                     cbEnable7.Checked = c7[0] == '1' ? true : false;
                     cbRange7.Checked = c7[1] == '1' ? true : false;
                     cbEnhance7.Checked = c7[2] == '1' ? true : false;
-                    String s71 = new String(new char[] { c7[4], c7[3] });
-                    cmbConvert7.SelectedIndex = Convert.ToInt32(s71, 2);
-                    String s7 = new String(new char[] { c7[7], c7[6], c7[5] });
-                    if (s7 == "101") cmbChannelMode7.SelectedIndex = 0;
-                    if (s7 == "110") cmbChannelMode7.SelectedIndex = 1;
-                    if (s7 == "111") cmbChannelMode7.SelectedIndex = 2;
+                    String convertCode7 = new String(new char[] { c7[4], c7[3] });
+                    cmbConvert7.SelectedIndex = Convert.ToInt32(convertCode7, 2);
+                    String modeCode7 = new String(new char[] { c7[7], c7[6], c7[5] });
+                    if (modeCode7 == "101") cmbChannelMode7.SelectedIndex = 0;
+                    if (modeCode7 == "110") cmbChannelMode7.SelectedIndex = 1;
+                    if (modeCode7 == "111") cmbChannelMode7.SelectedIndex = 2;
 
                     nudFilter7.Value = Int32.Parse(selectDevice.Paramters.Where(o => o.DataID == "P1916").FirstOrDefault().Value);
                     preAI7Filt = selectDevice == null ? null : selectDevice.Paramters.Where(o => o.DataID == "P1916").FirstOrDefault().Value;
