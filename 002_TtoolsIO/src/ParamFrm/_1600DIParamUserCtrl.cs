@@ -68,16 +68,16 @@ namespace Ttools_IO.ParamFrm
                 isReloading = true;
                 language();
                 ReportMsg += Ttools_IO.AppInterface.LogHandler.Log;
-                var itemSelected = selectDevice.Paramters.Where(o => o.DataID == "P0101").FirstOrDefault();
-                var itemRate = selectDevice.Paramters.Where(o => o.DataID == "P0102").FirstOrDefault();
+                var filter0Param = selectDevice.Paramters.Where(o => o.DataID == "P0101").FirstOrDefault();
+                var filter1Param = selectDevice.Paramters.Where(o => o.DataID == "P0102").FirstOrDefault();
                 // P0101 and P0102 must exist and hold integer text within the boxes' range of 1 to
                 // 65535, or the assignment throws.
-                nudFilter1.Value = int.Parse(itemSelected.Value);
-                nudFilter2.Value = int.Parse(itemRate.Value);
+                nudFilter1.Value = int.Parse(filter0Param.Value);
+                nudFilter2.Value = int.Parse(filter1Param.Value);
                 // Seeded with the loaded text so a later change is logged only when it differs
                 // from the last logged value.
-                preFilt0 = itemSelected.Value;
-                preFilt1 = itemRate.Value;
+                preFilt0 = filter0Param.Value;
+                preFilt1 = filter1Param.Value;
                 headerGroupBox1.Text = AppLanguage.Instance.ResStr("str_Title_Filter");
                 refreshValueGrid();
                 // Still inside the reload flag, so the CheckedChanged this raises only recolours

@@ -211,12 +211,12 @@ namespace Ttools_IO.ParamFrm
                         this.cbBreak0.Enabled = false;
                     }
                     var filt01 = this.selectDevice.Paramters.Where(o => o.DataID == "P0805").FirstOrDefault().Value;
-                    var filt1 = int.Parse(filt01);
+                    var filt_0 = int.Parse(filt01);
                     // Setting Value runs nudFilter0_ValueChanged, which writes the value back to
                     // P0805. Because preAI0Filt is assigned only afterwards, the handler also
                     // reports it. No event fires if the value equals the current one. A value
                     // outside 1–255 throws ArgumentOutOfRangeException.
-                    this.nudFilter0.Value = filt1;
+                    this.nudFilter0.Value = filt_0;
                     preAI0Filt = this.selectDevice.Paramters.Where(o => o.DataID == "P0805").FirstOrDefault().Value;
 
 

@@ -1377,8 +1377,8 @@ namespace Ttools_IO.ParamFrm
                             // Substring(2) drops "0x". A negative value shown as "0xFFFFB1E0"
                             // parses back to -20000, because base-16 parsing of eight digits
                             // yields the two's complement value.
-                            int tt = System.Convert.ToInt32(dataGridView2.Rows[i].Cells[1].Value.ToString().Substring(2), 16);
-                            dataGridView2.Rows[i].Cells[1].Value = tt.ToString();
+                            int dec = System.Convert.ToInt32(dataGridView2.Rows[i].Cells[1].Value.ToString().Substring(2), 16);
+                            dataGridView2.Rows[i].Cells[1].Value = dec.ToString();
                         }
 
                     }
@@ -1393,8 +1393,8 @@ namespace Ttools_IO.ParamFrm
                             // becomes "0x4E20". Negative ints print all eight digits, so -20000
                             // becomes "0xFFFFB1E0". int.Parse throws if any parameter value is not
                             // an integer string.
-                            string two = "0x"+int.Parse(dataGridView2.Rows[i].Cells[1].Value.ToString()).ToString("X4");
-                            dataGridView2.Rows[i].Cells[1].Value = two;
+                            string hex = "0x"+int.Parse(dataGridView2.Rows[i].Cells[1].Value.ToString()).ToString("X4");
+                            dataGridView2.Rows[i].Cells[1].Value = hex;
                         }
 
                     }

@@ -442,11 +442,11 @@ namespace Ttools_IO.ParamFrm
             }
         }
 
-        private decimal ftoc(double c)
+        private decimal ftoc(double f)
         {
             // Inverse of ctof, so 212 → (212 − 32) / 1.8 = 100. The division is done in double and
             // may leave long fractional digits, which is why the range labels are rounded.
-            return (decimal)((c - 32.0) / 1.8);
+            return (decimal)((f - 32.0) / 1.8);
         }
 
         private decimal ctof(double c)

@@ -1296,9 +1296,9 @@ namespace Ttools_IO.ParamFrm
         /// <summary>
         /// (F − 32) / 1.8, so 212 gives 100 and -454 gives -270.
         /// </summary>
-        decimal ftoc(double c)
+        decimal ftoc(double f)
         {
-            return (decimal)((c - 32) / 1.8);
+            return (decimal)((f - 32) / 1.8);
         }
 
         /// <summary>
