@@ -158,8 +158,7 @@ namespace InvtControls
 
         private void PaintBox(Graphics g)
         {
-            Rectangle r = new Rectangle(0, 0, Width, Height);
-            FillBox(g, r);
+            FillBox(g, new Rectangle(0, 0, Width, Height));
             using (Pen pen = new Pen(Enabled ? rectColor : SystemColors.ControlDark))
                 g.DrawRectangle(pen, 0, 0, Width - 1, Height - 1);
             TextRenderer.DrawText(g, ShownText, Font, TextBounds, Enabled ? ForeColor : SystemColors.GrayText, DrawKit.Flags(textAlignment));

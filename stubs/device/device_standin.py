@@ -89,7 +89,7 @@ class Device:
             pos += len(s)
         return bytes([len(segs), 0]) + b"".join(struct.pack("<H", o) for o in offs) + b"".join(segs)
 
-    def handle(self, fc, slot, dtype, flag, offset, data):
+    def handle(self, fc, slot, device_type, flag, offset, data):
         """Returns (status, reply data)."""
         if fc == 0x00:
             return 0, b""
@@ -129,13 +129,13 @@ class Device:
             return 0, b""
         return 2, b""
 
-    def reply(self, fc, slot, dtype, status, data):
+    def reply(self, fc, slot, device_type, status, data):
         fault, self.fault = self.fault, None
         if fault == "len":
             data += b"\x00"
         elif fault and fault.startswith("status"):
             status = int(fault.split()[1])
-        body = struct.pack("<IBBHII", 28 + len(data), fc, slot, dtype, status << 24, 0) + data
+        body = struct.pack("<IBBHII", 28 + len(data), fc, slot, device_type, status << 24, 0) + data
         check = crc(body) ^ (0xFFFFFFFF if fault == "crc" else 0)
         return SOH + body + struct.pack("<I", check) + EOT
 
@@ -160,12 +160,12 @@ class Device:
                 ok = struct.unpack_from("<I", frame, 9)[0] == crc(frame[4:9])
                 out += self.reply(frame[8], 0, 0, 0 if ok else 1, b"")
                 continue
-            fc, slot, dtype, flag, offset = struct.unpack_from("<BBHII", frame, 8)
+            fc, slot, device_type, flag, offset = struct.unpack_from("<BBHII", frame, 8)
             if n < 28 or struct.unpack_from("<I", frame, n - 8)[0] != crc(frame[4:n - 8]) or frame[-4:] != EOT:
-                out += self.reply(fc, slot, dtype, 1, b"")
+                out += self.reply(fc, slot, device_type, 1, b"")
                 continue
-            status, data = self.handle(fc, slot, dtype, flag, offset, bytes(frame[20:n - 8]))
-            out += self.reply(fc, slot, dtype, status, data)
+            status, data = self.handle(fc, slot, device_type, flag, offset, bytes(frame[20:n - 8]))
+            out += self.reply(fc, slot, device_type, status, data)
 
 
 def main():

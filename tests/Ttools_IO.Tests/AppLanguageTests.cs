@@ -68,7 +68,7 @@ namespace Ttools_IO.Tests
                 File.WriteAllBytes(path, shipped);
             }
 
-            // The shipped file starts in Chinese, and both languages carry the same keys, at least the program's original 154.
+            // The shipped file starts in Chinese, and both languages carry the same keys, at least 154.
             Assert.Equal("ZH-CN", INIHelper.Read("setting", "language", path));
             Assert.True(INIHelper.GetAllKeys("ZH-CN", path).Count >= 154);
             Assert.Equal(INIHelper.GetAllKeys("ZH-CN", path), INIHelper.GetAllKeys("EN", path));

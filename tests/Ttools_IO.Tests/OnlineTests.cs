@@ -33,7 +33,7 @@ namespace Ttools_IO.Tests
         {
             AppENV.ConfigEntity = AppENV.ConfigInstance();
             var cfg = AppENV.ConfigEntity.DevceCfg;
-            var project = NewProjectFrm.CreateProject("P", cfg.Adapters.AdapterList.First(o => o.DeviceType == 3));
+            var project = NewProjectFrm.CreateProject("P", cfg.Adapters.AdapterList.First(o => o.DeviceType == (int)DeviceTypeEnum.FK1300));
             var adapter = project.ProjDeviceEntitys[0];
             foreach (int type in modules)
             {

@@ -74,7 +74,7 @@ namespace Ttools_IO.Tests
             return module + Logic.AppLanguage.Instance.ResStr("str_module") + what + Logic.AppLanguage.Instance.ResStr("str_Param_Val") + value;
         }
 
-        private static T C<T>(UserControl page, string name)
+        private static T PageControl<T>(UserControl page, string name)
         {
             return Ui.Get<T>(page, name);
         }
@@ -83,52 +83,52 @@ namespace Ttools_IO.Tests
         public void DigitalInputFiltersShowAndStoreTheirValues()
         {
             UserControl di = Select("M002", "P0202=250");
-            Assert.Equal(250, C<NumericUpDown>(di, "nudFilter2").Value);
-            C<NumericUpDown>(di, "nudFilter2").Value = 300;
+            Assert.Equal(250, PageControl<NumericUpDown>(di, "nudFilter2").Value);
+            PageControl<NumericUpDown>(di, "nudFilter2").Value = 300;
             Assert.Equal("300", Stored("M002", "P0202"));
 
             UserControl dio = Select("M012", "P1202=500");
-            Assert.Equal(500, C<NumericUpDown>(dio, "nudFilter2").Value);
-            C<NumericUpDown>(dio, "nudFilter1").Value = 20;
+            Assert.Equal(500, PageControl<NumericUpDown>(dio, "nudFilter2").Value);
+            PageControl<NumericUpDown>(dio, "nudFilter1").Value = 20;
             Assert.Equal("20", Stored("M012", "P1201"));
-            C<RadioButton>(dio, "rbtHex").Checked = true;
-            Assert.Equal("0x0014", C<DataGridView>(dio, "dataGridView2").Rows[0].Cells[1].Value);
+            PageControl<RadioButton>(dio, "rbtHex").Checked = true;
+            Assert.Equal("0x0014", PageControl<DataGridView>(dio, "dataGridView2").Rows[0].Cells[1].Value);
         }
 
         [Fact]
         public void OutputStopModesPackTwoBitsPerChannelAndPresetBits()
         {
             UserControl dp = Select("M003");
-            C<RadioButton>(dp, "rtbClear1_1").Checked = true;
-            C<RadioButton>(dp, "rtbDefault7_2").Checked = true;
+            PageControl<RadioButton>(dp, "rtbClear1_1").Checked = true;
+            PageControl<RadioButton>(dp, "rtbDefault7_2").Checked = true;
             Assert.Equal("4", Stored("M003", "P0301"));
             Assert.Equal("32768", Stored("M003", "P0302"));
-            Assert.True(C<RoundButton>(dp, "btnDefault7_1").Visible);
-            Assert.False(C<RoundButton>(dp, "btnDefault1_0").Visible);
-            Ui.Call(dp, "btnDefault7_1_Click", C<RoundButton>(dp, "btnDefault7_1"), EventArgs.Empty);
-            Assert.Equal("TRUE", C<RoundButton>(dp, "btnDefault7_1").EXText);
+            Assert.True(PageControl<RoundButton>(dp, "btnDefault7_1").Visible);
+            Assert.False(PageControl<RoundButton>(dp, "btnDefault1_0").Visible);
+            Ui.Call(dp, "btnDefault7_1_Click", PageControl<RoundButton>(dp, "btnDefault7_1"), EventArgs.Empty);
+            Assert.Equal("TRUE", PageControl<RoundButton>(dp, "btnDefault7_1").EXText);
             Assert.Equal("128", Stored("M003", "P0304"));
             Assert.Equal(new[] { Log("0016DP", " Stop Mode0", 4), Log("0016DP", " Stop Mode1", 32768), Log("0016DP", " Stop Output1", 128) }, msgs);
 
             // The 32-channel NPN page packs through its own ValueChanged.
             UserControl dn = Select("M006");
-            C<RadioButton>(dn, "rtbDefault0_4").Checked = true;
+            PageControl<RadioButton>(dn, "rtbDefault0_4").Checked = true;
             Assert.Equal("2", Stored("M006", "P0604"));
-            Ui.Call(dn, "btnDefault3_0_Click", C<RoundButton>(dn, "btnDefault3_0"), EventArgs.Empty);
+            Ui.Call(dn, "btnDefault3_0_Click", PageControl<RoundButton>(dn, "btnDefault3_0"), EventArgs.Empty);
             Assert.Equal("8", Stored("M006", "P0605"));
         }
 
         [Fact]
         public void AnalogPagesStoreTheirConfigurationBytes()
         {
-            C<CheckBox>(Select("M008"), "cbBreak0").Checked = true;
+            PageControl<CheckBox>(Select("M008"), "cbBreak0").Checked = true;
             Assert.Equal("35", Stored("M008", "P0801"));
 
-            C<RadioButton>(Select("M011"), "rtbDefault2").Checked = true;
+            PageControl<RadioButton>(Select("M011"), "rtbDefault2").Checked = true;
             Assert.Equal("41", Stored("M011", "P1103"));
 
             msgs.Clear();
-            C<CheckBox>(Select("M019"), "cbRange0").Checked = true;
+            PageControl<CheckBox>(Select("M019"), "cbRange0").Checked = true;
             Assert.Equal("163", Stored("M019", "P1901"));
             Assert.Equal(new[] { Log("8ADI", " AI0 Cfg", 163) }, msgs);
         }
@@ -140,12 +140,12 @@ namespace Ttools_IO.Tests
             {
                 string p = "P" + id.Substring(2);
                 UserControl page = Select(id, p + "10=100");
-                Assert.Equal(10.0m, C<NumericUpDown>(page, "nudOffset1").Value);
+                Assert.Equal(10.0m, PageControl<NumericUpDown>(page, "nudOffset1").Value);
                 int cfg = int.Parse(Stored(id, p + "01"));
-                C<RadioButton>(page, "rbtUnitF").Checked = true;
+                PageControl<RadioButton>(page, "rbtUnitF").Checked = true;
                 Assert.Equal((cfg | 16).ToString(), Stored(id, p + "01"));
                 Assert.Equal(16, int.Parse(Stored(id, p + "04")) & 16);
-                Assert.Equal(C<NumericUpDown>(page, "nudUpper0").Maximum + 10, C<NumericUpDown>(page, "nudUpper1").Maximum);
+                Assert.Equal(PageControl<NumericUpDown>(page, "nudUpper0").Maximum + 10, PageControl<NumericUpDown>(page, "nudUpper1").Maximum);
             }
         }
 
@@ -154,10 +154,10 @@ namespace Ttools_IO.Tests
         {
             // P1609 (SSI word 0): clock 3, Gray, interval 1; P1612 (counter word 1): measurement cycle 2.
             UserControl es = Select("M016", "P1609=27", "P1612=18");
-            Assert.Equal(3, C<ComboBox>(es, "cmbClockFrequency0").SelectedIndex);
-            Assert.True(C<RadioButton>(es, "rbtGray0").Checked);
-            Assert.Equal(2, C<ComboBox>(es, "cmbMeasurementCycle1").SelectedIndex);
-            C<ComboBox>(es, "cmbClockFrequency0").SelectedIndex = 1;
+            Assert.Equal(3, PageControl<ComboBox>(es, "cmbClockFrequency0").SelectedIndex);
+            Assert.True(PageControl<RadioButton>(es, "rbtGray0").Checked);
+            Assert.Equal(2, PageControl<ComboBox>(es, "cmbMeasurementCycle1").SelectedIndex);
+            PageControl<ComboBox>(es, "cmbClockFrequency0").SelectedIndex = 1;
             Assert.Equal("25", Stored("M016", "P1609"));
             Assert.Equal("18", Stored("M016", "P1612"));
         }
@@ -168,20 +168,20 @@ namespace Ttools_IO.Tests
             // Group 2: channel 0 preset (TRUE), 1 clear, 2 hold, 3 the invalid code 11 (shown as hold).
             UserControl page = Select("M004", "P0402=198", "P0406=1");
             Assert.IsType<Ttools_IO.ParamFrm.DeviceParameterControl>(page);
-            Assert.True(C<RadioButton>(page, "rtbDefault0_2").Checked);
-            Assert.True(C<RadioButton>(page, "rtbClear1_2").Checked);
-            Assert.True(C<RadioButton>(page, "rbtHold2_2").Checked);
-            Assert.True(C<RadioButton>(page, "rbtHold3_2").Checked);
-            Assert.Equal("TRUE", C<RoundButton>(page, "btnDefault0_1").EXText);
-            Assert.True(C<RoundButton>(page, "btnDefault0_1").Visible);
+            Assert.True(PageControl<RadioButton>(page, "rtbDefault0_2").Checked);
+            Assert.True(PageControl<RadioButton>(page, "rtbClear1_2").Checked);
+            Assert.True(PageControl<RadioButton>(page, "rbtHold2_2").Checked);
+            Assert.True(PageControl<RadioButton>(page, "rbtHold3_2").Checked);
+            Assert.Equal("TRUE", PageControl<RoundButton>(page, "btnDefault0_1").EXText);
+            Assert.True(PageControl<RoundButton>(page, "btnDefault0_1").Visible);
             for (int g = 1; g <= 4; g++)
             {
                 for (int ch = 0; ch < 8; ch++)
                 {
-                    Assert.Single(new[] { "rbtHold", "rtbClear", "rtbDefault" }.Where(n => C<RadioButton>(page, n + ch + "_" + g).Checked));
+                    Assert.Single(new[] { "rbtHold", "rtbClear", "rtbDefault" }.Where(n => PageControl<RadioButton>(page, n + ch + "_" + g).Checked));
                 }
             }
-            Assert.Equal(8, C<DataGridView>(page, "dataGridView2").Rows.Count);
+            Assert.Equal(8, PageControl<DataGridView>(page, "dataGridView2").Rows.Count);
             Assert.Empty(msgs);
             Assert.Equal("198", Stored("M004", "P0402"));
 
