@@ -122,16 +122,11 @@ namespace Ttools_IO
                 {
                     return;
                 }
-                string jsonRes1 = await HttpHelper.GetJson(upgradeUrl, 3);
-                string jsonRes;
+                string jsonRes = await HttpHelper.GetJson(upgradeUrl, 3);
                 // An empty or null reply ends the check without changing msgEntity.
-                if (string.IsNullOrEmpty(jsonRes1))
+                if (string.IsNullOrEmpty(jsonRes))
                 {
                     return;
-                }
-                else
-                {
-                    jsonRes = jsonRes1;
                 }
                 // msgEntity is replaced here, so later clicks on pbInstruct see the server's
                 // document name, version and file.
@@ -562,7 +557,7 @@ namespace Ttools_IO
         {
             //添加到ToolStrip
             AppToolStrip.ImageScalingSize = new Size(48, 48);
-            var EV_24_24 = new Size(48, 48);
+            var toolButtonSize = new Size(48, 48);
             //设备工具
             var deviceTool = new List<ToolStripItem>();
             ToolStripButton menuItmNewProject = new ToolStripButton();
@@ -586,7 +581,7 @@ namespace Ttools_IO
             //文件下载菜单
             menuItmDownload.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
             menuItmDownload.Image = iconImg["icon_DownLoad"];
-            menuItmDownload.Size = EV_24_24;
+            menuItmDownload.Size = toolButtonSize;
             menuItmDownload.Text = AppLanguage.Instance.ResStr("str_Download_Projct");
             // Download, scan, MAC, debug, firmware and project file actions are all blocked while
             // the project is online.
@@ -606,7 +601,7 @@ namespace Ttools_IO
             //添加按钮组件（扫描设备按钮）
             menuItmScanDevice.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
             menuItmScanDevice.Image = iconImg["icon_ScanDevice"];
-            menuItmScanDevice.Size = EV_24_24;
+            menuItmScanDevice.Size = toolButtonSize;
             menuItmScanDevice.Text = AppLanguage.Instance.ResStr("str_title_device_scan");
             menuItmScanDevice.ImageScaling = ToolStripItemImageScaling.None;
 
@@ -636,7 +631,7 @@ namespace Ttools_IO
             var menuItmMoveUp = new ToolStripButton();
             menuItmMoveUp.DisplayStyle = ToolStripItemDisplayStyle.Image;
             menuItmMoveUp.Image = iconImg["icon_UP"];
-            menuItmMoveUp.Size = EV_24_24;
+            menuItmMoveUp.Size = toolButtonSize;
             menuItmMoveUp.Text = AppLanguage.Instance.ResStr("str_MoveUp");
             menuItmMoveUp.ImageScaling = ToolStripItemImageScaling.None;
             menuItmMoveUp.Click += MenuItmMoveUp_Click;
@@ -644,7 +639,7 @@ namespace Ttools_IO
             
             menuItmMoveDown.DisplayStyle = ToolStripItemDisplayStyle.Image;
             menuItmMoveDown.Image = iconImg["icon_Down"];
-            menuItmMoveDown.Size = EV_24_24;
+            menuItmMoveDown.Size = toolButtonSize;
             menuItmMoveDown.Text = AppLanguage.Instance.ResStr("str_MoveDown");
             menuItmMoveDown.ImageScaling = ToolStripItemImageScaling.None;
             menuItmMoveDown.Click += this.MenuItmMoveDown_Click;
@@ -658,7 +653,7 @@ namespace Ttools_IO
 
             menuItmFirmware.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
             menuItmFirmware.Image = iconImg["icon_Firmware"];
-            menuItmFirmware.Size = EV_24_24;
+            menuItmFirmware.Size = toolButtonSize;
             menuItmFirmware.Text = AppLanguage.Instance.ResStr("str_Firmware_Upgrade");
             menuItmFirmware.Click += this.MenuItmFirmware_Click;
             menuItmFirmware.ImageScaling = ToolStripItemImageScaling.None;
@@ -668,7 +663,7 @@ namespace Ttools_IO
 
             menuItmLog.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
             menuItmLog.Image = iconImg["icon_Log"];
-            menuItmLog.Size = EV_24_24;
+            menuItmLog.Size = toolButtonSize;
             menuItmLog.Text = AppLanguage.Instance.ResStr("str_Log");
             menuItmLog.ImageScaling = ToolStripItemImageScaling.None;
 
@@ -692,7 +687,7 @@ namespace Ttools_IO
             toolHelpSeparator.Margin = new Padding(0, 5, 0, 8);
             deviceTool.Add(toolHelpSeparator);
             menuItmLanguage.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
-            menuItmLanguage.Size = EV_24_24;
+            menuItmLanguage.Size = toolButtonSize;
             menuItmLanguage.Image = iconImg["icon_Global"];
             menuItmLanguage.ImageScaling = ToolStripItemImageScaling.None;
             menuItmLanguage.Text = AppLanguage.Instance.ResStr("str_Lanuage");
@@ -712,7 +707,7 @@ namespace Ttools_IO
                 //添加下拉菜单组件
                 menuItmDropDown.DisplayStyle = ToolStripItemDisplayStyle.Image;
                 menuItmDropDown.Image = iconImg["icon_DropDown"];
-                menuItmDropDown.Size = EV_24_24;
+                menuItmDropDown.Size = toolButtonSize;
                 menuItmDropDown.Text = AppLanguage.Instance.ResStr("str_More");
                 menuItmDropDown.ImageScaling = ToolStripItemImageScaling.None;
 
@@ -726,7 +721,7 @@ namespace Ttools_IO
                 deviceTool.Add(menuItmDropDown);
 
                 menuItmMac.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
-                menuItmMac.Size = EV_24_24;
+                menuItmMac.Size = toolButtonSize;
                 menuItmMac.AutoSize = true;
                 menuItmMac.Text = AppLanguage.Instance.ResStr("str_Mac_Editing");
                 menuItmMac.Name = "MacEditMenu";
@@ -744,7 +739,7 @@ namespace Ttools_IO
  
                 menuItmDebug.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
                 menuItmDebug.Image = iconImg["icon_Debug"];
-                menuItmDebug.Size = EV_24_24;
+                menuItmDebug.Size = toolButtonSize;
                 menuItmDebug.Text = AppLanguage.Instance.ResStr("str_Debug");
                 menuItmDebug.ImageScaling = ToolStripItemImageScaling.None;
                 menuItmDebug.Click += (s, e) =>
@@ -765,26 +760,26 @@ namespace Ttools_IO
             AppToolStrip.Items.AddRange(deviceTool.ToArray());
 
             //添加菜单帮助信息
-            ToolStripMenuItem aboutMenuItem = new ToolStripMenuItem();
-            aboutMenuItem.Image = iconImg["icon_help1"];
-            aboutMenuItem.Size = EV_24_24;
-            aboutMenuItem.ImageScaling = ToolStripItemImageScaling.None;
-            aboutMenuItem.Text =AppLanguage.Instance.ResStr("str_Ttools_Help");
-            aboutMenuItem.Click += (s, e) =>
+            ToolStripMenuItem helpDocMenuItem = new ToolStripMenuItem();
+            helpDocMenuItem.Image = iconImg["icon_help1"];
+            helpDocMenuItem.Size = toolButtonSize;
+            helpDocMenuItem.ImageScaling = ToolStripItemImageScaling.None;
+            helpDocMenuItem.Text =AppLanguage.Instance.ResStr("str_Ttools_Help");
+            helpDocMenuItem.Click += (s, e) =>
             {
                 OpenPdfFile(AppENV.AppHelperDoc);
             };
-            ToolStripMenuItem googleMenuItem = new ToolStripMenuItem();
-            googleMenuItem.Image = iconImg["icon_help2"];
-            googleMenuItem.ImageScaling = ToolStripItemImageScaling.None;
-            googleMenuItem.Size = EV_24_24;
-            googleMenuItem.Text = AppLanguage.Instance.ResStr("str_Ttools_About");
-            googleMenuItem.Click += (s, e) =>
+            ToolStripMenuItem aboutMenuItem = new ToolStripMenuItem();
+            aboutMenuItem.Image = iconImg["icon_help2"];
+            aboutMenuItem.ImageScaling = ToolStripItemImageScaling.None;
+            aboutMenuItem.Size = toolButtonSize;
+            aboutMenuItem.Text = AppLanguage.Instance.ResStr("str_Ttools_About");
+            aboutMenuItem.Click += (s, e) =>
             {
                 AboutFrm frm=new AboutFrm();
                 frm.ShowDialog();
             };
-            HelpMenuStrip.Items.AddRange(new ToolStripItem[] { aboutMenuItem, googleMenuItem });
+            HelpMenuStrip.Items.AddRange(new ToolStripItem[] { helpDocMenuItem, aboutMenuItem });
         }
 
         private void MenuItmSaveAs_Click(object sender, EventArgs e)
@@ -860,7 +855,7 @@ namespace Ttools_IO
                 return;
             }
             AppENV.ProjectDb.ObjectKey = Guid.NewGuid();
-            AppENV.ProjectDb.DeviceName = $@"{ AppENV.ProjectDb.DeviceName}_{"1"}";
+            AppENV.ProjectDb.DeviceName = AppENV.ProjectDb.DeviceName + "_1";
             if (string.IsNullOrEmpty(AppENV.ReadProjectSavePath(AppENV.ProjectDb)))
             {
                 SaveFileDialog saveFileDialog = new SaveFileDialog();
@@ -1200,8 +1195,8 @@ namespace Ttools_IO
         /// </summary>
         private void pbInstruct_Click(object sender, EventArgs e)
         {
-            string ifIchanged = INIHelper.Read("App", "IndustructVer", AppENV.INIPath);
-            if (msgEntity != null && !string.IsNullOrEmpty(ifIchanged) &&!string.IsNullOrEmpty(msgEntity.PDocVer) && VersionHelper.Greater(ifIchanged, msgEntity.PDocVer) && IsDocFileName(msgEntity.PDocFileName))
+            string pdocVer = INIHelper.Read("App", "IndustructVer", AppENV.INIPath);
+            if (msgEntity != null && !string.IsNullOrEmpty(pdocVer) &&!string.IsNullOrEmpty(msgEntity.PDocVer) && VersionHelper.Greater(pdocVer, msgEntity.PDocVer) && IsDocFileName(msgEntity.PDocFileName))
             {
                 DialogResult dialogResult= MessageBox.Show(AppLanguage.Instance.ResStr("str_download_file"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 if (dialogResult == DialogResult.Yes)
@@ -1219,12 +1214,12 @@ namespace Ttools_IO
                 }
 
             }
-            OpenPdfFile($@"{AppENV.AppIndustructDoc}");
+            OpenPdfFile(AppENV.AppIndustructDoc);
         }
 
         private void lblInstruc_Click(object sender, EventArgs e)
         {
-            OpenPdfFile($@"{AppENV.AppIndustructDoc}");
+            OpenPdfFile(AppENV.AppIndustructDoc);
         }
         /// <summary>
         /// Opens the file with its shell association. A missing file shows a message, and a failure
