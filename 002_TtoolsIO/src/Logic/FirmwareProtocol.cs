@@ -69,7 +69,7 @@ namespace Ttools_IO.Logic
         {
             var entity = new DataPackageEntity();
             var viewEntity = new ViewAdapterEntity();
-            entity.FunCode = 1;
+            entity.FunCode = (int)FuncodeEnum.ReadConfigure;
             entity.SoltNum = 0xFF;
             entity.DeviceType = 0xFFFF;//会根据是适配器还是模块来确定
             entity.Flag = 0x00;
@@ -162,7 +162,7 @@ namespace Ttools_IO.Logic
             // 0x11 is 17, this frame's length: SOH 4, length 4, function code 1, data 4, EOT 4.
             // This frame has no CRC field.
             byte[] len = BitConverter.GetBytes(0x11);
-            byte funCode = BitConverter.GetBytes(0x00)[0];
+            byte funCode = (byte)FuncodeEnum.ReadDebug;
             byte[] data = BitConverter.GetBytes(0x9BA2492F);
             bytes.AddRange(start);
             bytes.AddRange(len);
@@ -224,7 +224,7 @@ namespace Ttools_IO.Logic
             {
                 var deviceEntity = new DeviceDataEntity();
                 DataPackageEntity dataEntity = new DataPackageEntity();
-                dataEntity.FunCode = 0x0002;
+                dataEntity.FunCode = (int)FuncodeEnum.ReadMac;
                 dataEntity.SoltNum = 0x00;
                 dataEntity.DeviceType = (ushort)type;
                 dataEntity.Flag = 0x00;
@@ -260,18 +260,18 @@ namespace Ttools_IO.Logic
         /// </summary>
         private byte[] subBytes(byte[] bytes, int startIndex, int length)
         {
-            byte[] macBytes = new byte[length];
-            Array.Copy(bytes, startIndex, macBytes, 0, length);
-            return macBytes;
+            byte[] slice = new byte[length];
+            Array.Copy(bytes, startIndex, slice, 0, length);
+            return slice;
         }
         /// <summary>
         /// length must be at least 4, or ToInt32 throws.
         /// </summary>
         private int subBytesToInt(byte[] bytes, int startIndex, int length)
         {
-            byte[] macBytes = new byte[length];
-            Array.Copy(bytes, startIndex, macBytes, 0, length);
-            return BitConverter.ToInt32(macBytes, 0);
+            byte[] slice = new byte[length];
+            Array.Copy(bytes, startIndex, slice, 0, length);
+            return BitConverter.ToInt32(slice, 0);
         }
         public DeviceDataEntity WriteMac(DeviceTypeEnum type, string mac)
         {
@@ -294,7 +294,7 @@ namespace Ttools_IO.Logic
                 }
 
                 DataPackageEntity dataEntity = new DataPackageEntity();
-                dataEntity.FunCode = 0x0003;
+                dataEntity.FunCode = (int)FuncodeEnum.WriteMac;
                 dataEntity.SoltNum = 0x00;
                 dataEntity.DeviceType = (ushort)type;
                 dataEntity.Flag = 0x00;
@@ -331,7 +331,7 @@ namespace Ttools_IO.Logic
             {
                 var deviceEntity = new NodeAddrDataEntity();
                 DataPackageEntity dataEntity = new DataPackageEntity();
-                dataEntity.FunCode = 0x0006;
+                dataEntity.FunCode = (int)FuncodeEnum.ReadAddr;
                 dataEntity.SoltNum = 0x00;
                 dataEntity.DeviceType = (ushort)type;
                 dataEntity.Flag = 0x00;
@@ -370,7 +370,7 @@ namespace Ttools_IO.Logic
                     return deviceEntity;
                 }
                 DataPackageEntity dataEntity = new DataPackageEntity();
-                dataEntity.FunCode = 0x0007;
+                dataEntity.FunCode = (int)FuncodeEnum.WriteAddr;
                 dataEntity.SoltNum = 0x00;
                 dataEntity.DeviceType = (ushort)type;
                 dataEntity.Flag = 0x00;
@@ -406,7 +406,7 @@ namespace Ttools_IO.Logic
             {
                 var deviceEntity = new ReadIPDataEntity();
                 DataPackageEntity dataEntity = new DataPackageEntity();
-                dataEntity.FunCode = 0x0004;
+                dataEntity.FunCode = (int)FuncodeEnum.ReadIP;
                 dataEntity.SoltNum = 0x00;
                 dataEntity.DeviceType = (ushort)type;
                 dataEntity.Flag = 0x00;
@@ -468,8 +468,8 @@ namespace Ttools_IO.Logic
         public string ConvertToSubnetMask(string binaryString)
         {
             binaryString = binaryString.Replace(" ", "");
-            byte[] bytes1 = BitConverter.GetBytes(IPAddress.HostToNetworkOrder(Convert.ToInt32(binaryString, 2)));
-            return string.Join(".", bytes1);
+            byte[] maskBytes = BitConverter.GetBytes(IPAddress.HostToNetworkOrder(Convert.ToInt32(binaryString, 2)));
+            return string.Join(".", maskBytes);
         }
 
         public DeviceDataEntity WriteIP(DeviceTypeEnum type, bool bStaticIP, string ip, string gateway, string mask)
@@ -493,7 +493,7 @@ namespace Ttools_IO.Logic
 
 
                 DataPackageEntity dataEntity = new DataPackageEntity();
-                dataEntity.FunCode = 0x0005;
+                dataEntity.FunCode = (int)FuncodeEnum.WriteIP;
                 dataEntity.SoltNum = 0x00;
                 dataEntity.DeviceType = (ushort)type;
                 dataEntity.Flag = 0x00;
@@ -539,7 +539,7 @@ namespace Ttools_IO.Logic
                 return deviceEntity;
             }
             DataPackageEntity dataEntity = new DataPackageEntity();
-            dataEntity.FunCode = 0x0024;
+            dataEntity.FunCode = (int)FuncodeEnum.ReadSoltInput;
             dataEntity.SoltNum = 0xFF;
             dataEntity.DeviceType = 0xFFFF;
             dataEntity.Flag = 0x00;
@@ -550,8 +550,8 @@ namespace Ttools_IO.Logic
                 // Only the low two bytes of the four-byte length field are read, so the reply must
                 // be under 65536 bytes. The CRC is taken from the end of the array while the data
                 // uses the declared length, so the two must agree.
-                int lenBytes = BitConverter.ToUInt16(subBytes(receiveBytes, 4, 4), 0);
-                var crcVal = CRCHelper.CalculateCrc32(subBytes(receiveBytes, 4, lenBytes - 12));
+                int frameLength = BitConverter.ToUInt16(subBytes(receiveBytes, 4, 4), 0);
+                var crcVal = CRCHelper.CalculateCrc32(subBytes(receiveBytes, 4, frameLength - 12));
                 var resVal = BitConverter.ToUInt32(subBytes(receiveBytes, receiveBytes.Length - 8, 4), 0);
                 if (crcVal != resVal)
                 {
@@ -561,7 +561,7 @@ namespace Ttools_IO.Logic
                 // The declared length minus 28 header and trailer bytes. A reply with no data
                 // gives an empty payload, which is reported as success with the "not configured"
                 // message.
-                var bytes = subBytes(receiveBytes, 20, lenBytes - 28);
+                var bytes = subBytes(receiveBytes, 20, frameLength - 28);
                 if (bytes.Count() == 0)
                 {
                     deviceEntity.Msg = "参数未配置";
@@ -620,7 +620,7 @@ namespace Ttools_IO.Logic
         {
             var deviceEntity = new DeviceDataEntity();
             DataPackageEntity dataEntity = new DataPackageEntity();
-            dataEntity.FunCode = 0x0020;
+            dataEntity.FunCode = (int)FuncodeEnum.ReadSoltCfg;
             dataEntity.SoltNum = 0xFF;
             dataEntity.DeviceType = 0xFFFF;
             dataEntity.Flag = 0x00;
@@ -628,15 +628,15 @@ namespace Ttools_IO.Logic
             var receiveBytes = SendThenReceive(dataEntity, AppConst.ReadConfigTimeout);
             if (receiveBytes != null)
             {
-                int lenBytes = BitConverter.ToUInt16(subBytes(receiveBytes, 4, 4), 0);
-                var crcVal = CRCHelper.CalculateCrc32(subBytes(receiveBytes, 4, lenBytes - 12));
+                int frameLength = BitConverter.ToUInt16(subBytes(receiveBytes, 4, 4), 0);
+                var crcVal = CRCHelper.CalculateCrc32(subBytes(receiveBytes, 4, frameLength - 12));
                 var resVal = BitConverter.ToUInt32(subBytes(receiveBytes, receiveBytes.Length - 8, 4), 0);
                 if (crcVal != resVal)
                 {
                     deviceEntity.Msg = " crc err";
                     return deviceEntity;
                 }
-                var bytes = subBytes(receiveBytes, 20, lenBytes - 28);
+                var bytes = subBytes(receiveBytes, 20, frameLength - 28);
                 if (bytes.Count() == 0)
                 {
                     deviceEntity.Msg = "参数未配置";
@@ -683,7 +683,7 @@ namespace Ttools_IO.Logic
         {
             var deviceEntity = new DeviceDataEntity();
             DataPackageEntity dataEntity = new DataPackageEntity();
-            dataEntity.FunCode = 0x0021;
+            dataEntity.FunCode = (int)FuncodeEnum.WriteSoltCfg;
             dataEntity.SoltNum = 0xFF;
             dataEntity.DeviceType = 0xFFFF;
             dataEntity.Flag = 0x00;
@@ -691,7 +691,7 @@ namespace Ttools_IO.Logic
 
             // Segment count, including the adapter's own segment. It is a single byte, so more
             // than 254 modules wraps.
-            var adapterCount = (byte)(projEntity.ProjDeviceEntitys.Count() + 1);
+            var segmentCount = (byte)(projEntity.ProjDeviceEntitys.Count() + 1);
             var bytes = new List<byte>();
             var allparamBytes = new List<byte[]>();
             var pindex = new List<byte>();
@@ -699,8 +699,8 @@ namespace Ttools_IO.Logic
             var soltBytes = new List<byte>();
             // The adapter must be in the configured adapter list, or the next line throws
             // NullReferenceException.
-            var soltNum = AppENV.ConfigEntity.DevceCfg.Adapters.AdapterList.Where(o => o.AdapterID == projEntity.DeviceID).FirstOrDefault();
-            soltBytes.AddRange(BitConverter.GetBytes((ushort)soltNum.DeviceType));
+            var adapterCfg = AppENV.ConfigEntity.DevceCfg.Adapters.AdapterList.Where(o => o.AdapterID == projEntity.DeviceID).FirstOrDefault();
+            soltBytes.AddRange(BitConverter.GetBytes((ushort)adapterCfg.DeviceType));
             var soltNumBytes = new List<byte>();
             // 4294967295 is uint.MaxValue, so this appends four 0xFF bytes.
             ValueConvertToByte("4294967295", "uint", ref soltNumBytes);
@@ -725,7 +725,7 @@ namespace Ttools_IO.Logic
                 pindex.AddRange(BitConverter.GetBytes(offsetIndex));
                 offsetIndex += (ushort)allparamBytes[i].Count();
             }
-            bytes.Add(adapterCount);
+            bytes.Add(segmentCount);
             bytes.Add(0);
             bytes.AddRange(pindex);
             bytes.AddRange(soltBytes);
@@ -737,8 +737,8 @@ namespace Ttools_IO.Logic
             var receiveBytes = SendThenReceive(dataEntity, AppConst.WriteConfigTimeout);
             if (receiveBytes != null)
             {
-                int lenBytes = BitConverter.ToUInt16(subBytes(receiveBytes, 4, 4), 0);
-                var crcVal = CRCHelper.CalculateCrc32(subBytes(receiveBytes, 4, lenBytes - 12));
+                int frameLength = BitConverter.ToUInt16(subBytes(receiveBytes, 4, 4), 0);
+                var crcVal = CRCHelper.CalculateCrc32(subBytes(receiveBytes, 4, frameLength - 12));
                 var resVal = BitConverter.ToUInt32(subBytes(receiveBytes, receiveBytes.Length - 8, 4), 0);
                 if (crcVal != resVal)
                 {
@@ -761,7 +761,7 @@ namespace Ttools_IO.Logic
         {
             var deviceEntity = new DeviceDataEntity();
             DataPackageEntity dataEntity = new DataPackageEntity();
-            dataEntity.FunCode = 0x0024;
+            dataEntity.FunCode = (int)FuncodeEnum.ReadSoltInput;
             dataEntity.SoltNum = 0xFF;
             dataEntity.DeviceType = 0xFFFF;
             dataEntity.Flag = 0x00;
@@ -769,15 +769,15 @@ namespace Ttools_IO.Logic
             var receiveBytes = SendThenReceive(dataEntity, AppConst.ReadConfigTimeout);
             if (receiveBytes != null)
             {
-                int lenBytes = BitConverter.ToUInt16(subBytes(receiveBytes, 4, 4), 0);
-                var crcVal = CRCHelper.CalculateCrc32(subBytes(receiveBytes, 4, lenBytes - 12));
+                int frameLength = BitConverter.ToUInt16(subBytes(receiveBytes, 4, 4), 0);
+                var crcVal = CRCHelper.CalculateCrc32(subBytes(receiveBytes, 4, frameLength - 12));
                 var resVal = BitConverter.ToUInt32(subBytes(receiveBytes, receiveBytes.Length - 8, 4), 0);
                 if (crcVal != resVal)
                 {
                     deviceEntity.Msg = " crc err";
                     return deviceEntity;
                 }
-                var dataBytes = subBytes(receiveBytes, 20, lenBytes - 28);
+                var dataBytes = subBytes(receiveBytes, 20, frameLength - 28);
                 deviceEntity.DataBytes = dataBytes;
                 deviceEntity.Success = true;
             }
@@ -788,7 +788,7 @@ namespace Ttools_IO.Logic
         {
             var deviceEntity = new DeviceDataEntity();
             DataPackageEntity dataEntity = new DataPackageEntity();
-            dataEntity.FunCode = 0x0022;
+            dataEntity.FunCode = (int)FuncodeEnum.ReadSoltOutPut;
             dataEntity.SoltNum = 0xFF;
             dataEntity.DeviceType = 0xFFFF;
             dataEntity.Flag = 0x00;
@@ -796,15 +796,15 @@ namespace Ttools_IO.Logic
             var receiveBytes = SendThenReceive(dataEntity, AppConst.ReadConfigTimeout);
             if (receiveBytes != null)
             {
-                int lenBytes = BitConverter.ToUInt16(subBytes(receiveBytes, 4, 4), 0);
-                var crcVal = CRCHelper.CalculateCrc32(subBytes(receiveBytes, 4, lenBytes - 12));
+                int frameLength = BitConverter.ToUInt16(subBytes(receiveBytes, 4, 4), 0);
+                var crcVal = CRCHelper.CalculateCrc32(subBytes(receiveBytes, 4, frameLength - 12));
                 var resVal = BitConverter.ToUInt32(subBytes(receiveBytes, receiveBytes.Length - 8, 4), 0);
                 if (crcVal != resVal)
                 {
                     deviceEntity.Msg = " crc err";
                     return deviceEntity;
                 }
-                var dataBytes = subBytes(receiveBytes, 20, lenBytes - 28);
+                var dataBytes = subBytes(receiveBytes, 20, frameLength - 28);
                 deviceEntity.DataBytes = dataBytes;
                 deviceEntity.Success = true;
             }
@@ -875,7 +875,7 @@ namespace Ttools_IO.Logic
                         // on. More than 32 children would overrun chars. Values that do not parse
                         // as int, such as "True" or a uint above int.MaxValue, leave the children
                         // unchanged.
-                        var chars = Convert.ToString(val, 2).PadLeft(32, '0').ToArray().ToArray().Reverse().ToArray();
+                        var chars = Convert.ToString(val, 2).PadLeft(32, '0').ToArray().Reverse().ToArray();
                         var index = 0;
                         foreach (var chItem in item.ChildProcMonitorEntity)
                         {
@@ -1102,8 +1102,8 @@ namespace Ttools_IO.Logic
         public byte[] ConvertToParamBytes(ProjDeviceEntity entity)
         {
             List<byte> bytes = new List<byte>();
-            var detail = AppENV.ConfigEntity.DevceCfg.Modules.ModuleItems.Where(o => o.ModuleID == entity.DeviceID).FirstOrDefault();
-            bytes.AddRange(BitConverter.GetBytes((ushort)detail.DeviceType));
+            var moduleCfg = AppENV.ConfigEntity.DevceCfg.Modules.ModuleItems.Where(o => o.ModuleID == entity.DeviceID).FirstOrDefault();
+            bytes.AddRange(BitConverter.GetBytes((ushort)moduleCfg.DeviceType));
             foreach (var item in entity.Paramters.OrderBy(o => o.DataID))
             {
                 var tempBytes = new List<byte>();
@@ -1125,10 +1125,10 @@ namespace Ttools_IO.Logic
             // that.
             byte[] start = BitConverter.GetBytes(this.SOH);
             byte[] len = BitConverter.GetBytes(28);
-            // Only the low byte of FunCode and SoltNum goes on the wire, so 0x0024 is sent as 0x24
+            // Only the low byte of FunCode goes on the wire, so 0x0024 is sent as 0x24
             // and higher bits are dropped.
-            byte funCode = BitConverter.GetBytes((short)dataEntity.FunCode)[0];
-            byte soltNum = BitConverter.GetBytes((short)dataEntity.SoltNum)[0];
+            byte funCode = (byte)dataEntity.FunCode;
+            byte soltNum = dataEntity.SoltNum;
             byte[] deviceType = BitConverter.GetBytes(dataEntity.DeviceType);
             byte[] flag = BitConverter.GetBytes(dataEntity.Flag);
             byte[] offset = BitConverter.GetBytes(dataEntity.Offset);
@@ -1202,7 +1202,7 @@ namespace Ttools_IO.Logic
         {
             var retEntity = new DeviceDataEntity();
             DataPackageEntity dataEntity = new DataPackageEntity();
-            dataEntity.FunCode = 0x30;
+            dataEntity.FunCode = (int)FuncodeEnum.ClearFirware;
             dataEntity.SoltNum = soltNum;
             dataEntity.DeviceType = (ushort)type;
             dataEntity.Flag = 0x00;
@@ -1268,7 +1268,7 @@ namespace Ttools_IO.Logic
                         // moduleSize bytes.
                         entity.Data = buffer;
                     }
-                    entity.FunCode = 0x31;
+                    entity.FunCode = (int)FuncodeEnum.BornFirware;
                     entity.SoltNum = soltNum;
                     entity.DeviceType = (ushort)type;
                     entity.Flag = reqFlag;
@@ -1281,7 +1281,7 @@ namespace Ttools_IO.Logic
                     // Each chunk must be acknowledged by a 28-byte reply with function code 0x31
                     // at byte 8 and status 0 at byte 15. Anything else throws, which stops the
                     // transfer partway through.
-                    if (receiveBytes != null && receiveBytes.Length == 28 && receiveBytes[8] == 0x31)
+                    if (receiveBytes != null && receiveBytes.Length == 28 && receiveBytes[8] == (byte)FuncodeEnum.BornFirware)
                     {
                         var dataBytes = new byte[4];
                         Array.Copy(receiveBytes, 12, dataBytes, 0, 4);
@@ -1311,7 +1311,7 @@ namespace Ttools_IO.Logic
         {
             if (bytes != null && bytes.Length == 28)
             {
-                if (bytes[9] == 0x31)
+                if (bytes[9] == (byte)FuncodeEnum.BornFirware)
                 {
                     var dataBytes = new byte[4];
                     Array.Copy(bytes, 12, dataBytes, 0, 4);
