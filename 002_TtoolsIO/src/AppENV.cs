@@ -110,8 +110,7 @@ namespace Ttools_IO
                 {
                     _helphelperKey = string.Format(_helphelperKey, "EN");
                 }
-                _helphelperKey = AppDomain.CurrentDomain.BaseDirectory + "\\" + _helphelperKey;
-                return _helphelperKey;
+                return AppDomain.CurrentDomain.BaseDirectory + "\\" + _helphelperKey;
             }
         }
         public static bool bPrompt(string version)
@@ -169,8 +168,7 @@ namespace Ttools_IO
                     industructKey += "en";
                 }
                 string industructValue = INIHelper.Read(AppConst.ProjectIniApp,industructKey , INIPath);
-                industructValue = AppDomain.CurrentDomain.BaseDirectory + "\\" + industructValue;
-                return industructValue;
+                return AppDomain.CurrentDomain.BaseDirectory + "\\" + industructValue;
             }
         }
         public static string CurrentCfgVersion
@@ -439,7 +437,7 @@ namespace Ttools_IO
         /// </summary>
         /// <param name="objectID"></param>
         /// <returns></returns>
-        public static bool EletriConsumption(Guid objectID, out double W, out double H, out double D)
+        public static bool ModuleSize(Guid objectID, out double W, out double H, out double D)
         {
             W = 0;
             H = 0;
@@ -447,13 +445,13 @@ namespace Ttools_IO
             ProjDeviceEntity module = AppENV.ProjectDb.ProjDeviceEntitys.Where(o => o.ObjectKey == objectID).FirstOrDefault();
             if (module != null)
             {
-                InfoPerEntity capacity = module.Datas.Where(o => o.DataID == "D006").FirstOrDefault();
+                InfoPerEntity depth = module.Datas.Where(o => o.DataID == "D006").FirstOrDefault();
                 InfoPerEntity width = module.Datas.Where(o => o.DataID == "D007").FirstOrDefault();
                 InfoPerEntity height = module.Datas.Where(o => o.DataID == "D008").FirstOrDefault();
                 W = width.Value.DParse();
                 foreach (var item in module.ProjDeviceEntitys)
                 {
-                    capacity = item.Datas.Where(o => o.DataID == "D006").FirstOrDefault();
+                    depth = item.Datas.Where(o => o.DataID == "D006").FirstOrDefault();
                     width = item.Datas.Where(o => o.DataID == "D007").FirstOrDefault();
                     height = item.Datas.Where(o => o.DataID == "D008").FirstOrDefault();
                     W = W + width.Value.DParse();
@@ -461,7 +459,7 @@ namespace Ttools_IO
                 // Height and depth come from whatever the loop left in these variables, not from a
                 // maximum.
                 H = height.Value.DParse();
-                D = capacity.Value.DParse();
+                D = depth.Value.DParse();
             }
             return true;
         }

@@ -139,7 +139,7 @@ namespace Ttools_IO
             }
             drawSelected();
             double w, h, d;
-            AppENV.EletriConsumption(adapter.ObjectKey, out w, out h, out d);
+            AppENV.ModuleSize(adapter.ObjectKey, out w, out h, out d);
             lblTotal.Text = string.Format("{0}: {1:0.##}    {2}: {3}    {4}: {5}    {6}: {7}×{8}×{9}",
                 AppLanguage.Instance.ResStr("str_Config_Power"), AppENV.ConfigurationPower(adapter.ObjectKey),
                 AppLanguage.Instance.ResStr("str_Config_Current"), AppENV.ConfigurationEletri(adapter.ObjectKey),
