@@ -21,7 +21,7 @@ namespace Ttools_IO
         public DelegateHandle CopyHandler;
         public DelegateHandle PasteHandler;
         public DelegateHandle DeleteHandler;
-        public DelegateHandle DESHandler;
+        public DelegateHandle EDSHandler;
         public DelegateHandle DownLoadHandler;
         public DelegateCheckCopyReturnBool CopyObject;
         public Action<ModuleCfgEntity> AddModuleHandler;
@@ -51,7 +51,7 @@ namespace Ttools_IO
             addButton(new Button(), "str_Copy", () => CopyHandler);
             addButton(btnPaste, "str_Paste", () => PasteHandler);
             addButton(new Button(), "str_Delete", () => DeleteHandler);
-            addButton(new Button(), "str_Export_eds", () => DESHandler);
+            addButton(new Button(), "str_Export_eds", () => EDSHandler);
             addButton(new Button(), "str_DownloadtoDevice", () => DownLoadHandler);
             pnlRack.Dock = DockStyle.Fill;
             pnlRack.AutoScroll = true;

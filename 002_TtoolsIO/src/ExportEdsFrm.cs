@@ -58,7 +58,7 @@ namespace Ttools_IO
         public void SetData(ProjDeviceEntity adapter)
         {
             this.adapter = adapter;
-            EDSDeviceEntity device = edsHelper.ReadAdapterDES().EDSDevice;
+            EDSDeviceEntity device = edsHelper.ReadAdapterEDS().EDSDevice;
             quotedKeys.Clear();
             foreach (string key in deviceKeys)
             {

@@ -350,7 +350,7 @@ namespace Ttools_IO
             m_ConfigurationFrm.CopyHandler = m_ProjectFrm.CopyDevice;
             m_ConfigurationFrm.PasteHandler = m_ProjectFrm.PasteDevice;
             m_ConfigurationFrm.DeleteHandler = m_ProjectFrm.deleteTreeNode;
-            m_ConfigurationFrm.DESHandler = m_ProjectFrm.ExportEds;
+            m_ConfigurationFrm.EDSHandler = m_ProjectFrm.ExportEds;
             m_ConfigurationFrm.DownLoadHandler = m_ProjectFrm.OpenDownload;
             m_ConfigurationFrm.ProjDeviceChangedEvent += m_ProjectFrm.SetSelected;
             m_ConfigurationFrm.ReportMsg += m_MsgFrm.UpdateMsg;

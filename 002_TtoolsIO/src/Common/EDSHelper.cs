@@ -26,7 +26,7 @@ namespace Ttools_IO.Common
             int slotID = 1;
 
             //适配模块 
-            EZEDSAdapterEntity edsAdapterEntity = ReadAdapterDES();
+            EZEDSAdapterEntity edsAdapterEntity = ReadAdapterEDS();
 
             // Device identity comes from the caller, but the remaining coupler sections come from
             // the template file.
@@ -35,7 +35,7 @@ namespace Ttools_IO.Common
             List<EZEDSModuleEntity> edsModuleEntitys = new List<EZEDSModuleEntity>();
             foreach (ModuleCfgProjData module in moduleEntitys)
             {
-                EZEDSModuleEntity edsEntity = ReadModuleDES(module.ModuleCfgEntity.EdsTemplate);
+                EZEDSModuleEntity edsEntity = ReadModuleEDS(module.ModuleCfgEntity.EdsTemplate);
                 //模块添加附加值
                 for (int j = 0; j < edsEntity.EDSParams.Params.Count; j++)
                 {
@@ -486,17 +486,17 @@ namespace Ttools_IO.Common
             fileEds.AppendLine("        Object_Class_Code  = " + edsAdapterEntity.EDSConnectionManager.ObjectClassCode.ParamValue.TrimEnd(charsToTrim));
             // With no output data, the first template connection is skipped. The remaining
             // connections are still numbered from 1.
-            int i1;
+            int firstConnection;
             if (outputSize != 0)
             {
-                i1 = 0;
+                firstConnection = 0;
             }
             else
             {
-                i1 = 1;
+                firstConnection = 1;
             }
             int index = 1;
-            for (int i = i1; i < edsAdapterEntity.EDSConnectionManager.Connections.Count; i++)
+            for (int i = firstConnection; i < edsAdapterEntity.EDSConnectionManager.Connections.Count; i++)
             {
                 string ConnectionStr = edsAdapterEntity.EDSConnectionManager.Connections[i].ParamValue;
                 // Every connection gets the final, already padded configSize, so this must run
@@ -573,7 +573,7 @@ namespace Ttools_IO.Common
         /// 读取适配模块
         /// </summary>
         /// <returns></returns>
-        public EZEDSAdapterEntity ReadAdapterDES()
+        public EZEDSAdapterEntity ReadAdapterEDS()
         {
             EZEDSAdapterEntity edsEntity = new EZEDSAdapterEntity();
             // The coupler template is read from the Template folder under the application base
@@ -775,15 +775,15 @@ namespace Ttools_IO.Common
                             {
                                 StringBuilder tmpStr = new StringBuilder();
                                 string conStr = values[i];
-                                string[] tmpLine = Regex.Split(conStr, "\r\n");
-                                foreach (string line in tmpLine)
+                                string[] connectionLines = Regex.Split(conStr, "\r\n");
+                                foreach (string line in connectionLines)
                                 {
-                                    string tmpLine1 = line.Split('$')[0].Trim();
-                                    if (string.IsNullOrWhiteSpace(tmpLine1))
+                                    string code = line.Split('$')[0].Trim();
+                                    if (string.IsNullOrWhiteSpace(code))
                                     {
                                         continue;
                                     }
-                                    tmpStr.Append(tmpLine1);
+                                    tmpStr.Append(code);
                                 }
                                 edsEntity.EDSConnectionManager.Connections.Add(new EDSParamParEntity(tmpStr.ToString(), ""));
                             }
@@ -854,7 +854,7 @@ namespace Ttools_IO.Common
         /// 读取模块
         /// </summary>
         /// <returns></returns>
-        private EZEDSModuleEntity ReadModuleDES(string edsTemplate)
+        private EZEDSModuleEntity ReadModuleEDS(string edsTemplate)
         {
             EZEDSModuleEntity edsEntity = new EZEDSModuleEntity();
             // Module templates are found by file name in the same Template folder as the coupler
@@ -1041,8 +1041,7 @@ namespace Ttools_IO.Common
             // a quoted string stays in its field. For example, 1,"a,b",2 splits into 1, "a,b" and
             // 2.
             string pattern = @",(?=(?:[^""]*""[^""]*"")*[^""]*$)";
-            string[] test = Regex.Split(ListTostr(list), pattern);
-            return test;
+            return Regex.Split(ListTostr(list), pattern);
         }
 
         private string ListTostr(List<string> str)
@@ -1067,15 +1066,15 @@ namespace Ttools_IO.Common
 
             // The section object is changed in place; it is never replaced. For a struct field,
             // the change would go to a boxed copy.
-            var typeInfo = entity.GetType().GetField("EDS" + section.Replace(" ", ""));
-            if (typeInfo != null)
+            var sectionField = entity.GetType().GetField("EDS" + section.Replace(" ", ""));
+            if (sectionField != null)
             {
-                Type type = typeInfo.FieldType;
-                var entity1 = typeInfo.GetValue(entity);
-                PropertyInfo MI = type.GetProperty(fieldName, BindingFlags.Public | BindingFlags.Instance);
-                if (MI != null)
+                Type type = sectionField.FieldType;
+                var sectionObject = sectionField.GetValue(entity);
+                PropertyInfo property = type.GetProperty(fieldName, BindingFlags.Public | BindingFlags.Instance);
+                if (property != null)
                 {
-                    MI.SetValue(entity1, value);
+                    property.SetValue(sectionObject, value);
                 }
             }
         }
