@@ -99,8 +99,8 @@ namespace Ttools_IO
                 // Indexes are exchanged by one step each way. This keeps the order only while
                 // neighbouring siblings differ by exactly one.
                 currentdevice.Index = currentdevice.Index - 1;
-                ProjDeviceEntity nextdevice = preNode.Tag as ProjDeviceEntity;
-                nextdevice.Index = nextdevice.Index + 1;
+                ProjDeviceEntity prevdevice = preNode.Tag as ProjDeviceEntity;
+                prevdevice.Index = prevdevice.Index + 1;
                 (selectNode.Parent.Tag as ProjDeviceEntity).ProjDeviceEntitys.Sort((a, b) => a.Index.CompareTo(b.Index));
                 // Only modules are swapped in place. Adapters rebuild the whole tree from the
                 // Index values just changed, because swapping Text and Tag would leave each
@@ -115,8 +115,8 @@ namespace Ttools_IO
                 // Module text embeds Index, so it is rebuilt after the change. For example, with
                 // 2:A above 3:B, moving B up gives B Index 2: the upper node then shows "2:B" and
                 // the lower one "3:A".
-                selectNode.Text = formatDeviceName(nextdevice);
-                selectNode.Tag = nextdevice;
+                selectNode.Text = formatDeviceName(prevdevice);
+                selectNode.Tag = prevdevice;
                 preNode.Text = formatDeviceName(currentdevice);
                 preNode.Tag = currentdevice;
                 treeviewProject.SelectedNode = preNode;
@@ -125,7 +125,7 @@ namespace Ttools_IO
                 // repointed. Otherwise SetSelected and the online prefix would find the wrong
                 // node.
                 projDeviceNode[currentdevice.ObjectKey] = preNode;
-                projDeviceNode[nextdevice.ObjectKey] = selectNode;
+                projDeviceNode[prevdevice.ObjectKey] = selectNode;
 
                 ReportMsg?.Invoke(new MsgEntity(true, MsgType.MESSAGE, currentdevice.DeviceName + " " + AppLanguage.Instance.ResStr("str_Msg_MoveUp")));
 
@@ -782,7 +782,7 @@ namespace Ttools_IO
                         if (moduleCfg != null)
                         {
                             var cfgDetail = AppENV.MuduleCfgDetail(moduleCfg.ModuleID, moduleCfg.Version);
-                            var newProject = new ProjDeviceEntity()
+                            var newModule = new ProjDeviceEntity()
                             {
                                 DeviceID = cfgDetail.DeviceID,
                                 Version = cfgDetail.Version,
@@ -794,7 +794,7 @@ namespace Ttools_IO
                                 Paramters = cfgDetail.Parameter.ParamPerEntitys,
                                 IOMappings = cfgDetail.IOMapping.AddressEntitys
                             };
-                            currentCfgEntity.ProjDeviceEntitys.Add(newProject);
+                            currentCfgEntity.ProjDeviceEntitys.Add(newModule);
                         }
                     }
                     FirmwareProtocol.Instance.ReadConfig(currentCfgEntity);

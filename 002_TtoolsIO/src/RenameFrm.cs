@@ -49,14 +49,14 @@ namespace Ttools_IO
                 return;
 
             language();
-            ProjDeviceEntity pre = SelectedNode.Tag as ProjDeviceEntity;
-            if (pre != null)
+            ProjDeviceEntity device = SelectedNode.Tag as ProjDeviceEntity;
+            if (device != null)
             {
                 // If the node's Tag is not a ProjDeviceEntity, ObjectKey stays Guid.Empty and both
                 // boxes start empty.
-                this.ObjectKey = pre.ObjectKey;
-                this.tbCurrentName.Text = pre.DeviceName;
-                this.tbNewName.Text = pre.DeviceName;
+                this.ObjectKey = device.ObjectKey;
+                this.tbCurrentName.Text = device.DeviceName;
+                this.tbNewName.Text = device.DeviceName;
             }
         }
 
@@ -78,10 +78,10 @@ namespace Ttools_IO
                     return dp;
                 }
 
-                ProjDeviceEntity backDE = GetDeviceEntity(dp.ProjDeviceEntitys, guid);
-                if (backDE != null)
+                ProjDeviceEntity found = GetDeviceEntity(dp.ProjDeviceEntitys, guid);
+                if (found != null)
                 {
-                    return backDE;
+                    return found;
                 }
             }
             return null;
