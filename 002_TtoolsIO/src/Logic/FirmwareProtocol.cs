@@ -485,7 +485,7 @@ namespace Ttools_IO.Logic
                 var maskBytes = IPAddress.Parse(mask).GetAddressBytes();
                 var gatewayBytes = IPAddress.Parse(gateway).GetAddressBytes();
                 // The host type byte is 0 for a static address and 2 otherwise.
-                byte hostType = BitConverter.GetBytes(bStaticIP ? 0 : 2)[0];
+                byte hostType = (byte)(bStaticIP ? IPTypeEnum.Static : IPTypeEnum.Dynamic);
                 bytes.Add(hostType);
                 bytes.AddRange(ipBytes);
                 bytes.Add(BitConverter.GetBytes(MaskValue(mask))[0]);
