@@ -6,7 +6,7 @@ that SerialPortManagement.QueryPort lists (first free /dev/ttyUSB<n>, so it must
 then prints that name on one line. Every reply is computed from its own state:
 
   python3 stubs/device/device_standin.py --adapter 03 --modules 12,1A,41 \
-      [--link /dev/ttyUSB9] [--config 002_TtoolsIO/config] [--state DIR]
+      [--link /dev/ttyUSB9] [--config Ttools_IO/config] [--state DIR]
 
 --adapter/--modules are wire type codes in hex (DeviceTypeEnum). Process values follow each
 module's <ProcMonitorData> DataType list from the config files; a module without a file gets
@@ -174,7 +174,7 @@ def main():
     ap.add_argument("--modules", default="", help="module wire types, hex, comma separated (e.g. 12,1A,41)")
     ap.add_argument("--link", help="port name to link (default: first free /dev/ttyUSB<n>)")
     ap.add_argument("--config", default=os.path.join(os.path.dirname(os.path.abspath(__file__)),
-                                                     "..", "..", "002_TtoolsIO", "config"))
+                                                     "..", "..", "Ttools_IO", "config"))
     ap.add_argument("--state", help="directory for config.bin and fw_<slot>.bin")
     a = ap.parse_args()
     modules = [int(m, 16) for m in a.modules.split(",") if m.strip()]
