@@ -6,7 +6,7 @@ that SerialPortManagement.QueryPort lists (first free /dev/ttyUSB<n>, so it must
 then prints that name on one line. Every reply is computed from its own state:
 
   python3 stubs/device/device_standin.py --adapter 03 --modules 12,1A,41 \
-      [--link /dev/ttyUSB9] [--config 002_TtoolsIO/config] [--state DIR]
+      [--link /dev/ttyUSB9] [--config Ttools_IO/config] [--state DIR]
 
 --adapter/--modules are wire type codes in hex (DeviceTypeEnum). Process values follow each
 module's <ProcMonitorData> DataType list from the config files; a module without a file gets
@@ -89,7 +89,7 @@ class Device:
             pos += len(s)
         return bytes([len(segs), 0]) + b"".join(struct.pack("<H", o) for o in offs) + b"".join(segs)
 
-    def handle(self, fc, slot, dtype, flag, offset, data):
+    def handle(self, fc, slot, device_type, flag, offset, data):
         """Returns (status, reply data)."""
         if fc == 0x00:
             return 0, b""
@@ -129,13 +129,13 @@ class Device:
             return 0, b""
         return 2, b""
 
-    def reply(self, fc, slot, dtype, status, data):
+    def reply(self, fc, slot, device_type, status, data):
         fault, self.fault = self.fault, None
         if fault == "len":
             data += b"\x00"
         elif fault and fault.startswith("status"):
             status = int(fault.split()[1])
-        body = struct.pack("<IBBHII", 28 + len(data), fc, slot, dtype, status << 24, 0) + data
+        body = struct.pack("<IBBHII", 28 + len(data), fc, slot, device_type, status << 24, 0) + data
         check = crc(body) ^ (0xFFFFFFFF if fault == "crc" else 0)
         return SOH + body + struct.pack("<I", check) + EOT
 
@@ -160,12 +160,12 @@ class Device:
                 ok = struct.unpack_from("<I", frame, 9)[0] == crc(frame[4:9])
                 out += self.reply(frame[8], 0, 0, 0 if ok else 1, b"")
                 continue
-            fc, slot, dtype, flag, offset = struct.unpack_from("<BBHII", frame, 8)
+            fc, slot, device_type, flag, offset = struct.unpack_from("<BBHII", frame, 8)
             if n < 28 or struct.unpack_from("<I", frame, n - 8)[0] != crc(frame[4:n - 8]) or frame[-4:] != EOT:
-                out += self.reply(fc, slot, dtype, 1, b"")
+                out += self.reply(fc, slot, device_type, 1, b"")
                 continue
-            status, data = self.handle(fc, slot, dtype, flag, offset, bytes(frame[20:n - 8]))
-            out += self.reply(fc, slot, dtype, status, data)
+            status, data = self.handle(fc, slot, device_type, flag, offset, bytes(frame[20:n - 8]))
+            out += self.reply(fc, slot, device_type, status, data)
 
 
 def main():
@@ -174,7 +174,7 @@ def main():
     ap.add_argument("--modules", default="", help="module wire types, hex, comma separated (e.g. 12,1A,41)")
     ap.add_argument("--link", help="port name to link (default: first free /dev/ttyUSB<n>)")
     ap.add_argument("--config", default=os.path.join(os.path.dirname(os.path.abspath(__file__)),
-                                                     "..", "..", "002_TtoolsIO", "config"))
+                                                     "..", "..", "Ttools_IO", "config"))
     ap.add_argument("--state", help="directory for config.bin and fw_<slot>.bin")
     a = ap.parse_args()
     modules = [int(m, 16) for m in a.modules.split(",") if m.strip()]
