@@ -784,6 +784,8 @@ namespace Ttools_IO
                             var cfgDetail = AppENV.MuduleCfgDetail(moduleCfg.ModuleID, moduleCfg.Version);
                             var newModule = new ProjDeviceEntity()
                             {
+                                ObjectKey = Guid.NewGuid(),
+                                ParentDevice = currentCfgEntity.ObjectKey,
                                 DeviceID = cfgDetail.DeviceID,
                                 Version = cfgDetail.Version,
                                 DeviceName = moduleCfg.Name,
@@ -792,7 +794,8 @@ namespace Ttools_IO
                                 Properties = cfgDetail.Property.PropPerEntitys,
                                 Datas = cfgDetail.BaseInfo.InfoPerEntitys,
                                 Paramters = cfgDetail.Parameter.ParamPerEntitys,
-                                IOMappings = cfgDetail.IOMapping.AddressEntitys
+                                IOMappings = cfgDetail.IOMapping.AddressEntitys,
+                                ProcMonitor = cfgDetail.ProcMonitorDatas
                             };
                             currentCfgEntity.ProjDeviceEntitys.Add(newModule);
                         }
@@ -1075,10 +1078,13 @@ namespace Ttools_IO
                         MessageBox.Show(AppLanguage.Instance.ResStr("str_Add_Failed"));
                         return;
                     }
-                    foreach (var item in cloneDevice.ProjDeviceEntitys)
+                    if (cloneDevice.ProjDeviceEntitys != null)
                     {
-                        item.ObjectKey = Guid.NewGuid();
-                        item.ParentDevice = cloneDevice.ObjectKey;
+                        foreach (var item in cloneDevice.ProjDeviceEntitys)
+                        {
+                            item.ObjectKey = Guid.NewGuid();
+                            item.ParentDevice = cloneDevice.ObjectKey;
+                        }
                     }
                     selParent.ProjDeviceEntitys.Add(cloneDevice);
                     selParent.ProjDeviceEntitys = selParent.ProjDeviceEntitys.OrderBy(o => o.Index).ToList();

@@ -157,6 +157,28 @@ namespace Ttools_IO.Tests
         }
 
         /// <summary>
+        /// The tree's upload fills the selected adapter with the rack's modules, each with its own
+        /// key, the adapter as parent and its monitor data.
+        /// </summary>
+        [Fact]
+        public void UploadFillsTheSelectedAdapter()
+        {
+            var project = Project();
+            var adapter = project.ProjDeviceEntitys[0];
+            adapter.Properties.First(o => o.DataID == AppConst.SerialPort).Value = device.Port;
+            using (var tree = ShowTree(project))
+            {
+                tree.SetSelected(adapter);
+                var texts = Ui.Run(() => Ui.Call(tree, "UpLoadDatasMenu_Click", null, EventArgs.Empty));
+                Assert.Equal(new[] { Lang.ResStr("str_Upload_Success") }, texts);
+            }
+            Assert.Equal(new[] { "M001", "M003", "M008" }, adapter.ProjDeviceEntitys.Select(o => o.DeviceID));
+            Assert.All(adapter.ProjDeviceEntitys, o => Assert.Equal(adapter.ObjectKey, o.ParentDevice));
+            Assert.All(adapter.ProjDeviceEntitys, o => Assert.NotNull(o.ProcMonitor));
+            Assert.Equal(3, adapter.ProjDeviceEntitys.Select(o => o.ObjectKey).Distinct().Count());
+        }
+
+        /// <summary>
         /// The program's main window with a project of two adapters that both match the stand-in.
         /// </summary>
         private static MainFrm ShowMain(out ProjDeviceEntity first, out ProjDeviceEntity second)
