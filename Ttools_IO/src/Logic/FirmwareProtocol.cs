@@ -1025,6 +1025,9 @@ namespace Ttools_IO.Logic
                 case "ulong":
                     entity.Value = BitConverter.ToUInt64(subBytes(bytes, offset, 8), 0) + "";
                     break;
+                case "double":
+                    entity.Value = BitConverter.ToDouble(subBytes(bytes, offset, 8), 0) + "";
+                    break;
                 case "decimal":
                     entity.Value = ConvertToDecimal(subBytes(bytes, offset, 16)) + "";
                     break;
