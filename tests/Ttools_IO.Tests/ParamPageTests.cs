@@ -146,6 +146,8 @@ namespace Ttools_IO.Tests
                 Assert.Equal((cfg | 16).ToString(), Stored(id, p + "01"));
                 Assert.Equal(16, int.Parse(Stored(id, p + "04")) & 16);
                 Assert.Equal(PageControl<NumericUpDown>(page, "nudUpper0").Maximum + 10, PageControl<NumericUpDown>(page, "nudUpper1").Maximum);
+                PageControl<RadioButton>(page, "rbtUnitC").Checked = true;
+                Assert.Equal(PageControl<NumericUpDown>(page, "nudUpper0").Maximum + 10, PageControl<NumericUpDown>(page, "nudUpper1").Maximum);
             }
         }
 
